@@ -210,13 +210,13 @@ namespace NXOpen.BlockStyler
         /// <summary>
         /// Properties of the table. Use this object to set and manage the associated properties. 
         /// </summary>
-        public NXOpen.PropertyList Members
+        public NXOpen.BlockStyler.PropertyList Members
         {
             get 
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                NXOpen.PropertyList __return_value;
+                NXOpen.BlockStyler.PropertyList __return_value;
                 int __returnCode;
                 IntPtr __arg1;
                 __returnCode = JA_BLOCK_STYLER_TABLE_get_members(

@@ -20,7 +20,7 @@ namespace NXOpen.UIStyler
     public class TabControl : StylerItem
     {
         /// <summary>Delegate for switch handler</summary>
-        public delegate NXOpen.DialogState SwitchHandler
+        public delegate NXOpen.UIStyler.DialogState SwitchHandler
         (
         NXOpen.UIStyler.StylerEvent eventobject
         );
@@ -38,7 +38,7 @@ namespace NXOpen.UIStyler
         /// Native-facing callback signature. It receives the raw event pointer and returns a
         /// DialogState to the native caller.
         /// </summary>
-        internal delegate NXOpen.DialogState _SwitchHandler
+        internal delegate NXOpen.UIStyler.DialogState _SwitchHandler
         (
         IntPtr eventobject
         );
@@ -55,7 +55,7 @@ namespace NXOpen.UIStyler
                 m_cb = cb;
             }
 
-            internal NXOpen.DialogState Execute
+            internal NXOpen.UIStyler.DialogState Execute
             (
                 IntPtr eventobject
             )
@@ -65,7 +65,7 @@ namespace NXOpen.UIStyler
                 NXOpen.Utilities.JAM.ClearCallbackException();
                 // Preset to ContinueDialog so that the catch block has a defined value to return
                 // when the user handler throws before assigning a result.
-                NXOpen.DialogState result = NXOpen.DialogState.ContinueDialog;
+                NXOpen.UIStyler.DialogState result = NXOpen.UIStyler.DialogState.ContinueDialog;
                 try
                 {
                     // A new StylerEvent wraps each native event pointer, so the handler can call

@@ -23,7 +23,7 @@ namespace NXOpen.UIStyler
     public class Toggle : StylerItem
     {
         /// <summary>Delegate for value changed handler</summary>
-        public delegate NXOpen.DialogState ValueChanged
+        public delegate NXOpen.UIStyler.DialogState ValueChanged
         (
         NXOpen.UIStyler.StylerEvent eventobject
         );
@@ -41,7 +41,7 @@ namespace NXOpen.UIStyler
         /// Native-facing callback signature. It takes the raw event pointer and returns a
         /// DialogState.
         /// </summary>
-        internal delegate NXOpen.DialogState _ValueChanged
+        internal delegate NXOpen.UIStyler.DialogState _ValueChanged
         (
         IntPtr eventobject
         );
@@ -58,7 +58,7 @@ namespace NXOpen.UIStyler
                 m_cb = cb;
             }
 
-            internal NXOpen.DialogState Execute
+            internal NXOpen.UIStyler.DialogState Execute
             (
                 IntPtr eventobject
             )
@@ -68,7 +68,7 @@ namespace NXOpen.UIStyler
                 NXOpen.Utilities.JAM.ClearCallbackException();
                 // ContinueDialog is the value returned when the user handler throws before result
                 // is assigned.
-                NXOpen.DialogState result = NXOpen.DialogState.ContinueDialog;
+                NXOpen.UIStyler.DialogState result = NXOpen.UIStyler.DialogState.ContinueDialog;
                 try
                 {
                     // Each native event pointer is wrapped in a new StylerEvent, which the handler

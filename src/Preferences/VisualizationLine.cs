@@ -1,0 +1,23 @@
+/*
+ * Owned by UI, which builds it in its initialize, like ObjectPreferences; it stands for the session's line visualization preferences
+ * and adds nothing beyond NXRemotableObject.
+ */
+namespace NXOpen.Preferences
+{
+    using NXOpen.Utilities;
+
+    public class VisualizationLine : NXRemotableObject
+    {
+        private UI m_owner;
+
+        protected internal VisualizationLine(UI owner)
+        {
+            this.m_owner = owner;
+        }
+
+        internal void initialize()
+        {
+            base.initialize();
+        }
+    }
+}
