@@ -1,7 +1,8 @@
 /*
  * Stand-in for the host application's core assemblies, which can't be had here: the helpers that
- * every wrapper of src/ calls around a native call. Tags and native pointers are one two-way table;
- * text crosses as UTF-8 in buffers from Marshal.AllocHGlobal, which the native stand-in allocates
+ * every wrapper of src/ calls around a native call. Tags and native pointers are one two-way table,
+ * filled from the native stand-in, which gives each of its objects a tag (NXHOST_object); the
+ * tags of session-wide singletons are counted down from the top of the range instead. Text crosses as UTF-8 in buffers from Marshal.AllocHGlobal, which the native stand-in allocates
  * and frees alike (malloc and free). Returned text is not freed here, because most callers free it
  * themselves; returned arrays are freed once converted. Written from the callers in src/.
  */
@@ -18,7 +19,15 @@ namespace NXOpen.Utilities
         private static readonly Dictionary<IntPtr, Tag> s_tags = new Dictionary<IntPtr, Tag>();
         private static readonly Dictionary<string, Tag> s_singletons = new Dictionary<string, Tag>();
         internal static readonly Dictionary<Tag, string> SingletonClasses = new Dictionary<Tag, string>();
-        private static uint s_lastTag;
+        private static uint s_lastSingletonTag = uint.MaxValue;
+
+        /// <summary>
+        /// The native stand-in's answer for an object: given its handle, or its tag where handle
+        /// is zero, it fills in the other and returns the managed class, or zero where neither
+        /// names a live object.
+        /// </summary>
+        [DllImport("libnxhost", CallingConvention = CallingConvention.Cdecl, EntryPoint = "NXHOST_object")]
+        internal static extern IntPtr NXHOST_object(ref IntPtr handle, ref Tag tag);
 
         [ThreadStatic]
         private static Exception s_callbackException;
@@ -36,36 +45,43 @@ namespace NXOpen.Utilities
         }
 
         /// <summary>
-        /// The native pointer of a tag; Tag.Null and unknown tags give IntPtr.Zero.
+        /// The native pointer of a tag; Tag.Null and tags of no native object give IntPtr.Zero.
         /// </summary>
         public static IntPtr Lookup(Tag tag)
         {
             lock (s_lock)
             {
                 IntPtr ptr;
+                if (tag != Tag.Null && !s_pointers.TryGetValue(tag, out ptr) && !SingletonClasses.ContainsKey(tag))
+                {
+                    Remember(IntPtr.Zero, tag);
+                }
                 return s_pointers.TryGetValue(tag, out ptr) ? ptr : IntPtr.Zero;
             }
         }
 
         /// <summary>
-        /// The tag of a native pointer, given a new tag the first time; IntPtr.Zero gives Tag.Null.
+        /// The tag of a native pointer; IntPtr.Zero and pointers of no native object give Tag.Null.
         /// </summary>
         public static Tag Lookup(IntPtr ptr)
         {
-            if (ptr == IntPtr.Zero)
-            {
-                return Tag.Null;
-            }
             lock (s_lock)
             {
                 Tag tag;
-                if (!s_tags.TryGetValue(ptr, out tag))
+                if (ptr != IntPtr.Zero && !s_tags.TryGetValue(ptr, out tag))
                 {
-                    tag = NewTag();
-                    s_tags[ptr] = tag;
-                    s_pointers[tag] = ptr;
+                    Remember(ptr, Tag.Null);
                 }
-                return tag;
+                return s_tags.TryGetValue(ptr, out tag) ? tag : Tag.Null;
+            }
+        }
+
+        private static void Remember(IntPtr ptr, Tag tag)
+        {
+            if (NXHOST_object(ref ptr, ref tag) != IntPtr.Zero)
+            {
+                s_tags[ptr] = tag;
+                s_pointers[tag] = ptr;
             }
         }
 
@@ -79,18 +95,12 @@ namespace NXOpen.Utilities
                 Tag tag;
                 if (!s_singletons.TryGetValue(className, out tag))
                 {
-                    tag = NewTag();
+                    tag = (Tag)s_lastSingletonTag--;
                     s_singletons[className] = tag;
                     SingletonClasses[tag] = className;
                 }
                 return tag;
             }
-        }
-
-        private static Tag NewTag()
-        {
-            s_lastTag++;
-            return (Tag)s_lastTag;
         }
 
         public static IntPtr ToText(string value)

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the host application's core assemblies, which can't be had here: the table of the
  * managed objects that stand for tags. Each tag gets one object, built from the managed class that
- * the native stand-in reports for its pointer (or that GetSingletonTag named), through its
+ * the native stand-in reports for it (or that GetSingletonTag named), through its
  * non-public constructor; its tag is set and its most derived initialize runs. Written from the
  * callers in src/.
  */
@@ -16,9 +16,6 @@ namespace NXOpen.Utilities
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         private static readonly Dictionary<Tag, TaggedObject> s_objects = new Dictionary<Tag, TaggedObject>();
-
-        [DllImport("libnxhost", CallingConvention = CallingConvention.Cdecl, EntryPoint = "NXHOST_class_of")]
-        private static extern IntPtr NXHOST_class_of(IntPtr handle);
 
         /// <summary>
         /// The object of a tag, the same on every call; Tag.Null, or a tag whose pointer the
@@ -40,7 +37,8 @@ namespace NXOpen.Utilities
                 string className;
                 if (!JAM.SingletonClasses.TryGetValue(tag, out className))
                 {
-                    className = Marshal.PtrToStringUTF8(NXHOST_class_of(JAM.Lookup(tag)));
+                    IntPtr handle = IntPtr.Zero;
+                    className = Marshal.PtrToStringUTF8(JAM.NXHOST_object(ref handle, ref tag));
                 }
                 if (className == null)
                 {
