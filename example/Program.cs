@@ -1,7 +1,8 @@
 /*
  * Plays the host application's part for an add-in, with the native stand-in beside it: asks for
  * the UI as an add-in would (the licence refuses), begins behind the licence with the same
- * singleton, and then, as an add-in, shows a message box and runs a block dialog.
+ * singleton, and then, as an add-in, shows a message box, runs a block dialog and records a short
+ * movie.
  */
 using System;
 using System.IO;
@@ -44,6 +45,13 @@ namespace NXOpenUIExample
             });
             Console.WriteLine("Show answered " + dialog.Show());
             dialog.Dispose();
+
+            string movie = Path.GetTempFileName();
+            ui.MovieManager.Start(movie, true);
+            ui.MovieManager.CaptureFrame();
+            ui.MovieManager.End();
+            Console.Write("Recorded a movie: " + File.ReadAllText(movie));
+            File.Delete(movie);
         }
     }
 }
