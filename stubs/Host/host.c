@@ -517,8 +517,9 @@ static void parse_sig(nxh_call *c, const char *sig, void **argv)
         size_t n = strcspn(sig, " ");
         snprintf(a->type, sizeof a->type, "%.*s", (int)n, sig);
         sig += n + 1;
-        a->name = sig;                      /* up to the next space */
-        sig += strcspn(sig, " ");
+        n = strcspn(sig, " ");              /* the name, up to the next space */
+        snprintf(a->name, sizeof a->name, "%.*s", (int)n, sig);
+        sig += n;
         if (*sig)
             sig++;
         a->p = argv[c->argc];

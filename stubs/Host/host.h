@@ -97,7 +97,7 @@ struct nxh_obj
 typedef struct nxh_arg
 {
     char type[8];       /* the X_ code */
-    const char *name;   /* the C# parameter name */
+    char name[48];      /* the C# parameter name */
     void *p;            /* the address of the parameter */
 } nxh_arg;
 
