@@ -2,19 +2,33 @@
  * Stand-in for the host application's block dialogs, which can't be had here: UI.CreateDialog and
  * UI.CreateSnapDialog build a dialog from a dialog file (one "ClassName name" per line, in place of
  * the host's dialog files), whose blocks are the children of its top CompositeBlock. Show plays a
- * user who presses OK at once. Nothing is drawn.
+ * user who presses OK at once; PerformApply, PerformOK and PerformCancel press those buttons. The
+ * gestures "edit", "focus", "keyboard_focus", "filter" and "enable_ok" play a user at a block.
+ * Nothing is drawn.
  */
 #include "host.h"
 
+#include <stdint.h>
 #include <stdio.h>
 #include <string.h>
+
+#define PROPERTY_LIST "NXOpen.BlockStyler.PropertyList"
+
+/* The blocks that hold their members in a property list of its own, kept under "Members". */
+static const char *const g_member_blocks[] = { "Group", "Table", "TabControl", "Explorer", NULL };
 
 static void add_block(const char *cls, const char *name, void *data)
 {
     char full[256];
     snprintf(full, sizeof full, "NXOpen.BlockStyler.%s", cls);
     nxh_obj *top = data;
-    nxh_add_kid(top, nxh_new(strdup(full), top, name));
+    nxh_obj *block = nxh_new(strdup(full), top, name);
+    nxh_add_kid(top, block);
+    for (int i = 0; g_member_blocks[i]; i++)
+    {
+        if (!strcmp(cls, g_member_blocks[i]))
+            nxh_child(block, "Members", PROPERTY_LIST);
+    }
 }
 
 static int create(nxh_call *c, const char *cls)
@@ -71,10 +85,10 @@ static int get_blocks(nxh_call *c)
     return NXH_OK;
 }
 
-/* A property list reads and writes the values of its block. */
+/* A property list reads and writes the values of its block, or of the nested list it shows. */
 static nxh_obj *property_list(nxh_obj *block)
 {
-    nxh_obj *list = nxh_new("NXOpen.BlockStyler.PropertyList", block, NULL);
+    nxh_obj *list = nxh_new(PROPERTY_LIST, block, NULL);
     list->store = block;
     return list;
 }
@@ -98,6 +112,15 @@ static int properties(nxh_call *c)
     return NXH_OK;
 }
 
+/* Group, Table, TabControl and Explorer: Members shows the block's nested list. */
+static int members(nxh_call *c)
+{
+    if (!c->self)
+        return NXH_ERR_HANDLE;
+    nxh_out_ptr(c, 1, property_list(nxh_child(c->self, "Members", PROPERTY_LIST)));
+    return NXH_OK;
+}
+
 static int block_name(nxh_call *c)
 {
     if (!c->self)
@@ -117,9 +140,30 @@ static int block_type(nxh_call *c)
 }
 
 /*
- * The user presses OK as soon as the dialog is shown: initialize, dialog shown, then ok (apply
- * where no ok handler is registered). Where that answers 0 the dialog closes with Response.Ok;
- * otherwise it stays open and the user cancels: cancel, close, Response.Cancel.
+ * OK runs the ok handler, or the apply handler where no ok handler is registered; where that
+ * answers 0 the dialog closes. Cancel runs the cancel handler, and the dialog closes.
+ */
+static int press_ok(nxh_obj *d)
+{
+    int refused = 0;
+    if (nxh_callback(d, "ok_handler"))
+        refused = (int)nxh_fire_named(d, "ok_handler", 0, NULL) != 0;
+    else if (nxh_callback(d, "apply_handler"))
+        refused = (int)nxh_fire_named(d, "apply_handler", 0, NULL) != 0;
+    if (!refused)
+        nxh_fire_named(d, "close_handler", 0, NULL);
+    return !refused;
+}
+
+static void press_cancel(nxh_obj *d)
+{
+    nxh_fire_named(d, "cancel_handler", 0, NULL);
+    nxh_fire_named(d, "close_handler", 0, NULL);
+}
+
+/*
+ * The user presses OK as soon as the dialog is shown: initialize, dialog shown, then OK. Where OK
+ * is refused the dialog stays open and the user cancels.
  */
 enum { RESPONSE_CANCEL = 2, RESPONSE_OK = 3 };
 
@@ -130,15 +174,125 @@ static int show(nxh_call *c)
         return NXH_ERR_HANDLE;
     nxh_fire_named(d, "initialize_handler", 0, NULL);
     nxh_fire_named(d, "dialog_shown_handler", 0, NULL);
-    int refused = 0;
-    if (nxh_callback(d, "ok_handler"))
-        refused = (int)nxh_fire_named(d, "ok_handler", 0, NULL) != 0;
-    else if (nxh_callback(d, "apply_handler"))
-        refused = (int)nxh_fire_named(d, "apply_handler", 0, NULL) != 0;
-    if (refused)
-        nxh_fire_named(d, "cancel_handler", 0, NULL);
-    nxh_fire_named(d, "close_handler", 0, NULL);
-    nxh_out_int(c, c->argc - 1, refused ? RESPONSE_CANCEL : RESPONSE_OK);
+    int accepted = press_ok(d);
+    if (!accepted)
+        press_cancel(d);
+    nxh_out_int(c, c->argc - 1, accepted ? RESPONSE_OK : RESPONSE_CANCEL);
+    return NXH_OK;
+}
+
+static int perform_apply(nxh_call *c)
+{
+    if (!c->self)
+        return NXH_ERR_HANDLE;
+    nxh_fire_named(c->self, "apply_handler", 0, NULL);
+    return NXH_OK;
+}
+
+static int perform_ok(nxh_call *c)
+{
+    if (!c->self)
+        return NXH_ERR_HANDLE;
+    press_ok(c->self);
+    return NXH_OK;
+}
+
+static int perform_cancel(nxh_call *c)
+{
+    if (!c->self)
+        return NXH_ERR_HANDLE;
+    press_cancel(c->self);
+    return NXH_OK;
+}
+
+/* The dialog of a user-defined block is kept under the block's id. */
+static int register_user_defined_block(nxh_call *c)
+{
+    if (!c->self)
+        return NXH_ERR_HANDLE;
+    nxh_set_object(c->self, nxh_in_ptr(c, 2), nxh_in_obj(c, 1));
+    return NXH_OK;
+}
+
+/* The block dialog that a block belongs to; null for an object of no block dialog. */
+static nxh_obj *dialog_of(nxh_obj *o)
+{
+    while (o && o->owner)
+        o = o->owner;
+    if (o && (!strcmp(o->cls, "NXOpen.BlockStyler.BlockDialog") || !strcmp(o->cls, "NXOpen.BlockStyler.SnapBlockDialog")))
+        return o;
+    return NULL;
+}
+
+/*
+ * The user changes the block's value, then the host calls update with the block. args[0] is the
+ * new value: a number, the bits of a double, or a pointer to UTF-8 text; args[1], where given, is
+ * its PropertyList.PropertyType, else the kind of the value the block holds (Integer where none).
+ */
+static int edit(nxh_obj *o, int argc, const long long *args, long long *result)
+{
+    nxh_obj *d = dialog_of(o);
+    if (!d || o == d || argc < 1)
+        return NXH_ERR_NOTFOUND;
+    nxh_value *held = nxh_get(o, "Value");
+    int kind = argc > 1 ? (int)args[1] : held ? held->kind : NXH_INTEGER;
+    if (kind == NXH_DOUBLE)
+    {
+        double value;
+        memcpy(&value, &args[0], sizeof value);
+        nxh_set_double(o, "Value", value);
+    }
+    else if (kind == NXH_STRING)
+        nxh_set_text(o, "Value", NXH_STRING, (const char *)(intptr_t)args[0]);
+    else if (kind == NXH_LOGICAL || kind == NXH_INTEGER || kind == NXH_ENUM)
+        nxh_set_int(o, "Value", kind, kind == NXH_LOGICAL ? args[0] != 0 : args[0]);
+    else
+        return NXH_ERR_STATE;
+    long long block = (long long)(intptr_t)o;
+    *result = (int)nxh_fire_named(d, "update_handler", 1, &block);
+    return NXH_OK;
+}
+
+/* The block gains focus (args[0] nonzero, or no args) or loses it. */
+static int focus_as(nxh_obj *o, int argc, const long long *args, const char *handler)
+{
+    nxh_obj *d = dialog_of(o);
+    if (!d || o == d)
+        return NXH_ERR_NOTFOUND;
+    long long a[2] = { (long long)(intptr_t)o, argc < 1 || args[0] != 0 };
+    nxh_fire_named(d, handler, 2, a);
+    return NXH_OK;
+}
+
+static int focus(nxh_obj *o, int argc, const long long *args, long long *result)
+{
+    return focus_as(o, argc, args, "focus_notify_handler");
+}
+
+static int keyboard_focus(nxh_obj *o, int argc, const long long *args, long long *result)
+{
+    return focus_as(o, argc, args, "keyboard_focus_notify_handler");
+}
+
+/* The user points at an object (args[0], its handle) for a selection block: filter decides. */
+static int filter(nxh_obj *o, int argc, const long long *args, long long *result)
+{
+    nxh_obj *d = dialog_of(o);
+    if (!d || o == d || argc < 1)
+        return NXH_ERR_NOTFOUND;
+    nxh_obj *candidate = nxh_find((void *)(intptr_t)args[0]);
+    long long a[2] = { (long long)(intptr_t)o, candidate ? candidate->tag : 0 };
+    *result = (int)nxh_fire_named(d, "filter_handler", 2, a);
+    return NXH_OK;
+}
+
+/* The host asks whether OK may be pressed; the handler answers one byte. */
+static int enable_ok(nxh_obj *o, int argc, const long long *args, long long *result)
+{
+    nxh_obj *d = dialog_of(o);
+    if (!d)
+        return NXH_ERR_NOTFOUND;
+    *result = (unsigned char)nxh_fire_named(d, "EnableOKButtonHandler", 0, NULL);
     return NXH_OK;
 }
 
@@ -155,4 +309,17 @@ __attribute__((constructor)) static void init(void)
     nxh_override("XJA_BLOCK_STYLER_get_type", block_type);
     nxh_override("X18JA_BLOCK_STYLER_DIALOG_show", show);
     nxh_override("X19JA_BLOCK_STYLER_DIALOG_show", show);
+    nxh_override("XJA_BLOCK_STYLER_DIALOG_PerformApply", perform_apply);
+    nxh_override("XJA_BLOCK_STYLER_DIALOG_PerformOK", perform_ok);
+    nxh_override("XJA_BLOCK_STYLER_DIALOG_PerformCancel", perform_cancel);
+    nxh_override("XJA_BLOCK_STYLER_DIALOG_RegisterUserDefinedUIBlock", register_user_defined_block);
+    nxh_override("XJA_BLOCK_STYLER_GROUP_get_members", members);
+    nxh_override("XJA_BLOCK_STYLER_TABLE_get_members", members);
+    nxh_override("XJA_BLOCK_STYLER_TAB_CONTROL_get_members", members);
+    nxh_override("XJA_UICOMP_EXPLORER_get_members", members);
+    nxh_on_gesture("edit", edit);
+    nxh_on_gesture("focus", focus);
+    nxh_on_gesture("keyboard_focus", keyboard_focus);
+    nxh_on_gesture("filter", filter);
+    nxh_on_gesture("enable_ok", enable_ok);
 }

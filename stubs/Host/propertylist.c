@@ -2,7 +2,8 @@
  * Stand-in for the host application's block property lists, which can't be had here. A list holds
  * named values in the order first set, each of a PropertyList.PropertyType kind; the list of a
  * block reads and writes the block's own values, so PropertyList.SetDouble("Value", ...) and
- * DoubleBlock.Value reach one value. Every getter and setter works by name and by index.
+ * DoubleBlock.Value reach one value. Every getter and setter works by name and by index. A nested
+ * list (an Array value, such as the Members of a Group) is a list of its own.
  */
 #include "host.h"
 
@@ -40,6 +41,23 @@ static int get(nxh_call *c)
         nxh_out_value(c, 2, c->self, name, v);
     else
         nxh_out_array(c, 2, c->argc - 3, v);
+    return NXH_OK;
+}
+
+/* A nested list is shown through a list of its own, which can be disposed without the values. */
+static int get_array(nxh_call *c)
+{
+    char name[256];
+    nxh_value *v;
+    int status = locate(c, name, sizeof name, &v);
+    if (status)
+        return status;
+    if (v && v->kind == NXH_OBJECT && v->p && !strcmp(((nxh_obj *)v->p)->cls, "NXOpen.BlockStyler.PropertyList"))
+    {
+        nxh_obj *list = nxh_new("NXOpen.BlockStyler.PropertyList", v->p, NULL);
+        list->store = v->p;
+        nxh_out_ptr(c, 2, list);
+    }
     return NXH_OK;
 }
 
@@ -223,7 +241,6 @@ __attribute__((constructor)) static void init(void)
         "X53JA_PROPERTY_LIST_get_integer_matrix", "X55JA_PROPERTY_LIST_get_integer_matrix",
         "X56JA_PROPERTY_LIST_get_double_matrix", "X58JA_PROPERTY_LIST_get_double_matrix",
         "X59JA_PROPERTY_LIST_get_file", "X61JA_PROPERTY_LIST_get_file",
-        "X62JA_PROPERTY_LIST_get_array", "X63JA_PROPERTY_LIST_get_array",
         NULL
     };
     static const char *const setters[] = {
@@ -239,6 +256,8 @@ __attribute__((constructor)) static void init(void)
         nxh_override(getters[i], get);
     for (int i = 0; setters[i]; i++)
         nxh_override(setters[i], set);
+    nxh_override("X62JA_PROPERTY_LIST_get_array", get_array);
+    nxh_override("X63JA_PROPERTY_LIST_get_array", get_array);
     nxh_override("X25JA_PROPERTY_LIST_get_enum_members", get_enum_members);
     nxh_override("X26JA_PROPERTY_LIST_get_enum_members", get_enum_members);
     nxh_override("X4JA_PROPERTY_LIST_get_property_type", get_property_type);
