@@ -43,7 +43,8 @@ namespace NXOpenUITests
             Assert.Equal(3, count);
             Assert.Equal("Bracket", title);
             UIBlock[] blocks = dialog.TopBlock.GetBlocks();
-            Assert.Equal(new[] { "length", "count", "title", "options", "layout", "pages", "browser" }, blocks.Select(b => b.Name));
+            Assert.Equal(new[] { "length", "count", "title", "options", "layout", "pages", "browser" },
+                         blocks.Select(b => b.Name));
             Assert.Equal("IntegerBlock", blocks[1].Type);
         }
 
@@ -88,15 +89,22 @@ namespace NXOpenUITests
         {
             BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
             DoubleBlock length = (DoubleBlock)dialog.TopBlock.FindBlock("length");
-            UIBlock updated = null;
+            UIBlock updated = null, last = null;
             double seen = 0;
-            dialog.AddUpdateHandler(block => { updated = block; seen = ((DoubleBlock)block).Value; return 0; });
+            dialog.AddUpdateHandler(block =>
+            {
+                updated = block;
+                seen = ((DoubleBlock)block).Value;
+                last = dialog.TopBlock.LastUpdated;
+                return 0;
+            });
             length.Value = 1.0;
 
             Host.Gesture(Host.Handle(length), "edit", BitConverter.DoubleToInt64Bits(2.5));
 
             Assert.Same(length, updated);
             Assert.Equal(2.5, seen);
+            Assert.Same(length, last);
         }
 
         [Fact]
@@ -106,9 +114,9 @@ namespace NXOpenUITests
             UIBlock length = dialog.TopBlock.FindBlock("length");
             UIBlock count = dialog.TopBlock.FindBlock("count");
             List<object> seen = new List<object>();
-            dialog.AddFilterHandler((block, candidate) => { seen.Add(block); seen.Add(candidate); return 1; });
-            dialog.AddFocusNotifyHandler((block, isFocus) => { seen.Add(block); seen.Add(isFocus); });
-            dialog.AddKeyboardFocusNotifyHandler((block, isFocus) => { seen.Add(block); seen.Add(isFocus); });
+            dialog.AddFilterHandler((block, candidate) => { seen.AddRange(new object[] { block, candidate }); return 1; });
+            dialog.AddFocusNotifyHandler((block, isFocus) => seen.AddRange(new object[] { block, isFocus }));
+            dialog.AddKeyboardFocusNotifyHandler((block, isFocus) => seen.AddRange(new object[] { block, isFocus }));
             dialog.AddEnableOKButtonHandler(() => seen.Count == 6);
 
             Assert.Equal(1, Host.Gesture(Host.Handle(length), "filter", (long)Host.Handle(count)));

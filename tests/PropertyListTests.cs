@@ -1,6 +1,7 @@
 using NXOpen;
 using NXOpen.BlockStyler;
 using Xunit;
+using Kind = NXOpen.BlockStyler.PropertyList.PropertyType;
 
 namespace NXOpenUITests
 {
@@ -32,18 +33,14 @@ namespace NXOpenUITests
             list.SetDoubleMatrix("Weights", 2, 1, new[] { 0.25, 0.75 });
             list.SetFile("Path", "part.prt");
 
-            string[] names = { "Count", "Shown", "Length", "Title", "Finish", "Side", "SideMembers", "Notes", "Origin", "Axis",
-                               "Flags", "Target", "Ids", "Sizes", "Targets", "Grid", "Weights", "Path" };
+            string[] names = { "Count", "Shown", "Length", "Title", "Finish", "Side", "SideMembers", "Notes", "Origin",
+                               "Axis", "Flags", "Target", "Ids", "Sizes", "Targets", "Grid", "Weights", "Path" };
             Assert.Equal(names, list.GetPropertyNames());
             Assert.Equal(names.Length, list.Length);
-            PropertyList.PropertyType[] types = {
-                PropertyList.PropertyType.Integer, PropertyList.PropertyType.Logical, PropertyList.PropertyType.Double,
-                PropertyList.PropertyType.String, PropertyList.PropertyType.Enum, PropertyList.PropertyType.Enum,
-                PropertyList.PropertyType.Strings, PropertyList.PropertyType.Strings, PropertyList.PropertyType.Point,
-                PropertyList.PropertyType.Vector, PropertyList.PropertyType.Bits, PropertyList.PropertyType.TaggedObject,
-                PropertyList.PropertyType.IntegerVector, PropertyList.PropertyType.DoubleVector,
-                PropertyList.PropertyType.TaggedObjectVector, PropertyList.PropertyType.IntegerMatrix2d,
-                PropertyList.PropertyType.DoubleMatrix2d, PropertyList.PropertyType.File };
+            Kind[] types = { Kind.Integer, Kind.Logical, Kind.Double, Kind.String, Kind.Enum, Kind.Enum, Kind.Strings,
+                             Kind.Strings, Kind.Point, Kind.Vector, Kind.Bits, Kind.TaggedObject, Kind.IntegerVector,
+                             Kind.DoubleVector, Kind.TaggedObjectVector, Kind.IntegerMatrix2d, Kind.DoubleMatrix2d,
+                             Kind.File };
             for (int i = 0; i < names.Length; i++)
             {
                 Assert.Equal(types[i], list.GetPropertyType(names[i]));
@@ -114,7 +111,7 @@ namespace NXOpenUITests
 
             PropertyList own = options.GetProperties();
             Assert.Equal(new[] { "Members" }, own.GetPropertyNames());
-            Assert.Equal(PropertyList.PropertyType.Array, own.GetPropertyType("Members"));
+            Assert.Equal(Kind.Array, own.GetPropertyType("Members"));
             Assert.Equal(2, own.GetArray("Members").GetInteger("Columns"));
             own.GetArray(0).Dispose();
             Assert.Equal(2, options.Members.GetInteger("Columns"));

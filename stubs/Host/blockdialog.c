@@ -219,15 +219,17 @@ static nxh_obj *dialog_of(nxh_obj *o)
 {
     while (o && o->owner)
         o = o->owner;
-    if (o && (!strcmp(o->cls, "NXOpen.BlockStyler.BlockDialog") || !strcmp(o->cls, "NXOpen.BlockStyler.SnapBlockDialog")))
+    if (o && (!strcmp(o->cls, "NXOpen.BlockStyler.BlockDialog")
+              || !strcmp(o->cls, "NXOpen.BlockStyler.SnapBlockDialog")))
         return o;
     return NULL;
 }
 
 /*
- * The user changes the block's value, then the host calls update with the block. args[0] is the
- * new value: a number, the bits of a double, or a pointer to UTF-8 text; args[1], where given, is
- * its PropertyList.PropertyType, else the kind of the value the block holds (Integer where none).
+ * The user changes the block's value, which becomes the LastUpdated of the composite block that
+ * holds it, then the host calls update with the block. args[0] is the new value: a number, the
+ * bits of a double, or a pointer to UTF-8 text; args[1], where given, is its
+ * PropertyList.PropertyType, else the kind of the value the block holds (Integer where none).
  */
 static int edit(nxh_obj *o, int argc, const long long *args, long long *result)
 {
@@ -248,6 +250,7 @@ static int edit(nxh_obj *o, int argc, const long long *args, long long *result)
         nxh_set_int(o, "Value", kind, kind == NXH_LOGICAL ? args[0] != 0 : args[0]);
     else
         return NXH_ERR_STATE;
+    nxh_set_object(o->owner, "LastUpdated", o);
     long long block = (long long)(intptr_t)o;
     *result = (int)nxh_fire_named(d, "update_handler", 1, &block);
     return NXH_OK;
