@@ -12,7 +12,7 @@ namespace NXOpenUITests
         [Fact]
         public void ShowRunsTheHandlersInTheHostsOrderAndOkReadsWhatInitializeSet()
         {
-            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
+            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             List<string> log = new List<string>();
             double length = 0;
             int count = 0;
@@ -51,7 +51,7 @@ namespace NXOpenUITests
         [Fact]
         public void AnOkRefusedKeepsTheDialogOpenUntilTheUserCancels()
         {
-            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
+            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             List<string> log = new List<string>();
             dialog.AddOkHandler(() => { log.Add("ok"); return 1; });
             dialog.AddCancelHandler(() => { log.Add("cancel"); return 0; });
@@ -61,7 +61,7 @@ namespace NXOpenUITests
             Assert.Equal(new[] { "ok", "cancel", "close" }, log);
 
             // Without an ok handler, OK runs apply.
-            BlockDialog applyOnly = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
+            BlockDialog applyOnly = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             applyOnly.AddApplyHandler(() => { log.Add("apply"); return 0; });
             Assert.Equal(Selection.Response.Ok, applyOnly.Show());
             Assert.Equal("apply", log.Last());
@@ -70,7 +70,7 @@ namespace NXOpenUITests
         [Fact]
         public void PerformApplyOkAndCancelPressTheirButtons()
         {
-            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
+            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             List<string> log = new List<string>();
             dialog.AddApplyHandler(() => { log.Add("apply"); return 0; });
             dialog.AddOkHandler(() => { log.Add("ok"); return 0; });
@@ -87,7 +87,7 @@ namespace NXOpenUITests
         [Fact]
         public void AnEditStoresTheValueThenUpdateReceivesTheEditedBlock()
         {
-            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
+            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             DoubleBlock length = (DoubleBlock)dialog.TopBlock.FindBlock("length");
             UIBlock updated = null, last = null;
             double seen = 0;
@@ -110,7 +110,7 @@ namespace NXOpenUITests
         [Fact]
         public void FilterFocusAndEnableOkFireWithTheBlocksTheHostPasses()
         {
-            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
+            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             UIBlock length = dialog.TopBlock.FindBlock("length");
             UIBlock count = dialog.TopBlock.FindBlock("count");
             List<object> seen = new List<object>();
@@ -132,7 +132,7 @@ namespace NXOpenUITests
         {
             Assert.Throws<NXException>(() => Host.UI.CreateDialog(Host.DialogFile("missing.dlx")));
             Assert.Throws<NXException>(() => Host.UI.CreateSnapDialog(Host.DialogFile("missing.dlx")));
-            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
+            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             Assert.Throws<NXException>(() => dialog.GetBlockProperties("width"));
         }
     }

@@ -10,7 +10,7 @@ namespace NXOpenUITests
         [Fact]
         public void EveryKindRoundTripsByNameAndByIndexWithItsNameAndType()
         {
-            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
+            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             UIBlock length = dialog.TopBlock.FindBlock("length");
             PropertyList list = ((Group)dialog.TopBlock.FindBlock("options")).Members;
 
@@ -94,7 +94,7 @@ namespace NXOpenUITests
         [Fact]
         public void MembersAndArraysAreListsOfTheirOwn()
         {
-            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blocks.dlx"));
+            BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             Group options = (Group)dialog.TopBlock.FindBlock("options");
             Table layout = (Table)dialog.TopBlock.FindBlock("layout");
             TabControl pages = (TabControl)dialog.TopBlock.FindBlock("pages");
