@@ -46,6 +46,7 @@ namespace NXOpenUITests
             choice.ValueAsString = "Green";
             Assert.Equal(new[] { "Red", "Green", "Blue" }, choice.GetEnumMembers());
             Assert.Equal("Green", choice.ValueAsString);
+            Assert.Equal(1, choice.GetProperties().GetEnum("Value"));
 
             ExpressionBlock expression = Block<ExpressionBlock>("expression");
             expression.Value = 3.25;

@@ -5,7 +5,8 @@
  * it; the members lists whose values the wrappers' docs name hold those values until a property
  * list sets others, and a dialog sizing set by index reads back as its member's text; a
  * SpecifyLocation knows whether it holds a cursor location; a MultilineString's concatenated value
- * is its lines joined by newlines. Nothing is drawn.
+ * is its lines joined by newlines; an Enumeration's members are those of its value. Nothing is
+ * drawn.
  */
 #include "host.h"
 
@@ -157,6 +158,18 @@ static int set_concatenated(nxh_call *c)
     return NXH_OK;
 }
 
+/* An Enumeration's members are those of its value, so that its property list reads Value as an enum. */
+static int enumeration_members(nxh_call *c)
+{
+    if (!c->self)
+        return NXH_ERR_HANDLE;
+    if (!strcmp(c->verb, "set"))
+        nxh_store_args(c, c->self, "ValueMembers", 1);
+    else
+        nxh_out_array(c, 1, 1, nxh_get(c->self, "ValueMembers"));
+    return NXH_OK;
+}
+
 __attribute__((constructor)) static void init(void)
 {
     for (size_t i = 0; i < sizeof g_collectors / sizeof g_collectors[0]; i++)
@@ -171,4 +184,6 @@ __attribute__((constructor)) static void init(void)
     nxh_override("XJA_BLOCK_STYLER_SPECIFY_LOCATION_reset_cursor_location", reset_cursor_location);
     nxh_override("XJA_BLOCK_STYLER_MULTILINE_STRING_set_value", set_lines);
     nxh_override("XJA_BLOCK_STYLER_MULTILINE_STRING_set_values_concatenated", set_concatenated);
+    nxh_override("XJA_BLOCK_STYLER_ENUMERATION_set_enum_members", enumeration_members);
+    nxh_override("XJA_BLOCK_STYLER_ENUMERATION_get_enum_members", enumeration_members);
 }
