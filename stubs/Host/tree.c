@@ -1024,8 +1024,6 @@ static int gesture_drop(nxh_obj *tree, int argc, const long long *args, long lon
 /* The order of two nodes by a column: the column sort callback's answer, or else their texts. */
 static int compare(nxh_obj *tree, int column, nxh_obj *x, nxh_obj *y)
 {
-    if (state(x)->pin != state(y)->pin)
-        return state(x)->pin - state(y)->pin;
     if (nxh_callback(tree, "ColumnSortHandler"))
     {
         long long a[4] = { P(tree), column, P(x), P(y) };
@@ -1043,8 +1041,11 @@ static void sort_kids(nxh_obj *tree, nxh_obj *h, int column, int option)
         int k = i;
         for (; k > 0; k--)
         {
-            int order = compare(tree, column, h->kids[k - 1], node);
-            if ((option == SORT_DESCENDING ? -order : order) <= 0)
+            nxh_obj *before = h->kids[k - 1];
+            int order = pin_of(before) - pin_of(node);
+            if (!order)
+                order = option == SORT_DESCENDING ? compare(tree, column, node, before) : compare(tree, column, before, node);
+            if (order <= 0)
                 break;
             h->kids[k] = h->kids[k - 1];
         }
@@ -1056,8 +1057,8 @@ static void sort_kids(nxh_obj *tree, nxh_obj *h, int column, int option)
 
 /*
  * TreeColumnSort(column id): the user clicks a sortable column's header. It sorts ascending, or
- * descending where it was ascending, and the nodes under every parent follow. Answers the new
- * Tree.ColumnSortOption.
+ * descending where it was ascending, and the nodes under every parent follow, but for those
+ * inserted AlwaysFirst or AlwaysLast, which keep their ends. Answers the new Tree.ColumnSortOption.
  */
 static int gesture_column_sort(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
