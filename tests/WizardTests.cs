@@ -13,6 +13,8 @@ namespace NXOpenUITests
         {
             BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("wizard.dlx"));
             Wizard wizard = (Wizard)dialog.TopBlock.FindBlock("wizard");
+            wizard.Members.SetInteger("Pages", 3);
+            Assert.Equal(3, wizard.Members.GetInteger("Pages"));
             wizard.SetStepText(new[] { "Pick", "Place", "Finish" });
             List<string> heard = new List<string>();
             bool okay = false;
@@ -40,6 +42,8 @@ namespace NXOpenUITests
         {
             BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("wizard.dlx"));
             Wizard wizard = (Wizard)dialog.TopBlock.FindBlock("wizard");
+            wizard.Members.SetInteger("Pages", 3);
+            Assert.Equal(3, wizard.Members.GetInteger("Pages"));
             wizard.SetStepText(new[] { "One", "Two" });
             wizard.SetIsStepOkayHandler((w, step) => throw new InvalidOperationException());
             Assert.Equal(0, Host.Gesture(Host.Handle(wizard), "WizardStep", 1));

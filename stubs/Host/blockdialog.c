@@ -15,7 +15,7 @@
 #define PROPERTY_LIST "NXOpen.BlockStyler.PropertyList"
 
 /* The blocks that hold their members in a property list of its own, kept under "Members". */
-static const char *const g_member_blocks[] = { "Group", "Table", "TabControl", "Explorer", NULL };
+static const char *const g_member_blocks[] = { "Group", "Table", "TabControl", "Explorer", "Wizard", NULL };
 
 static void add_block(const char *cls, const char *name, void *data)
 {
@@ -112,7 +112,7 @@ static int properties(nxh_call *c)
     return NXH_OK;
 }
 
-/* Group, Table, TabControl and Explorer: Members shows the block's nested list. */
+/* Group, Table, TabControl, Explorer and Wizard: Members shows the block's nested list. */
 static int members(nxh_call *c)
 {
     if (!c->self)
@@ -320,6 +320,7 @@ __attribute__((constructor)) static void init(void)
     nxh_override("XJA_BLOCK_STYLER_TABLE_get_members", members);
     nxh_override("XJA_BLOCK_STYLER_TAB_CONTROL_get_members", members);
     nxh_override("XJA_UICOMP_EXPLORER_get_members", members);
+    nxh_override("XJA_UICOMP_WIZARD_get_members", members);
     nxh_on_gesture("edit", edit);
     nxh_on_gesture("focus", focus);
     nxh_on_gesture("keyboard_focus", keyboard_focus);
