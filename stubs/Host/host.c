@@ -131,22 +131,44 @@ nxh_obj *nxh_session(const char *cls)
     return o;
 }
 
+/* Whether o is a live object of class cls. */
+int nxh_is(nxh_obj *o, const char *cls)
+{
+    return o && !o->dead && !strcmp(o->cls, cls);
+}
+
 void nxh_add_kid(nxh_obj *parent, nxh_obj *kid)
 {
     parent->kids = realloc(parent->kids, (parent->nkids + 1) * sizeof *parent->kids);
     parent->kids[parent->nkids++] = kid;
 }
 
-void nxh_remove_kid(nxh_obj *parent, nxh_obj *kid)
+/* Puts kid among the children of parent at index, moving those from there on one up. */
+void nxh_insert_kid(nxh_obj *parent, nxh_obj *kid, int index)
 {
-    for (int i = 0; i < parent->nkids; i++)
+    nxh_add_kid(parent, kid);
+    memmove(parent->kids + index + 1, parent->kids + index, (parent->nkids - 1 - index) * sizeof *parent->kids);
+    parent->kids[index] = kid;
+}
+
+/* The index of kid among the children of parent, or -1. */
+int nxh_kid_index(nxh_obj *parent, nxh_obj *kid)
+{
+    for (int i = 0; kid && i < parent->nkids; i++)
     {
         if (parent->kids[i] == kid)
-        {
-            memmove(parent->kids + i, parent->kids + i + 1, (parent->nkids - i - 1) * sizeof *parent->kids);
-            parent->nkids--;
-            return;
-        }
+            return i;
+    }
+    return -1;
+}
+
+void nxh_remove_kid(nxh_obj *parent, nxh_obj *kid)
+{
+    int i = nxh_kid_index(parent, kid);
+    if (i >= 0)
+    {
+        memmove(parent->kids + i, parent->kids + i + 1, (parent->nkids - i - 1) * sizeof *parent->kids);
+        parent->nkids--;
     }
 }
 

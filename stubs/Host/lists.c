@@ -20,28 +20,6 @@
 static const char LISTBOX[] = "NXOpen.BlockStyler.ListBox";
 static const char SETLIST[] = "NXOpen.BlockStyler.SetList";
 
-static int is(nxh_obj *o, const char *cls)
-{
-    return o && !o->dead && !strcmp(o->cls, cls);
-}
-
-static int index_of(nxh_obj *parent, nxh_obj *kid)
-{
-    for (int i = 0; kid && i < parent->nkids; i++)
-    {
-        if (parent->kids[i] == kid)
-            return i;
-    }
-    return -1;
-}
-
-static void insert_at(nxh_obj *parent, nxh_obj *kid, int index)
-{
-    nxh_add_kid(parent, kid);
-    memmove(parent->kids + index + 1, parent->kids + index, (parent->nkids - 1 - index) * sizeof *parent->kids);
-    parent->kids[index] = kid;
-}
-
 /* ---- ListBox ---- */
 
 static int item_count(nxh_obj *list)
@@ -101,7 +79,7 @@ static int first_selected(nxh_obj *list)
 /* New items leave nothing selected. */
 static int set_list_items(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     nxh_set_texts(c->self, "ListItems", (int)nxh_in_int(c, 1), nxh_in_ptr(c, 2));
     select_flags(c->self, calloc(item_count(c->self) + 1, 1));
@@ -110,7 +88,7 @@ static int set_list_items(nxh_call *c)
 
 static int set_selected_items(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     int n = (int)nxh_in_int(c, 1);
     const int *indices = nxh_in_ptr(c, 2);
@@ -130,7 +108,7 @@ static int set_selected_items(nxh_call *c)
 
 static int set_selected_item_strings(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     int n = (int)nxh_in_int(c, 1);
     char **texts = nxh_in_ptr(c, 2);
@@ -151,7 +129,7 @@ static int set_selected_item_strings(nxh_call *c)
 
 static int get_selected_item_strings(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     char *flags = flags_of(c->self);
     int n = item_count(c->self), count = 0;
@@ -171,7 +149,7 @@ static int get_selected_item_strings(nxh_call *c)
 
 static int set_selected_item_booleans(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     int n = (int)nxh_in_int(c, 1);
     const int *booleans = nxh_in_ptr(c, 2);
@@ -186,7 +164,7 @@ static int set_selected_item_booleans(nxh_call *c)
 
 static int get_selected_item_booleans(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     char *flags = flags_of(c->self);
     int n = item_count(c->self);
@@ -203,7 +181,7 @@ static int get_selected_item_booleans(nxh_call *c)
 /* The first selected item, or -1; setting -1 selects nothing. */
 static int get_selected_item_index(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     nxh_out_int(c, 1, first_selected(c->self));
     return NXH_OK;
@@ -211,7 +189,7 @@ static int get_selected_item_index(nxh_call *c)
 
 static int set_selected_item_index(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     int i = (int)nxh_in_int(c, 1);
     if (i < -1 || i >= item_count(c->self))
@@ -226,7 +204,7 @@ static int set_selected_item_index(nxh_call *c)
 /* The first selected item's text, or null; setting null selects nothing. */
 static int get_selected_item_string(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     int i = first_selected(c->self);
     nxh_out_text(c, 1, i < 0 ? NULL : item_text(c->self, i));
@@ -235,7 +213,7 @@ static int get_selected_item_string(nxh_call *c)
 
 static int set_selected_item_string(nxh_call *c)
 {
-    if (!is(c->self, LISTBOX))
+    if (!nxh_is(c->self, LISTBOX))
         return NXH_ERR_HANDLE;
     const char *text = nxh_in_ptr(c, 1);
     int i = find_item(c->self, text);
@@ -353,7 +331,7 @@ static int new_set(nxh_obj *list, int at, int copy_select, nxh_obj **out)
                 nxh_value_copy(nxh_put(set->kids[i], p->name, p->v.kind), &p->v);
         }
     }
-    insert_at(list, set, at);
+    nxh_insert_kid(list, set, at);
     if (copy_select)
         select_sets(list, 1, &set);
     list->ext = set;
@@ -363,7 +341,7 @@ static int new_set(nxh_obj *list, int at, int copy_select, nxh_obj **out)
 
 static int add_new_set(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
     nxh_obj *set;
     int status = new_set(c->self, c->self->nkids, (int)nxh_in_int(c, 1), &set);
@@ -376,9 +354,9 @@ enum { INSERT_BEFORE, INSERT_AFTER };
 
 static int insert_new_set(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
-    int i = index_of(c->self, nxh_in_obj(c, 1));
+    int i = nxh_kid_index(c->self, nxh_in_obj(c, 1));
     if (i < 0)
         return NXH_ERR_NOTFOUND;
     nxh_obj *set;
@@ -390,10 +368,10 @@ static int insert_new_set(nxh_call *c)
 
 static int delete_set(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
     nxh_obj *set = nxh_in_obj(c, 1);
-    if (index_of(c->self, set) < 0)
+    if (nxh_kid_index(c->self, set) < 0)
         return NXH_ERR_NOTFOUND;
     forget_set(c->self, set);
     return NXH_OK;
@@ -401,9 +379,9 @@ static int delete_set(nxh_call *c)
 
 static int swap_sets(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
-    int i = index_of(c->self, nxh_in_obj(c, 1)), k = index_of(c->self, nxh_in_obj(c, 2));
+    int i = nxh_kid_index(c->self, nxh_in_obj(c, 1)), k = nxh_kid_index(c->self, nxh_in_obj(c, 2));
     if (i < 0 || k < 0)
         return NXH_ERR_NOTFOUND;
     nxh_obj *set = c->self->kids[i];
@@ -414,10 +392,10 @@ static int swap_sets(nxh_call *c)
 
 static int set_item_text(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
     nxh_obj *set = nxh_in_obj(c, 1);
-    if (index_of(c->self, set) < 0)
+    if (nxh_kid_index(c->self, set) < 0)
         return NXH_ERR_NOTFOUND;
     nxh_set_texts(set, "ItemText", (int)nxh_in_int(c, 2), nxh_in_ptr(c, 3));
     c->self->ext = set;
@@ -426,10 +404,10 @@ static int set_item_text(nxh_call *c)
 
 static int get_item_text(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
     nxh_obj *set = nxh_in_obj(c, 1);
-    if (index_of(c->self, set) < 0)
+    if (nxh_kid_index(c->self, set) < 0)
         return NXH_ERR_NOTFOUND;
     nxh_out_array(c, 2, 1, nxh_get(set, "ItemText"));
     return NXH_OK;
@@ -437,7 +415,7 @@ static int get_item_text(nxh_call *c)
 
 static int find_updated(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
     nxh_out_ptr(c, 1, c->self->ext);
     return NXH_OK;
@@ -445,13 +423,13 @@ static int find_updated(nxh_call *c)
 
 static int set_selected(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
     int n = (int)nxh_in_int(c, 1);
     nxh_obj **sets = nxh_in_ptr(c, 2);
     for (int i = 0; i < n; i++)
     {
-        if (index_of(c->self, sets[i]) < 0)
+        if (nxh_kid_index(c->self, sets[i]) < 0)
             return NXH_ERR_NOTFOUND;
     }
     select_sets(c->self, n, sets);
@@ -460,7 +438,7 @@ static int set_selected(nxh_call *c)
 
 static int get_items(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
     nxh_out_int(c, 1, c->self->nkids);
     nxh_out_ptr(c, 2, nxh_memdup(c->self->kids, c->self->nkids * sizeof(void *)));
@@ -470,7 +448,7 @@ static int get_items(nxh_call *c)
 /* SetSeed and SeedDlxFile name one file, which must be there. */
 static int set_seed(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
     int n = 0;
     if (nxh_read_dialog_file(nxh_in_ptr(c, 1), count_member, &n))
@@ -482,7 +460,7 @@ static int set_seed(nxh_call *c)
 /* The block ids of the seed's members. */
 static int get_layout_members(nxh_call *c)
 {
-    if (!is(c->self, SETLIST))
+    if (!nxh_is(c->self, SETLIST))
         return NXH_ERR_HANDLE;
     const char *seed = nxh_text_of(c->self, "SeedDlxFile");
     int n = 0;
@@ -500,7 +478,7 @@ static int get_layout_members(nxh_call *c)
 static nxh_obj *gesture_set(nxh_obj *list, int argc, const long long *args)
 {
     nxh_obj *set = argc > 0 ? nxh_find((void *)(intptr_t)args[0]) : first_selected_set(list);
-    return index_of(list, set) < 0 ? NULL : set;
+    return nxh_kid_index(list, set) < 0 ? NULL : set;
 }
 
 /* ---- gestures ---- */
@@ -514,17 +492,17 @@ static nxh_obj *gesture_set(nxh_obj *list, int argc, const long long *args)
 static int gesture_add(nxh_obj *o, int argc, const long long *args, long long *result)
 {
     long long a[1] = { P(o) };
-    if (is(o, LISTBOX))
+    if (nxh_is(o, LISTBOX))
     {
         *result = (int)nxh_fire_named(o, "AddHandler", 1, a);
         return NXH_OK;
     }
-    if (!is(o, SETLIST))
+    if (!nxh_is(o, SETLIST))
         return NXH_ERR_NOTFOUND;
     nxh_obj *after = argc > 0 ? gesture_set(o, argc, args) : NULL, *set;
     if (argc > 0 && !after)
         return NXH_ERR_HANDLE;
-    int status = new_set(o, after ? index_of(o, after) + 1 : o->nkids, 1, &set);
+    int status = new_set(o, after ? nxh_kid_index(o, after) + 1 : o->nkids, 1, &set);
     if (status)
         return status;
     *result = (int)nxh_fire_named(o, "AddHandler", 1, a);
@@ -540,13 +518,13 @@ static int gesture_add(nxh_obj *o, int argc, const long long *args, long long *r
  */
 static int gesture_delete(nxh_obj *o, int argc, const long long *args, long long *result)
 {
-    if (is(o, LISTBOX))
+    if (nxh_is(o, LISTBOX))
     {
         long long a[1] = { P(o) };
         *result = (int)nxh_fire_named(o, "DeleteHandler", 1, a);
         return NXH_OK;
     }
-    if (!is(o, SETLIST))
+    if (!nxh_is(o, SETLIST))
         return NXH_ERR_NOTFOUND;
     nxh_obj *set = gesture_set(o, argc, args);
     if (!set)
@@ -565,14 +543,14 @@ static int gesture_delete(nxh_obj *o, int argc, const long long *args, long long
  */
 static int reorder(nxh_obj *o, int argc, const long long *args, long long *result, int step)
 {
-    if (is(o, LISTBOX))
+    if (nxh_is(o, LISTBOX))
         return move_item(o, step);
-    if (!is(o, SETLIST))
+    if (!nxh_is(o, SETLIST))
         return NXH_ERR_NOTFOUND;
     nxh_obj *set = gesture_set(o, argc, args);
     if (!set)
         return argc > 0 ? NXH_ERR_HANDLE : NXH_ERR_STATE;
-    int i = index_of(o, set), k = i + step;
+    int i = nxh_kid_index(o, set), k = i + step;
     if (k < 0 || k >= o->nkids)
         return NXH_ERR_STATE;
     o->kids[i] = o->kids[k];

@@ -238,9 +238,7 @@ static void place(nxh_obj *menu, nxh_obj *e, int index)
     nxh_remove_kid(menu, e);
     if (index < 0 || index > menu->nkids)
         index = menu->nkids;
-    nxh_add_kid(menu, e);
-    memmove(menu->kids + index + 1, menu->kids + index, (menu->nkids - 1 - index) * sizeof *menu->kids);
-    menu->kids[index] = e;
+    nxh_insert_kid(menu, e, index);
 }
 
 static nxh_obj *add_entry(nxh_obj *menu, int index, int type, const char *name, int sensitive)
@@ -351,14 +349,7 @@ static int get_index_of_entry(nxh_call *c)
     nxh_obj *menu = self_of(c);
     if (!menu)
         return NXH_ERR_HANDLE;
-    nxh_obj *e = entry_of(c, 1, menu);
-    int index = -1;
-    for (int i = 0; e && i < menu->nkids; i++)
-    {
-        if (menu->kids[i] == e)
-            index = i;
-    }
-    nxh_out_int(c, 2, index);
+    nxh_out_int(c, 2, nxh_kid_index(menu, entry_of(c, 1, menu)));
     return NXH_OK;
 }
 

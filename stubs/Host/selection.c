@@ -90,12 +90,7 @@ static nxh_obj *prune(nxh_obj *list)
 
 static int on_list(nxh_obj *list, nxh_obj *o)
 {
-    for (int i = 0; o && i < list->nkids; i++)
-    {
-        if (list->kids[i] == o)
-            return 1;
-    }
-    return 0;
+    return nxh_kid_index(list, o) >= 0;
 }
 
 /* The objects of n tags; a tag that names none is an error. */

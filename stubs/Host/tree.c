@@ -48,28 +48,6 @@ typedef struct node_state
     nxh_obj *data;
 } node_state;
 
-static int is(nxh_obj *o, const char *cls)
-{
-    return o && !o->dead && !strcmp(o->cls, cls);
-}
-
-static int index_of(nxh_obj *parent, nxh_obj *kid)
-{
-    for (int i = 0; kid && i < parent->nkids; i++)
-    {
-        if (parent->kids[i] == kid)
-            return i;
-    }
-    return -1;
-}
-
-static void insert_at(nxh_obj *parent, nxh_obj *kid, int index)
-{
-    nxh_add_kid(parent, kid);
-    memmove(parent->kids + index + 1, parent->kids + index, (parent->nkids - 1 - index) * sizeof *parent->kids);
-    parent->kids[index] = kid;
-}
-
 /* The kid whose name is the number id: a column, or an item of a menu. */
 static nxh_obj *kid_with_id(nxh_obj *parent, int id)
 {
@@ -120,7 +98,7 @@ static node_state *state(nxh_obj *node)
 /* The node if it is a live node of the tree, inserted or not. */
 static nxh_obj *node_of(nxh_obj *tree, nxh_obj *node)
 {
-    return is(node, NODE) && state(node)->tree == tree ? node : NULL;
+    return nxh_is(node, NODE) && state(node)->tree == tree ? node : NULL;
 }
 
 static nxh_obj *inserted_node_of(nxh_obj *tree, nxh_obj *node)
@@ -167,7 +145,7 @@ static nxh_obj *holder(nxh_obj *node)
 static nxh_obj *sibling(nxh_obj *node, int step)
 {
     nxh_obj *h = holder(node);
-    int i = index_of(h, node);
+    int i = nxh_kid_index(h, node);
     return i < 0 || i + step < 0 || i + step >= h->nkids ? NULL : h->kids[i + step];
 }
 
@@ -242,7 +220,7 @@ static int within(nxh_obj *node, nxh_obj *ancestor)
 
 static int create_node(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
     nxh_out_ptr(c, 2, new_node(c->self, nxh_in_ptr(c, 1)));
     return NXH_OK;
@@ -263,7 +241,7 @@ static int insert_node(nxh_call *c)
 {
     nxh_obj *tree = c->self, *node = nxh_in_obj(c, 1), *parent = nxh_in_obj(c, 2), *after = nxh_in_obj(c, 3);
     int option = (int)nxh_in_int(c, 4);
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_HANDLE;
     if (!node_of(tree, node) || (nxh_in_ptr(c, 2) && !inserted_node_of(tree, parent)))
         return NXH_ERR_NOTFOUND;
@@ -275,9 +253,9 @@ static int insert_node(nxh_call *c)
         first++;
     while (last > first && pin_of(h->kids[last - 1]) > 0)
         last--;
-    if (index_of(h, after) >= 0 && (option == INSERT_LAST || option == INSERT_SORT))
+    if (nxh_kid_index(h, after) >= 0 && (option == INSERT_LAST || option == INSERT_SORT))
     {
-        at = index_of(h, after) + 1;
+        at = nxh_kid_index(h, after) + 1;
         at = at < first ? first : at > last ? last : at;
     }
     else if (option == INSERT_SORT)
@@ -296,7 +274,7 @@ static int insert_node(nxh_call *c)
         at = option == INSERT_ALWAYS_LAST ? h->nkids : last;
     state(node)->pin = option == INSERT_ALWAYS_FIRST ? -1 : option == INSERT_ALWAYS_LAST ? 1 : 0;
     state(node)->parent = parent;
-    insert_at(h, node, at);
+    nxh_insert_kid(h, node, at);
     nxh_obj **nodes = NULL;
     int count = subtree(node, &nodes, 0);
     for (int i = 0; i < count; i++)
@@ -314,7 +292,7 @@ static int insert_node(nxh_call *c)
 static int delete_node(nxh_call *c)
 {
     nxh_obj *tree = c->self, *node = nxh_in_obj(c, 1);
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_HANDLE;
     if (!node_of(tree, node))
         return NXH_ERR_NOTFOUND;
@@ -350,7 +328,7 @@ static void select_one(nxh_obj *tree, nxh_obj *node, int on)
 static int select_nodes_of(nxh_call *c, int n, nxh_obj **nodes, int on, int others)
 {
     nxh_obj *tree = c->self;
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_HANDLE;
     for (int i = 0; i < n; i++)
     {
@@ -407,7 +385,7 @@ static int selected_nodes(nxh_obj *tree, nxh_obj ***nodes)
 
 static int get_selected_nodes(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
     nxh_obj **nodes;
     int count = selected_nodes(c->self, &nodes);
@@ -418,7 +396,7 @@ static int get_selected_nodes(nxh_call *c)
 
 static int get_first_selected_node(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
     nxh_out_ptr(c, 1, first_selected(c->self));
     return NXH_OK;
@@ -426,7 +404,7 @@ static int get_first_selected_node(nxh_call *c)
 
 static int get_root_node(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
     nxh_out_ptr(c, 1, c->self->nkids ? c->self->kids[0] : NULL);
     return NXH_OK;
@@ -447,7 +425,7 @@ static nxh_obj *copy(nxh_obj *tree, nxh_obj *from, nxh_obj *parent)
 
 static int copy_node(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
     nxh_obj *from = node_of(c->self, nxh_in_obj(c, 1));
     if (!from)
@@ -467,7 +445,7 @@ static int create_menu(nxh_call *c)
 /* The edit options keep their texts and default index. */
 static int set_edit_options(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
     int n = (int)nxh_in_int(c, 1), index = (int)nxh_in_int(c, 3);
     if (index < -1 || index >= n)
@@ -484,7 +462,7 @@ static int set_edit_options(nxh_call *c)
 static int insert_column(nxh_call *c)
 {
     nxh_obj *tree = c->self;
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_HANDLE;
     int id = (int)nxh_in_int(c, 1);
     if (kid_with_id(columns(tree), id))
@@ -508,7 +486,7 @@ static int insert_column(nxh_call *c)
 /* Get/SetColumnTitle, Width, SortOption, Sortable, Visible, DisplayType, ResizePolicy by id. */
 static int column_value(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
     nxh_obj *column = kid_with_id(columns(c->self), (int)nxh_in_int(c, 1));
     if (!column)
@@ -523,7 +501,7 @@ static int column_value(nxh_call *c)
 
 static int get_column_id(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
     int position = (int)nxh_in_int(c, 1);
     if (position < 0 || position >= columns(c->self)->nkids)
@@ -534,9 +512,9 @@ static int get_column_id(nxh_call *c)
 
 static int get_column_position(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
-    int position = index_of(columns(c->self), kid_with_id(columns(c->self), (int)nxh_in_int(c, 1)));
+    int position = nxh_kid_index(columns(c->self), kid_with_id(columns(c->self), (int)nxh_in_int(c, 1)));
     if (position < 0)
         return NXH_ERR_NOTFOUND;
     nxh_out_int(c, 2, position);
@@ -545,7 +523,7 @@ static int get_column_position(nxh_call *c)
 
 static int get_number_of_columns(nxh_call *c)
 {
-    if (!is(c->self, TREE))
+    if (!nxh_is(c->self, TREE))
         return NXH_ERR_HANDLE;
     nxh_out_int(c, 1, columns(c->self)->nkids);
     return NXH_OK;
@@ -555,7 +533,7 @@ static int get_number_of_columns(nxh_call *c)
 
 static int get_column_display_text(nxh_call *c)
 {
-    if (!is(c->self, NODE))
+    if (!nxh_is(c->self, NODE))
         return NXH_ERR_HANDLE;
     nxh_out_text(c, 2, text_of(c->self, (int)nxh_in_int(c, 1)));
     return NXH_OK;
@@ -563,7 +541,7 @@ static int get_column_display_text(nxh_call *c)
 
 static int set_column_display_text(nxh_call *c)
 {
-    if (!is(c->self, NODE))
+    if (!nxh_is(c->self, NODE))
         return NXH_ERR_HANDLE;
     set_text(c->self, (int)nxh_in_int(c, 1), nxh_in_ptr(c, 2));
     return NXH_OK;
@@ -572,7 +550,7 @@ static int set_column_display_text(nxh_call *c)
 /* A node's display text is its text in the leftmost column. */
 static int get_display_text(nxh_call *c)
 {
-    if (!is(c->self, NODE))
+    if (!nxh_is(c->self, NODE))
         return NXH_ERR_HANDLE;
     nxh_out_text(c, 1, text_of(c->self, first_column(state(c->self)->tree)));
     return NXH_OK;
@@ -580,7 +558,7 @@ static int get_display_text(nxh_call *c)
 
 static int set_display_text(nxh_call *c)
 {
-    if (!is(c->self, NODE))
+    if (!nxh_is(c->self, NODE))
         return NXH_ERR_HANDLE;
     set_text(c->self, first_column(state(c->self)->tree), nxh_in_ptr(c, 1));
     return NXH_OK;
@@ -589,7 +567,7 @@ static int set_display_text(nxh_call *c)
 /* Each node has one data container, made when first asked for. */
 static int get_node_data(nxh_call *c)
 {
-    if (!is(c->self, NODE))
+    if (!nxh_is(c->self, NODE))
         return NXH_ERR_HANDLE;
     node_state *s = state(c->self);
     if (!s->data)
@@ -600,7 +578,7 @@ static int get_node_data(nxh_call *c)
 
 static int expand(nxh_call *c)
 {
-    if (!is(c->self, NODE))
+    if (!nxh_is(c->self, NODE))
         return NXH_ERR_HANDLE;
     int option = (int)nxh_in_int(c, 1);
     node_state *s = state(c->self);
@@ -611,7 +589,7 @@ static int expand(nxh_call *c)
 /* IsExpanded, IsInserted, IsSelected, and the nodes around a node. */
 static int node_answer(nxh_call *c)
 {
-    if (!is(c->self, NODE))
+    if (!nxh_is(c->self, NODE))
         return NXH_ERR_HANDLE;
     nxh_obj *node = c->self;
     node_state *s = state(node);
@@ -635,7 +613,7 @@ static int node_answer(nxh_call *c)
 
 static int add_menu_item(nxh_call *c)
 {
-    if (!is(c->self, MENU))
+    if (!nxh_is(c->self, MENU))
         return NXH_ERR_HANDLE;
     int id = (int)nxh_in_int(c, 1);
     if (kid_with_id(c->self, id))
@@ -649,7 +627,7 @@ static int add_menu_item(nxh_call *c)
 
 static int add_separator(nxh_call *c)
 {
-    if (!is(c->self, MENU))
+    if (!nxh_is(c->self, MENU))
         return NXH_ERR_HANDLE;
     nxh_add_kid(c->self, nxh_new("", c->self, NULL));
     return NXH_OK;
@@ -657,12 +635,12 @@ static int add_separator(nxh_call *c)
 
 static int set_sub_menu(nxh_call *c)
 {
-    if (!is(c->self, MENU))
+    if (!nxh_is(c->self, MENU))
         return NXH_ERR_HANDLE;
     nxh_obj *item = kid_with_id(c->self, (int)nxh_in_int(c, 1)), *sub = nxh_in_obj(c, 2);
     if (!item)
         return NXH_ERR_NOTFOUND;
-    if (nxh_in_ptr(c, 2) && !is(sub, MENU))
+    if (nxh_in_ptr(c, 2) && !nxh_is(sub, MENU))
         return NXH_ERR_HANDLE;
     nxh_set_object(item, "SubMenu", sub);
     return NXH_OK;
@@ -671,7 +649,7 @@ static int set_sub_menu(nxh_call *c)
 /* Get/SetItemChecked, Disable, Default, Hidden, DialogLaunching, Icon, Text by id. */
 static int item_value(nxh_call *c)
 {
-    if (!is(c->self, MENU))
+    if (!nxh_is(c->self, MENU))
         return NXH_ERR_HANDLE;
     nxh_obj *item = kid_with_id(c->self, (int)nxh_in_int(c, 1));
     if (!item)
@@ -691,7 +669,7 @@ static nxh_obj *menu_item(nxh_obj *menu, int id)
     for (int i = 0; !item && i < menu->nkids; i++)
     {
         nxh_value *sub = nxh_get(menu->kids[i], "SubMenu");
-        if (sub && sub->kind == NXH_OBJECT && is(sub->p, MENU))
+        if (sub && sub->kind == NXH_OBJECT && nxh_is(sub->p, MENU))
             item = menu_item(sub->p, id);
     }
     return item;
@@ -715,7 +693,7 @@ static explorer_state *explorer(nxh_obj *o)
 /* The children given for a parent take the place of those it had. */
 static int set_child_members(nxh_call *c)
 {
-    if (!is(c->self, EXPLORER))
+    if (!nxh_is(c->self, EXPLORER))
         return NXH_ERR_HANDLE;
     nxh_obj *parent = nxh_in_obj(c, 1);
     int count = (int)nxh_in_int(c, 2);
@@ -776,7 +754,7 @@ static nxh_obj *gesture_node(nxh_obj *tree, int argc, const long long *args, int
 /* TreeExpand(node): the user opens a node; the expand callback hears of it first. */
 static int gesture_expand(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = gesture_node(tree, argc, args, 1);
     if (!node)
@@ -791,7 +769,7 @@ static int gesture_expand(nxh_obj *tree, int argc, const long long *args, long l
 /* TreePreSelect(node, column, selected): a pre-selection ends, selecting the node or not. */
 static int gesture_pre_select(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = gesture_node(tree, argc, args, 3);
     if (!node)
@@ -807,7 +785,7 @@ static int gesture_pre_select(nxh_obj *tree, int argc, const long long *args, lo
 /* TreeStateChange(node, state): the user clicks a node's state icon, giving it the next state. */
 static int gesture_state_change(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = gesture_node(tree, argc, args, 2);
     if (!node)
@@ -834,7 +812,7 @@ static long long keep_text(nxh_obj *node, const char *name, long long answer)
 /* TreeStateIcon(node, state): the icon a node shows for a state, asked of the add-in. */
 static int gesture_state_icon(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = gesture_node(tree, argc, args, 2);
     if (!node)
@@ -847,7 +825,7 @@ static int gesture_state_icon(nxh_obj *tree, int argc, const long long *args, lo
 /* TreeToolTip(node, column): the mouse rests on a cell; the tooltip text is asked of the add-in. */
 static int gesture_tool_tip(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = gesture_node(tree, argc, args, 2);
     if (!node)
@@ -864,7 +842,7 @@ static int gesture_tool_tip(nxh_obj *tree, int argc, const long long *args, long
  */
 static int gesture_label_edit(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = gesture_node(tree, argc, args, 3);
     if (!node)
@@ -888,7 +866,7 @@ static int gesture_label_edit(nxh_obj *tree, int argc, const long long *args, lo
  */
 static int gesture_edit_option(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = gesture_node(tree, argc, args, 3);
     if (!node)
@@ -915,7 +893,7 @@ static int gesture_edit_option(nxh_obj *tree, int argc, const long long *args, l
 /* TreeMenu(node, column): a right click on a cell (node zero: on the background). */
 static int gesture_menu(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = node_arg(tree, argc, args, 0);
     if (argc < 2 || (args[0] && !node))
@@ -929,13 +907,13 @@ static int gesture_menu(nxh_obj *tree, int argc, const long long *args, long lon
 /* TreeMenuSelection(node, item id): the user picks an item of the tree's menu, if it is there. */
 static int gesture_menu_selection(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = node_arg(tree, argc, args, 0);
     if (argc < 2 || (args[0] && !node))
         return NXH_ERR_HANDLE;
     nxh_value *menu = nxh_get(tree, "Menu");
-    nxh_obj *item = menu && menu->kind == NXH_OBJECT && is(menu->p, MENU) ? menu_item(menu->p, (int)args[1]) : NULL;
+    nxh_obj *item = menu && menu->kind == NXH_OBJECT && nxh_is(menu->p, MENU) ? menu_item(menu->p, (int)args[1]) : NULL;
     if (!item)
         return NXH_ERR_NOTFOUND;
     if (nxh_int_of(item, "Disable") || nxh_int_of(item, "Hidden"))
@@ -949,7 +927,7 @@ static int gesture_menu_selection(nxh_obj *tree, int argc, const long long *args
 /* TreeDefaultAction(node, column): space, return or a click on a cell. */
 static int gesture_default_action(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = gesture_node(tree, argc, args, 2);
     if (!node)
@@ -972,7 +950,7 @@ static int gesture_default_action(nxh_obj *tree, int argc, const long long *args
  */
 static int gesture_drop(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *node = gesture_node(tree, argc, args, 4);
     if (!node)
@@ -1011,8 +989,8 @@ static int gesture_drop(nxh_obj *tree, int argc, const long long *args, long lon
             nxh_remove_kid(holder(nodes[i]), nodes[i]);
             state(nodes[i])->parent = drop == DROP_ON ? target : state(target)->parent;
             nxh_obj *h = holder(nodes[i]);
-            int at = drop == DROP_BEFORE ? index_of(h, target) : index_of(h, place) + 1;
-            insert_at(h, nodes[i], drop == DROP_ON ? h->nkids : at);
+            int at = drop == DROP_BEFORE ? nxh_kid_index(h, target) : nxh_kid_index(h, place) + 1;
+            nxh_insert_kid(h, nodes[i], drop == DROP_ON ? h->nkids : at);
             place = nodes[i];
         }
     }
@@ -1062,7 +1040,7 @@ static void sort_kids(nxh_obj *tree, nxh_obj *h, int column, int option)
  */
 static int gesture_column_sort(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
-    if (!is(tree, TREE))
+    if (!nxh_is(tree, TREE))
         return NXH_ERR_NOTFOUND;
     nxh_obj *column = argc > 0 ? kid_with_id(columns(tree), (int)args[0]) : NULL;
     if (!column)
@@ -1083,7 +1061,7 @@ static int gesture_column_sort(nxh_obj *tree, int argc, const long long *args, l
  */
 static int gesture_explorer_select(nxh_obj *o, int argc, const long long *args, long long *result)
 {
-    if (!is(o, EXPLORER))
+    if (!nxh_is(o, EXPLORER))
         return NXH_ERR_NOTFOUND;
     if (argc < 1 || args[0] < 0 || args[0] >= explorer_nodes(explorer(o), NULL, 0))
         return NXH_ERR_RANGE;

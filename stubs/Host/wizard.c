@@ -29,11 +29,6 @@ typedef struct wizard_state
     int last_id;
 } wizard_state;
 
-static int is(nxh_obj *o, const char *cls)
-{
-    return o && !o->dead && !strcmp(o->cls, cls);
-}
-
 static wizard_state *wizard(nxh_obj *o)
 {
     if (!o->ext)
@@ -86,7 +81,7 @@ static int change_step(nxh_obj *o, long long step, int *moved)
 
 static int set_current_step(nxh_call *c)
 {
-    if (!is(c->self, WIZARD))
+    if (!nxh_is(c->self, WIZARD))
         return NXH_ERR_HANDLE;
     int moved;
     return change_step(c->self, nxh_in_int(c, 1), &moved);
@@ -94,7 +89,7 @@ static int set_current_step(nxh_call *c)
 
 static int create_step_sub_node(nxh_call *c)
 {
-    if (!is(c->self, WIZARD))
+    if (!nxh_is(c->self, WIZARD))
         return NXH_ERR_HANDLE;
     if (!has_step(c->self, nxh_in_int(c, 1)))
         return NXH_ERR_RANGE;
@@ -114,7 +109,7 @@ static int create_step_sub_node(nxh_call *c)
 
 static int remove_step_sub_node(nxh_call *c)
 {
-    if (!is(c->self, WIZARD))
+    if (!nxh_is(c->self, WIZARD))
         return NXH_ERR_HANDLE;
     nxh_obj *sub = sub_node(c->self, (int)nxh_in_int(c, 1));
     if (!sub)
@@ -129,7 +124,7 @@ static int remove_step_sub_node(nxh_call *c)
 /* WizardStep(step): the user clicks a step in the task navigator; answers 1 where it moved. */
 static int gesture_step(nxh_obj *o, int argc, const long long *args, long long *result)
 {
-    if (!is(o, WIZARD))
+    if (!nxh_is(o, WIZARD))
         return NXH_ERR_NOTFOUND;
     if (argc < 1)
         return NXH_ERR_RANGE;
@@ -145,7 +140,7 @@ static int gesture_step(nxh_obj *o, int argc, const long long *args, long long *
  */
 static int gesture_sub_node(nxh_obj *o, int argc, const long long *args, long long *result)
 {
-    if (!is(o, WIZARD))
+    if (!nxh_is(o, WIZARD))
         return NXH_ERR_NOTFOUND;
     nxh_obj *sub = argc > 1 ? sub_node(o, (int)args[0]) : NULL;
     if (!sub)
@@ -166,7 +161,7 @@ static int gesture_sub_node(nxh_obj *o, int argc, const long long *args, long lo
 /* WizardMenu(item, step, sub-node id): a right click on a step, a sub-node or the background. */
 static int gesture_menu(nxh_obj *o, int argc, const long long *args, long long *result)
 {
-    if (!is(o, WIZARD))
+    if (!nxh_is(o, WIZARD))
         return NXH_ERR_NOTFOUND;
     if (argc < 3)
         return NXH_ERR_RANGE;
@@ -179,7 +174,7 @@ static int gesture_menu(nxh_obj *o, int argc, const long long *args, long long *
 /* WizardMenuSelection(item, step, sub-node id, menu item): the user picks from the wizard's menu. */
 static int gesture_menu_selection(nxh_obj *o, int argc, const long long *args, long long *result)
 {
-    if (!is(o, WIZARD))
+    if (!nxh_is(o, WIZARD))
         return NXH_ERR_NOTFOUND;
     if (argc < 4)
         return NXH_ERR_RANGE;
