@@ -85,14 +85,6 @@ static int get_blocks(nxh_call *c)
     return NXH_OK;
 }
 
-/* A property list reads and writes the values of its block, or of the nested list it shows. */
-static nxh_obj *property_list(nxh_obj *block)
-{
-    nxh_obj *list = nxh_new(PROPERTY_LIST, block, NULL);
-    list->store = block;
-    return list;
-}
-
 static int block_properties(nxh_call *c)
 {
     if (!c->self || !c->self->nkids)
@@ -100,7 +92,7 @@ static int block_properties(nxh_call *c)
     nxh_obj *block = nxh_kid_named(c->self->kids[0], nxh_in_ptr(c, 1));
     if (!block)
         return NXH_ERR_NOTFOUND;
-    nxh_out_ptr(c, 2, property_list(block));
+    nxh_out_ptr(c, 2, nxh_view(PROPERTY_LIST, block));
     return NXH_OK;
 }
 
@@ -108,7 +100,7 @@ static int properties(nxh_call *c)
 {
     if (!c->self)
         return NXH_ERR_HANDLE;
-    nxh_out_ptr(c, 1, property_list(c->self));
+    nxh_out_ptr(c, 1, nxh_view(PROPERTY_LIST, c->self));
     return NXH_OK;
 }
 
@@ -117,7 +109,7 @@ static int members(nxh_call *c)
 {
     if (!c->self)
         return NXH_ERR_HANDLE;
-    nxh_out_ptr(c, 1, property_list(nxh_child(c->self, "Members", PROPERTY_LIST)));
+    nxh_out_ptr(c, 1, nxh_view(PROPERTY_LIST, nxh_child(c->self, "Members", PROPERTY_LIST)));
     return NXH_OK;
 }
 

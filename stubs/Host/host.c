@@ -182,6 +182,19 @@ nxh_obj *nxh_kid_named(nxh_obj *parent, const char *name)
     return NULL;
 }
 
+/*
+ * A new handle of class cls that reads and writes the values of another object, or null where
+ * there is none: a wrapper that frees its handle then leaves the object itself in place.
+ */
+nxh_obj *nxh_view(const char *cls, nxh_obj *of)
+{
+    if (!of)
+        return NULL;
+    nxh_obj *h = nxh_new(cls, of, NULL);
+    h->store = of;
+    return h;
+}
+
 /* The object kept under key, made of class cls the first time it is asked for. */
 nxh_obj *nxh_child(nxh_obj *o, const char *key, const char *cls)
 {

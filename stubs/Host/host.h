@@ -132,6 +132,7 @@ int nxh_kid_index(nxh_obj *parent, nxh_obj *kid);
 void nxh_remove_kid(nxh_obj *parent, nxh_obj *kid);
 nxh_obj *nxh_kid_named(nxh_obj *parent, const char *name);
 nxh_obj *nxh_child(nxh_obj *o, const char *key, const char *cls);
+nxh_obj *nxh_view(const char *cls, nxh_obj *of);
 void nxh_dispose(nxh_obj *o);
 
 /* Values; names are compared without case and underscores. */

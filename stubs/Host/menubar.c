@@ -19,11 +19,7 @@ enum { ENTRY_SUBMENU = 0, ENTRY_SEPARATOR = 3, ENTRY_LABEL = 4 };
 /* Each wrapper of src/ frees its own handle, so every lookup hands out a new handle on the object. */
 static nxh_obj *handle_of(nxh_obj *o)
 {
-    if (!o)
-        return NULL;
-    nxh_obj *h = nxh_new(o->cls, o, NULL);
-    h->store = o;
-    return h;
+    return o ? nxh_view(o->cls, o) : NULL;
 }
 
 /* The object that a handle stands for: the call's own, or the one of argument i. */

@@ -14,11 +14,7 @@
 /* Each wrapper of src/ frees its own handle, so every lookup hands out a new handle on the object. */
 static nxh_obj *handle_of(nxh_obj *o)
 {
-    if (!o)
-        return NULL;
-    nxh_obj *h = nxh_new(o->cls, o, NULL);
-    h->store = o;
-    return h;
+    return o ? nxh_view(o->cls, o) : NULL;
 }
 
 /* Menus and items, on the handler or on a submenu; a separator is an entry of no class. */

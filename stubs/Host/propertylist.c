@@ -53,11 +53,7 @@ static int get_array(nxh_call *c)
     if (status)
         return status;
     if (v && v->kind == NXH_OBJECT && v->p && !strcmp(((nxh_obj *)v->p)->cls, "NXOpen.BlockStyler.PropertyList"))
-    {
-        nxh_obj *list = nxh_new("NXOpen.BlockStyler.PropertyList", v->p, NULL);
-        list->store = v->p;
-        nxh_out_ptr(c, 2, list);
-    }
+        nxh_out_ptr(c, 2, nxh_view("NXOpen.BlockStyler.PropertyList", v->p));
     return NXH_OK;
 }
 
