@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.InteropServices;
 using NXOpen;
 using NXOpen.BlockStyler;
 using Xunit;
@@ -81,7 +82,14 @@ namespace NXOpenUITests
             dialog.PerformOK();
             dialog.PerformCancel();
 
-            Assert.Equal(new[] { "apply", "ok", "close", "cancel", "close" }, log);
+            // Pressed by a handler while Show runs, they close the shown dialog and Show presses nothing.
+            Action press = dialog.PerformOK;
+            dialog.AddDialogShownHandler(() => press());
+            Assert.Equal(Selection.Response.Ok, dialog.Show());
+            press = dialog.PerformCancel;
+            Assert.Equal(Selection.Response.Cancel, dialog.Show());
+
+            Assert.Equal(new[] { "apply", "ok", "close", "cancel", "close", "ok", "close", "cancel", "close" }, log);
         }
 
         [Fact]
@@ -89,6 +97,11 @@ namespace NXOpenUITests
         {
             BlockDialog dialog = Host.UI.CreateDialog(Host.DialogFile("blockdialog.dlx"));
             DoubleBlock length = (DoubleBlock)dialog.TopBlock.FindBlock("length");
+            TabControl pages = (TabControl)dialog.TopBlock.FindBlock("pages");
+            IntPtr activePage = Marshal.StringToCoTaskMemUTF8("ActivePage");
+            Host.Gesture(Host.Handle(pages), "edit", 2, (long)PropertyList.PropertyType.Integer, (long)activePage);
+            Marshal.FreeCoTaskMem(activePage);
+            Assert.Equal(2, pages.ActivePage);
             UIBlock updated = null, last = null;
             double seen = 0;
             dialog.AddUpdateHandler(block =>

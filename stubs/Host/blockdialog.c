@@ -132,9 +132,19 @@ static int block_type(nxh_call *c)
 }
 
 /*
- * OK runs the ok handler, or the apply handler where no ok handler is registered; where that
- * answers 0 the dialog closes. Cancel runs the cancel handler, and the dialog closes.
+ * A shown dialog is Open until it closes, and Response keeps the answer it closed with. OK runs
+ * the ok handler, or the apply handler where no ok handler is registered; where that answers 0
+ * the dialog closes with Ok. Cancel runs the cancel handler, and the dialog closes with Cancel.
  */
+enum { RESPONSE_CANCEL = 2, RESPONSE_OK = 3 };
+
+static void close_dialog(nxh_obj *d, int response)
+{
+    nxh_set_int(d, "Open", NXH_LOGICAL, 0);
+    nxh_set_int(d, "Response", NXH_INTEGER, response);
+    nxh_fire_named(d, "close_handler", 0, NULL);
+}
+
 static int press_ok(nxh_obj *d)
 {
     int refused = 0;
@@ -143,33 +153,32 @@ static int press_ok(nxh_obj *d)
     else if (nxh_callback(d, "apply_handler"))
         refused = (int)nxh_fire_named(d, "apply_handler", 0, NULL) != 0;
     if (!refused)
-        nxh_fire_named(d, "close_handler", 0, NULL);
+        close_dialog(d, RESPONSE_OK);
     return !refused;
 }
 
 static void press_cancel(nxh_obj *d)
 {
     nxh_fire_named(d, "cancel_handler", 0, NULL);
-    nxh_fire_named(d, "close_handler", 0, NULL);
+    close_dialog(d, RESPONSE_CANCEL);
 }
 
 /*
- * The user presses OK as soon as the dialog is shown: initialize, dialog shown, then OK. Where OK
- * is refused the dialog stays open and the user cancels.
+ * The user presses OK as soon as the dialog is shown: initialize, dialog shown, then OK, unless a
+ * handler closed the dialog with PerformOK or PerformCancel. Where OK is refused the dialog stays
+ * open and the user cancels.
  */
-enum { RESPONSE_CANCEL = 2, RESPONSE_OK = 3 };
-
 static int show(nxh_call *c)
 {
     nxh_obj *d = c->self;
     if (!d)
         return NXH_ERR_HANDLE;
+    nxh_set_int(d, "Open", NXH_LOGICAL, 1);
     nxh_fire_named(d, "initialize_handler", 0, NULL);
     nxh_fire_named(d, "dialog_shown_handler", 0, NULL);
-    int accepted = press_ok(d);
-    if (!accepted)
+    if (nxh_int_of(d, "Open") && !press_ok(d))
         press_cancel(d);
-    nxh_out_int(c, c->argc - 1, accepted ? RESPONSE_OK : RESPONSE_CANCEL);
+    nxh_out_int(c, c->argc - 1, nxh_int_of(d, "Response"));
     return NXH_OK;
 }
 
@@ -221,25 +230,27 @@ static nxh_obj *dialog_of(nxh_obj *o)
  * The user changes the block's value, which becomes the LastUpdated of the composite block that
  * holds it, then the host calls update with the block. args[0] is the new value: a number, the
  * bits of a double, or a pointer to UTF-8 text; args[1], where given, is its
- * PropertyList.PropertyType, else the kind of the value the block holds (Integer where none).
+ * PropertyList.PropertyType, else the kind of the value the block holds (Integer where none);
+ * args[2], where given, is a pointer to the UTF-8 name of the property changed, else "Value".
  */
 static int edit(nxh_obj *o, int argc, const long long *args, long long *result)
 {
     nxh_obj *d = dialog_of(o);
     if (!d || o == d || argc < 1)
         return NXH_ERR_NOTFOUND;
-    nxh_value *held = nxh_get(o, "Value");
+    const char *name = argc > 2 ? (const char *)(intptr_t)args[2] : "Value";
+    nxh_value *held = nxh_get(o, name);
     int kind = argc > 1 ? (int)args[1] : held ? held->kind : NXH_INTEGER;
     if (kind == NXH_DOUBLE)
     {
         double value;
         memcpy(&value, &args[0], sizeof value);
-        nxh_set_double(o, "Value", value);
+        nxh_set_double(o, name, value);
     }
     else if (kind == NXH_STRING)
-        nxh_set_text(o, "Value", NXH_STRING, (const char *)(intptr_t)args[0]);
+        nxh_set_text(o, name, NXH_STRING, (const char *)(intptr_t)args[0]);
     else if (kind == NXH_LOGICAL || kind == NXH_INTEGER || kind == NXH_ENUM)
-        nxh_set_int(o, "Value", kind, kind == NXH_LOGICAL ? args[0] != 0 : args[0]);
+        nxh_set_int(o, name, kind, kind == NXH_LOGICAL ? args[0] != 0 : args[0]);
     else
         return NXH_ERR_STATE;
     nxh_set_object(o->owner, "LastUpdated", o);
