@@ -30,6 +30,8 @@ namespace NXOpenUITests
             Assert.Equal(5, tree.GetColumnId(1));
             Assert.Equal("Size", tree.GetColumnTitle(5));
             Assert.Equal("M8", bolt.GetColumnDisplayText(5));
+            tree.SetColumnSortable(0, true);
+            Host.Gesture(Host.Handle(tree), "TreeColumnSort", 0);
             Assert.Same(parts, tree.RootNode);
             Assert.Same(bolt, parts.FirstChildNode);
             Assert.Same(nut, bolt.NextSiblingNode);

@@ -1011,9 +1011,11 @@ static int compare(nxh_obj *tree, int column, nxh_obj *x, nxh_obj *y)
     return strcmp(s ? s : "", t ? t : "");
 }
 
+/* Sorts the nodes under h and under each of them; the root nodes only where SortRootNodes is set. */
 static void sort_kids(nxh_obj *tree, nxh_obj *h, int column, int option)
 {
-    for (int i = 1; i < h->nkids; i++)
+    int sort = h != tree || nxh_int_of(tree, "SortRootNodes");
+    for (int i = 1; sort && i < h->nkids; i++)
     {
         nxh_obj *node = h->kids[i];
         int k = i;
@@ -1035,8 +1037,9 @@ static void sort_kids(nxh_obj *tree, nxh_obj *h, int column, int option)
 
 /*
  * TreeColumnSort(column id): the user clicks a sortable column's header. It sorts ascending, or
- * descending where it was ascending, and the nodes under every parent follow, but for those
- * inserted AlwaysFirst or AlwaysLast, which keep their ends. Answers the new Tree.ColumnSortOption.
+ * descending where it was ascending, and the nodes under every parent follow (the root nodes where
+ * SortRootNodes is true), but for those inserted AlwaysFirst or AlwaysLast, which keep their ends.
+ * Answers the new Tree.ColumnSortOption.
  */
 static int gesture_column_sort(nxh_obj *tree, int argc, const long long *args, long long *result)
 {
