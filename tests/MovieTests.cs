@@ -16,6 +16,7 @@ namespace NXOpenUITests
                 movies.Start(file, true);
                 movies.CaptureFrame();
                 movies.Pause();
+                Assert.Throws<NXException>(() => movies.CaptureFrame());
                 movies.Resume();
                 movies.CaptureFrame();
                 movies.SetPlaybackSpeed(12);

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the host application's movie recorder, which can't be had here. The session keeps
  * one recording at a time: Start opens it on a file, Pause and Resume switch it, CaptureFrame adds
- * a frame where the recording takes the add-in's own frames, and End closes it and writes the file
+ * a frame while it records and takes the add-in's own frames, and End closes it and writes the file
  * named at Start. Nothing is drawn or rendered, so in place of a movie the file is a small text
  * record of the stand-in's, with the number of frames and the playback speed. SetPlaybackSpeed
  * and the settings builder's four settings are kept as plain values.
@@ -44,7 +44,7 @@ static int resume_recording(nxh_call *c)
 
 static int capture_frame(nxh_call *c)
 {
-    if (nxh_int_of(c->self, "Recording") == CLOSED || !nxh_int_of(c->self, "UserFrames"))
+    if (nxh_int_of(c->self, "Recording") != RECORDING || !nxh_int_of(c->self, "UserFrames"))
         return NXH_ERR_STATE;
     nxh_set_int(c->self, "Frames", NXH_INTEGER, nxh_int_of(c->self, "Frames") + 1);
     return NXH_OK;
