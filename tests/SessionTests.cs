@@ -92,6 +92,9 @@ namespace NXOpenUITests
             demo.SetDemoLink("Drafting", "https://example.com/drafting");
             Assert.Equal("https://example.com/modeling", demo.GetDemoLink("Modeling"));
             Assert.Equal("https://example.com/drafting", demo.GetDemoLink("Drafting"));
+            demo.SetDemoLink("C++ Tools", "https://example.com/cpp");
+            demo.SetDemoLink("C Tools", "https://example.com/c");
+            Assert.Equal("https://example.com/cpp", demo.GetDemoLink("C++ Tools"));
 
             Assert.Equal(ProductDemo.Message.Shown, demo.Show("Drafting", "from the start page"));
             Assert.Equal(ProductDemo.Message.NotShownInvalidUrl, demo.Show("Routing"));

@@ -7,6 +7,7 @@
 #include "host.h"
 
 #include <stdio.h>
+#include <string.h>
 
 static int create_custom_popup_menu_handler(nxh_call *c)
 {
@@ -156,25 +157,41 @@ static int message_box_show_lines(nxh_call *c)
     return NXH_OK;
 }
 
-/* A demo link is kept under "DemoLink <application name>". */
-static void link_key(nxh_call *c, char *key, size_t size)
+/*
+ * A demo link is the "Link" of a kid of the session's "DemoLinks" named exactly as its application,
+ * so that each name, as given, has its own; make adds the kid where there is none.
+ */
+static nxh_obj *link_holder(nxh_call *c, int make)
 {
-    snprintf(key, size, "DemoLink %s", text(nxh_in_ptr(c, 0)));
+    nxh_obj *links = nxh_child(c->self, "DemoLinks", "");
+    const char *name = text(nxh_in_ptr(c, 0));
+    for (int i = 0; i < links->nkids; i++)
+    {
+        if (!strcmp(links->kids[i]->name, name))
+            return links->kids[i];
+    }
+    if (!make)
+        return NULL;
+    nxh_obj *holder = nxh_new("", links, name);
+    nxh_add_kid(links, holder);
+    return holder;
+}
+
+static const char *link_of(nxh_call *c)
+{
+    nxh_obj *holder = link_holder(c, 0);
+    return holder ? nxh_text_of(holder, "Link") : NULL;
 }
 
 static int set_demo_link(nxh_call *c)
 {
-    char key[300];
-    link_key(c, key, sizeof key);
-    nxh_set_text(c->self, key, NXH_STRING, nxh_in_ptr(c, 1));
+    nxh_set_text(link_holder(c, 1), "Link", NXH_STRING, nxh_in_ptr(c, 1));
     return NXH_OK;
 }
 
 static int get_demo_link(nxh_call *c)
 {
-    char key[300];
-    link_key(c, key, sizeof key);
-    nxh_out_text(c, 1, nxh_text_of(c->self, key));
+    nxh_out_text(c, 1, link_of(c));
     return NXH_OK;
 }
 
@@ -183,9 +200,7 @@ enum { MESSAGE_SHOWN = 0, MESSAGE_NOT_SHOWN_INVALID_URL = 1 };
 
 static int show_demo(nxh_call *c)
 {
-    char key[300];
-    link_key(c, key, sizeof key);
-    const char *link = nxh_text_of(c->self, key);
+    const char *link = link_of(c);
     int shown = link && *link;
     printf("Product demo %s: %s", text(nxh_in_ptr(c, 0)), shown ? link : "no link");
     if (c->argc == 3)
