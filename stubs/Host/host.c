@@ -754,8 +754,8 @@ static int has_suffix(const char *s, const char *suffix)
 }
 
 /*
- * The value name of a get or set entry: its property less an "_as_string" ending, in the form a
- * property list shows: get_presentation_style_as_string gives PresentationStyle.
+ * The value name of a get or set entry: its property less an "_as_string" or "AsString" ending,
+ * in the form a property list shows: get_presentation_style_as_string gives PresentationStyle.
  */
 static void value_name(const nxh_call *c, char *name, size_t size)
 {
@@ -792,7 +792,7 @@ void nxh_store_args(nxh_call *c, nxh_obj *o, const char *name, int i)
 {
     char s[128];
     shape(c, i, s, sizeof s);
-    int text_enum = has_suffix(c->prop, "_as_string");
+    int text_enum = has_suffix(c->prop, "_as_string") || has_suffix(c->prop, "AsString");
     if (!strcmp(s, "X_b "))
         nxh_set_int(o, name, NXH_LOGICAL, nxh_in_int(c, i) != 0);
     else if (!strcmp(s, "X_i "))
