@@ -326,14 +326,22 @@ namespace NXOpen {
             _FilterTaggedObject filterCallback_in = new _FilterTaggedObject((new _SelectionFilterTaggedObjectAdapter(filterCallback)).Execute);
             // GCHandle.Alloc roots the delegate so the garbage collector cannot reclaim it while
             // native code still holds the function pointer marshaled from it.
-            GCHandle.Alloc(filterCallback_in);
+            GCHandle filterCallback_handle = GCHandle.Alloc(filterCallback_in);
             int objectArray_arrayCount_out;
             IntPtr objectArray_out = IntPtr.Zero;
             // The filter delegate travels with the filter members and their length. A null
             // filterMembers throws NullReferenceException when its Length is read. A null
             // filterCallback is not rejected here; see the adapter's Execute for what happens when
             // it is invoked.
-            int __result__ = JA_UI_SELECT_select_tagged_objects_with_filter_callback(message_in, title_in, scope, action, filterMembers.Length, filterMembers, filterCallback_in, out response_out, out objectArray_arrayCount_out, out objectArray_out);
+            int __result__;
+            try
+            {
+                __result__ = JA_UI_SELECT_select_tagged_objects_with_filter_callback(message_in, title_in, scope, action, filterMembers.Length, filterMembers, filterCallback_in, out response_out, out objectArray_arrayCount_out, out objectArray_out);
+            }
+            finally
+            {
+                filterCallback_handle.Free();
+            }
             NXOpen.Utilities.JAM.FreeLocaleString(message_in);
             NXOpen.Utilities.JAM.FreeLocaleString(title_in);
             if (__result__ != 0)
@@ -396,13 +404,21 @@ namespace NXOpen {
             // The callback is wrapped exactly as in SelectTaggedObjectsWithFilterCallback: adapter
             // first, then the native-shaped delegate bound to the adapter's Execute.
             _FilterTaggedObject filterCallback_in = new _FilterTaggedObject((new _SelectionFilterTaggedObjectAdapter(filterCallback)).Execute);
-            GCHandle.Alloc(filterCallback_in);
+            GCHandle filterCallback_handle = GCHandle.Alloc(filterCallback_in);
             int objectArray_arrayCount_out;
             IntPtr objectArray_out = IntPtr.Zero;
             // Each filter array travels with its own length. For example, three supported members
             // and one initial member send lengths 3 and 1. Either array being null throws
             // NullReferenceException when its Length is read.
-            int __result__ = JA_UI_SELECT_select_tagged_objects_with_full_filtering(message_in, title_in, scope, action, supportedFilterMembers.Length, supportedFilterMembers, initialFilterMembers.Length, initialFilterMembers, filterCallback_in, out response_out, out objectArray_arrayCount_out, out objectArray_out);
+            int __result__;
+            try
+            {
+                __result__ = JA_UI_SELECT_select_tagged_objects_with_full_filtering(message_in, title_in, scope, action, supportedFilterMembers.Length, supportedFilterMembers, initialFilterMembers.Length, initialFilterMembers, filterCallback_in, out response_out, out objectArray_arrayCount_out, out objectArray_out);
+            }
+            finally
+            {
+                filterCallback_handle.Free();
+            }
             NXOpen.Utilities.JAM.FreeLocaleString(message_in);
             NXOpen.Utilities.JAM.FreeLocaleString(title_in);
             if (__result__ != 0)
@@ -521,12 +537,20 @@ namespace NXOpen {
             // user filter throws is caught inside the adapter rather than propagating through the
             // native frame.
             _FilterTaggedObject filterCallback_in = new _FilterTaggedObject((new _SelectionFilterTaggedObjectAdapter(filterCallback)).Execute);
-            GCHandle.Alloc(filterCallback_in);
+            GCHandle filterCallback_handle = GCHandle.Alloc(filterCallback_in);
             Tag object_out;
             // The delegate is passed by value to the import, which marshals it as a function
             // pointer. That pointer stays valid only while the delegate is reachable, which is why
             // it is rooted on the line above.
-            int __result__ = JA_UI_SELECT_select_tagged_object_with_filter_callback(message_in, title_in, scope, action, filterMembers.Length, filterMembers, filterCallback_in, out response_out, out object_out, out cursor);
+            int __result__;
+            try
+            {
+                __result__ = JA_UI_SELECT_select_tagged_object_with_filter_callback(message_in, title_in, scope, action, filterMembers.Length, filterMembers, filterCallback_in, out response_out, out object_out, out cursor);
+            }
+            finally
+            {
+                filterCallback_handle.Free();
+            }
             NXOpen.Utilities.JAM.FreeLocaleString(message_in);
             NXOpen.Utilities.JAM.FreeLocaleString(title_in);
             if (__result__ != 0)
@@ -589,11 +613,19 @@ namespace NXOpen {
             // The callback is wrapped and rooted before any array is measured, so the GCHandle is
             // already allocated even if a null array then throws.
             _FilterTaggedObject filterCallback_in = new _FilterTaggedObject((new _SelectionFilterTaggedObjectAdapter(filterCallback)).Execute);
-            GCHandle.Alloc(filterCallback_in);
+            GCHandle filterCallback_handle = GCHandle.Alloc(filterCallback_in);
             Tag object_out;
             // Argument order mirrors the import exactly: supported length and array, initial
             // length and array, then the filter delegate.
-            int __result__ = JA_UI_SELECT_select_tagged_object_with_full_filtering(message_in, title_in, scope, action, supportedFilterMembers.Length, supportedFilterMembers, initialFilterMembers.Length, initialFilterMembers, filterCallback_in, out response_out, out object_out, out cursor);
+            int __result__;
+            try
+            {
+                __result__ = JA_UI_SELECT_select_tagged_object_with_full_filtering(message_in, title_in, scope, action, supportedFilterMembers.Length, supportedFilterMembers, initialFilterMembers.Length, initialFilterMembers, filterCallback_in, out response_out, out object_out, out cursor);
+            }
+            finally
+            {
+                filterCallback_handle.Free();
+            }
             NXOpen.Utilities.JAM.FreeLocaleString(message_in);
             NXOpen.Utilities.JAM.FreeLocaleString(title_in);
             if (__result__ != 0)
