@@ -501,6 +501,11 @@ namespace NXOpen
         public delegate void UtilityFunctionVisibilityHandler(bool visible);
 
         /// <summary>
+        /// Handles that root the native visibility callbacks, keyed by the id returned on registration.
+        /// </summary>
+        private static System.Collections.Generic.Dictionary<int, GCHandle> utilityFunctionVisibilityHandlerHandles = new System.Collections.Generic.Dictionary<int, GCHandle>();
+
+        /// <summary>
         ///  Registers a handler that is called when the visibility of the utility function changes<br />
         /// </summary>
         /// <returns> id </returns>
@@ -514,12 +519,17 @@ namespace NXOpen
             _UtilityFunctionVisibilityHandler utilityFunctionVisibilityHandler_nativeCallback = new _UtilityFunctionVisibilityHandler((new _UIUtilityFunctionVisibilityHandlerAdapter(utilityFunctionVisibilityHandler)).Execute);
             // Rooting the delegate with a GCHandle keeps the garbage collector from reclaiming it
             // while native code still holds its function pointer.
-            GCHandle.Alloc(utilityFunctionVisibilityHandler_nativeCallback);
+            GCHandle utilityFunctionVisibilityHandler_handle = GCHandle.Alloc(utilityFunctionVisibilityHandler_nativeCallback);
             int status;
             int error = JA_UI_MAIN_AddUtilityFunctionVisibilityHandler(utilityFunctionVisibilityHandler_nativeCallback, out status);
             if (error != 0)
             {
+                utilityFunctionVisibilityHandler_handle.Free();
                 throw NXException.Create(error);
+            }
+            lock (utilityFunctionVisibilityHandlerHandles)
+            {
+                utilityFunctionVisibilityHandlerHandles[status] = utilityFunctionVisibilityHandler_handle;
             }
             return status;
         }
@@ -538,6 +548,15 @@ namespace NXOpen
             if (error != 0)
             {
                 throw NXException.Create(error);
+            }
+            lock (utilityFunctionVisibilityHandlerHandles)
+            {
+                GCHandle handle;
+                if (utilityFunctionVisibilityHandlerHandles.TryGetValue(id, out handle))
+                {
+                    utilityFunctionVisibilityHandlerHandles.Remove(id);
+                    handle.Free();
+                }
             }
         }
 
