@@ -197,6 +197,14 @@ namespace NXOpen.MenuBar
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_MB_MENU_BAR_MANAGER_register_application(System.IntPtr name,MenuBarManager._InitializeMenuApplication initializeCallback,MenuBarManager._EnterMenuApplication enterCallback,MenuBarManager._ExitMenuApplication exitCallback,System.IntPtr application, out System.Int32 applicationId);
         /// <summary>
+        /// Handles that root the native context menu callbacks, keyed by the id returned on registration.
+        /// </summary>
+        private static System.Collections.Generic.Dictionary<int, GCHandle> configureContextMenuHandles = new System.Collections.Generic.Dictionary<int, GCHandle>();
+        /// <summary>
+        /// Handles that root the native application switch callbacks, keyed by the id returned on registration.
+        /// </summary>
+        private static System.Collections.Generic.Dictionary<int, GCHandle> applicationSwitchHandles = new System.Collections.Generic.Dictionary<int, GCHandle>();
+        /// <summary>
         ///  Registers a Context Menu callback that configures
         ///  the same context menu for drawings that configure_callback
         ///  configures for non-drawings
@@ -215,14 +223,19 @@ namespace NXOpen.MenuBar
             int id;
             IntPtr description_text = JAM.ToText(description);
             _ConfigureContextMenu configurePopupMenu_internal = new _ConfigureContextMenu(new NXOpen.MenuBar.MenuBarManager._MenuBarManagerConfigureContextMenuAdapter(configurePopupMenu).Execute);
-            GCHandle.Alloc(configurePopupMenu_internal);
+            GCHandle configurePopupMenu_handle = GCHandle.Alloc(configurePopupMenu_internal);
             // The id returned here is the value UnregisterConfigureContextMenuCallback expects.
             int result = JA_MB_MENU_BAR_MANAGER_register_configure_context_menu_callback(name_text, description_text, configurePopupMenu_internal, out id);
             // Both text buffers are freed before the status check, so neither is left allocated
             // when registration fails.
             JAM.TextFree(name_text);
             JAM.TextFree(description_text);
-            if (result != 0) throw NXException.Create(result);
+            if (result != 0)
+            {
+                configurePopupMenu_handle.Free();
+                throw NXException.Create(result);
+            }
+            lock (configureContextMenuHandles) configureContextMenuHandles[id] = configurePopupMenu_handle;
             return id;
         }
         [DllImport("libugui", CallingConvention = CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MB_MENU_BAR_MANAGER_register_configure_context_menu_callback")]
@@ -246,6 +259,8 @@ namespace NXOpen.MenuBar
             // it is thrown.
             int result = JA_MB_MENU_BAR_MANAGER_unregister_configure_context_menu_callback(id);
             if (result != 0) throw NXException.Create(result);
+            GCHandle handle;
+            lock (configureContextMenuHandles) if (configureContextMenuHandles.Remove(id, out handle)) handle.Free();
         }
         [DllImport("libugui", CallingConvention = CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MB_MENU_BAR_MANAGER_unregister_configure_context_menu_callback")]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -285,11 +300,16 @@ namespace NXOpen.MenuBar
             // The switch adapter turns the native appId pointer into a string before it calls
             // switchCallback.
             _ApplicationSwitchNotify switchCallback_internal = new _ApplicationSwitchNotify(new NXOpen.MenuBar.MenuBarManager._MenuBarManagerApplicationSwitchNotifyAdapter(switchCallback).Execute);
-            GCHandle.Alloc(switchCallback_internal);
+            GCHandle switchCallback_handle = GCHandle.Alloc(switchCallback_internal);
             int id;
             // The returned id pairs with UnregisterApplicationSwitchCallback.
             int result = JA_MB_MENU_BAR_MANAGER_register_application_switch_callback(switchCallback_internal, out id);
-            if (result != 0) throw NXException.Create(result);
+            if (result != 0)
+            {
+                switchCallback_handle.Free();
+                throw NXException.Create(result);
+            }
+            lock (applicationSwitchHandles) applicationSwitchHandles[id] = switchCallback_handle;
             return id;
         }
         [DllImport("libugui", CallingConvention = CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MB_MENU_BAR_MANAGER_register_application_switch_callback")]
@@ -311,6 +331,8 @@ namespace NXOpen.MenuBar
             // thrown.
             int result = JA_MB_MENU_BAR_MANAGER_unregister_application_switch_callback(id);
             if (result != 0) throw NXException.Create(result);
+            GCHandle handle;
+            lock (applicationSwitchHandles) if (applicationSwitchHandles.Remove(id, out handle)) handle.Free();
         }
         [DllImport("libugui", CallingConvention = CallingConvention.Cdecl, CharSet = System.Runtime.InteropServices.CharSet.Ansi, EntryPoint = "XJA_MB_MENU_BAR_MANAGER_unregister_application_switch_callback")]
         [System.Security.SuppressUnmanagedCodeSecurity]
