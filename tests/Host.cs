@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using NXOpen;
 using NXOpen.Utilities;
@@ -42,6 +43,24 @@ namespace NXOpenUITests
                 throw NXException.Create(status);
             }
             return result;
+        }
+
+        /// <summary>
+        /// True once the callback that use hands to the library, and takes back, can be collected.
+        /// </summary>
+        internal static bool Collected(Func<Delegate> use)
+        {
+            WeakReference callback = WeakReferenceTo(use);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            GC.Collect();
+            return !callback.IsAlive;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static WeakReference WeakReferenceTo(Func<Delegate> use)
+        {
+            return new WeakReference(use());
         }
 
         internal static IntPtr Handle(TaggedObject obj)

@@ -129,6 +129,13 @@ namespace NXOpenUITests
             menuBar.UnregisterConfigureContextMenuCallback(id);
             Assert.Throws<NXException>(() => menuBar.UnregisterConfigureContextMenuCallback(id));
             Assert.Throws<NXException>(() => menuBar.UnregisterApplicationSwitchCallback(-1));
+            Assert.True(Host.Collected(() =>
+            {
+                List<string> switched = new List<string>();
+                MenuBarManager.ApplicationSwitchNotify notify = (appId, reason) => switched.Add(appId);
+                menuBar.UnregisterApplicationSwitchCallback(menuBar.RegisterApplicationSwitchCallback(notify));
+                return notify;
+            }));
         }
     }
 }

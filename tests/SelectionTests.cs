@@ -29,6 +29,14 @@ namespace NXOpenUITests
                 Selection.SelectionScope.WorkPart, Selection.SelectionAction.EnableAll, new FilterMember[0], refuseFirst, out objects));
             Assert.Equal(new[] { blocks[1] }, objects);
             Assert.Equal(new[] { blocks[0], blocks[1] }, asked);
+            Assert.True(Host.Collected(() =>
+            {
+                List<TaggedObject> seen = new List<TaggedObject>();
+                Selection.FilterTaggedObject passAll = e => { seen.Add(e); return 1; };
+                selection.SelectTaggedObjectsWithFilterCallback("Pick", "Blocks",
+                    Selection.SelectionScope.WorkPart, Selection.SelectionAction.EnableAll, new FilterMember[0], passAll, out objects);
+                return passAll;
+            }));
 
             TaggedObject picked;
             Point3d cursor;

@@ -76,6 +76,13 @@ namespace NXOpenUITests
 
             Assert.Throws<NXException>(() => ui.RemoveUtilityFunctionVisibilityHandler(first));
             ui.RemoveUtilityFunctionVisibilityHandler(second);
+            Assert.True(Host.Collected(() =>
+            {
+                List<string> late = new List<string>();
+                UI.UtilityFunctionVisibilityHandler third = visible => late.Add("third " + visible);
+                ui.RemoveUtilityFunctionVisibilityHandler(ui.AddUtilityFunctionVisibilityHandler(third));
+                return third;
+            }));
         }
 
         [Fact]
