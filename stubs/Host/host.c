@@ -25,7 +25,7 @@ static pthread_mutex_t g_lock;
 static nxh_obj **g_objs;            /* by tag - 1 */
 static unsigned g_nobjs, g_capobjs;
 static nxh_obj **g_ptrs;            /* open-addressed set of live objects */
-static size_t g_capptrs, g_nptrs;
+static size_t g_capptrs, g_nptrs;   /* g_nptrs counts disposed slots too, until a rehash */
 
 static size_t ptr_slot(const void *p, size_t cap)
 {
@@ -38,6 +38,7 @@ static void ptrs_insert(nxh_obj *o)
     {
         size_t cap = g_capptrs ? g_capptrs * 2 : 1024;
         nxh_obj **set = calloc(cap, sizeof *set);
+        g_nptrs = 0;
         for (size_t i = 0; i < g_capptrs; i++)
         {
             if (g_ptrs[i] && g_ptrs[i] != (nxh_obj *)1)
@@ -46,6 +47,7 @@ static void ptrs_insert(nxh_obj *o)
                 while (set[s])
                     s = (s + 1) & (cap - 1);
                 set[s] = g_ptrs[i];
+                g_nptrs++;
             }
         }
         free(g_ptrs);
@@ -109,10 +111,7 @@ void nxh_dispose(nxh_obj *o)
 {
     size_t s = ptrs_lookup(o);
     if (s != (size_t)-1)
-    {
         g_ptrs[s] = (nxh_obj *)1;
-        g_nptrs--;
-    }
     o->dead = 1;
 }
 
