@@ -43,13 +43,18 @@ static int find_item(nxh_obj *list, const char *text)
     return -1;
 }
 
-/* One flag per item, from the selected indices kept under SelectedItems. */
+/* One flag per item, from the selected indices kept under SelectedItems that name an item. */
 static char *flags_of(nxh_obj *list)
 {
-    char *flags = calloc(item_count(list) + 1, 1);
+    int n = item_count(list);
+    char *flags = calloc(n + 1, 1);
     nxh_value *v = nxh_get(list, "SelectedItems");
     for (int i = 0; v && v->kind == NXH_INTVECTOR && i < v->n; i++)
-        flags[((int *)v->arr)[i]] = 1;
+    {
+        int k = ((int *)v->arr)[i];
+        if (k >= 0 && k < n)
+            flags[k] = 1;
+    }
     return flags;
 }
 
@@ -73,7 +78,8 @@ static void select_flags(nxh_obj *list, char *flags)
 static int first_selected(nxh_obj *list)
 {
     nxh_value *v = nxh_get(list, "SelectedItems");
-    return v && v->kind == NXH_INTVECTOR && v->n ? ((int *)v->arr)[0] : -1;
+    int i = v && v->kind == NXH_INTVECTOR && v->n ? ((int *)v->arr)[0] : -1;
+    return i < item_count(list) ? i : -1;
 }
 
 /* New items leave nothing selected. */
