@@ -322,9 +322,7 @@ namespace NXOpen.BlockStyler {
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                // The cast is an identity conversion, so the value goes to the native call
-                // unchanged.
-                bool scaleLimits = (bool)value;
+                bool scaleLimits = value;
                 // There is no managed check before this call; the native return code alone decides
                 // whether the set fails.
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_adaptive_scale_limits(JAM.Lookup(Tag), scaleLimits);
@@ -513,7 +511,7 @@ namespace NXOpen.BlockStyler {
                 // Any double, including zero, negative or NaN, passes straight through; nothing is
                 // checked here, and the native return code alone decides whether an exception
                 // follows.
-                double lineIncrement = (double)value;
+                double lineIncrement = value;
                 // A nonzero return from this call becomes an NXException below, leaving the
                 // managed caller with no other result.
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_line_increment(JAM.Lookup(Tag), lineIncrement);
@@ -573,7 +571,7 @@ namespace NXOpen.BlockStyler {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 // The flag is sent unchanged; this setter does not touch MaximumValue itself.
-                bool maxInclusive = (bool)value;
+                bool maxInclusive = value;
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_max_inclusive(JAM.Lookup(Tag), maxInclusive);
                 if (ierr != 0)
                 throw NXException.Create(ierr);
@@ -602,7 +600,7 @@ namespace NXOpen.BlockStyler {
                 // Nothing here compares the new maximum with MinimumValue or Value; setting
                 // MaximumValue to 10 while MinimumValue is 20 goes straight to the native call,
                 // and only its return code decides whether an exception is thrown.
-                double maxValue = (double)value;
+                double maxValue = value;
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_maximum_value(JAM.Lookup(Tag), maxValue);
                 if (ierr != 0)
                 throw NXException.Create(ierr);
@@ -630,7 +628,7 @@ namespace NXOpen.BlockStyler {
                 JAM.SetLicenseContext();
                 // The flag is sent unchanged and is independent of MinimumValue on the managed
                 // side.
-                bool minInclusive = (bool)value;
+                bool minInclusive = value;
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_min_inclusive(JAM.Lookup(Tag), minInclusive);
                 if (ierr != 0)
                 throw NXException.Create(ierr);
@@ -658,7 +656,7 @@ namespace NXOpen.BlockStyler {
                 JAM.SetLicenseContext();
                 // No ordering check against MaximumValue happens here; for example setting 50
                 // while the maximum is 10 is forwarded as is.
-                double minValue = (double)value;
+                double minValue = value;
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_minimum_value(JAM.Lookup(Tag), minValue);
                 if (ierr != 0)
                 throw NXException.Create(ierr);
@@ -687,7 +685,7 @@ namespace NXOpen.BlockStyler {
                 JAM.SetLicenseContext();
                 // The whole mask is replaced by one native call; to change a single option, read
                 // OptionMask, adjust its bits and write the result back.
-                int maskVal = (int)value;
+                int maskVal = value;
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_option_mask(JAM.Lookup(Tag), maskVal);
                 if (ierr != 0)
                 throw NXException.Create(ierr);
@@ -744,7 +742,7 @@ namespace NXOpen.BlockStyler {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 // Forwarded unchanged, with no check against LineIncrement or the value limits.
-                double pageIncrement = (double)value;
+                double pageIncrement = value;
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_page_increment(JAM.Lookup(Tag), pageIncrement);
                 if (ierr != 0)
                 throw NXException.Create(ierr);
@@ -800,7 +798,7 @@ namespace NXOpen.BlockStyler {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 // The flag is sent unchanged to the native block.
-                bool showFocus = (bool)value;
+                bool showFocus = value;
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_show_focus_handle(JAM.Lookup(Tag), showFocus);
                 if (ierr != 0)
                 throw NXException.Create(ierr);
@@ -830,7 +828,7 @@ namespace NXOpen.BlockStyler {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 // The int is forwarded unchanged; no managed check limits its range.
-                int pointType = (int)value;
+                int pointType = value;
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_snap_point_types_on_by_default(JAM.Lookup(Tag), pointType);
                 if (ierr != 0)
                 throw NXException.Create(ierr);
@@ -887,7 +885,7 @@ namespace NXOpen.BlockStyler {
                 JAM.SetLicenseContext();
                 // Value and Formula have separate native entry points, and nothing in this class
                 // keeps them in step, so setting one leaves any syncing to the native block.
-                double dimensionValue = (double)value;
+                double dimensionValue = value;
                 // No managed check against MinimumValue, MaximumValue or the inclusive flags;
                 // setting 15 with a maximum of 10 is forwarded, and the native return code decides
                 // the outcome.
@@ -916,7 +914,7 @@ namespace NXOpen.BlockStyler {
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                bool withScale = (bool)value;
+                bool withScale = value;
                 // The flag is sent unchanged; a nonzero return becomes an NXException just below.
                 int ierr = JA_BLOCK_STYLER_ON_PATH_DIMENSION_set_with_scale(JAM.Lookup(Tag), withScale);
                 if (ierr != 0)

@@ -786,12 +786,12 @@ namespace NXOpen.BlockStyler
             JAM.StartCall();
             JAM.SetLicenseContext();
             IntPtr propertyName_localestring = JAM.ToLocaleString(propertyName);
-            IntPtr uiblocks;
-            int ret = JA_PROPERTY_LIST_GetUIBlock(this.Handle, propertyName_localestring, out uiblocks);
+            IntPtr uiBlock;
+            int ret = JA_PROPERTY_LIST_GetUIBlock(this.Handle, propertyName_localestring, out uiBlock);
             JAM.FreeLocaleString(propertyName_localestring);
             if (ret != 0)
                 throw NXException.Create(ret);
-            return (NXOpen.BlockStyler.UIBlock) NXObjectManager.Get(JAM.Lookup(uiblocks));
+            return (NXOpen.BlockStyler.UIBlock) NXObjectManager.Get(JAM.Lookup(uiBlock));
         }
         /// <summary>
         /// Same pointer, lookup and cast steps, addressed by position.
@@ -800,11 +800,11 @@ namespace NXOpen.BlockStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr uiblocks;
-            int ret = JA_PROPERTY_LIST_GetUIBlock(this.Handle, propertyIndex, out uiblocks);
+            IntPtr uiBlock;
+            int ret = JA_PROPERTY_LIST_GetUIBlock(this.Handle, propertyIndex, out uiBlock);
             if (ret != 0)
                 throw NXException.Create(ret);
-            return (NXOpen.BlockStyler.UIBlock) NXObjectManager.Get(JAM.Lookup(uiblocks));
+            return (NXOpen.BlockStyler.UIBlock) NXObjectManager.Get(JAM.Lookup(uiBlock));
         }
         /// <summary>
         /// pointSc is this method's own copy of the caller's struct; it goes to the native call by
@@ -941,7 +941,7 @@ namespace NXOpen.BlockStyler
             JAM.StartCall();
             JAM.SetLicenseContext();
             IntPtr propertyName_localestring = JAM.ToLocaleString(propertyName);
-            int ret = JA_PROPERTY_LIST_set_tagged_object(this.Handle, propertyName_localestring, taggedSc == null ? (NXOpen.Tag) 0 : taggedSc.Tag);
+            int ret = JA_PROPERTY_LIST_set_tagged_object(this.Handle, propertyName_localestring, taggedSc == null ? NXOpen.Tag.Null : taggedSc.Tag);
             JAM.FreeLocaleString(propertyName_localestring);
             if (ret != 0)
                 throw NXException.Create(ret);

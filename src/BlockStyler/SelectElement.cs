@@ -238,13 +238,11 @@ namespace NXOpen.BlockStyler
                 // an exception and never a partial array.
                 throw NXException.Create(__jam_status);
             }
-            System.Array __jam_2644560342_ret;
             // typeof(TaggedObject) tells ToObjectArray which element type to build; with numObject
             // = 3 it yields a three-element array, and the cast on the next line only succeeds
             // because the created array really has that element type, otherwise it would throw
             // InvalidCastException.
-            __jam_2644560342_ret = NXOpen.Utilities.JAM.ToObjectArray(typeof(TaggedObject), numObject, objectVector);
-            return (TaggedObject[])__jam_2644560342_ret;
+            return (TaggedObject[])NXOpen.Utilities.JAM.ToObjectArray(typeof(TaggedObject), numObject, objectVector);
             
         }
 
@@ -286,11 +284,9 @@ namespace NXOpen.BlockStyler
             {
                 throw NXException.Create(__jam_status);
             }
-            System.Array __jam_130591541_ret;
             // ToStringArrayFromText reads numMembers strings from the native pointer; a count of 0
             // asks it for no strings.
-            __jam_130591541_ret = NXOpen.Utilities.JAM.ToStringArrayFromText(numMembers, membersStrings);
-            return (string[])__jam_130591541_ret;
+            return NXOpen.Utilities.JAM.ToStringArrayFromText(numMembers, membersStrings);
             
         }
 
@@ -311,11 +307,9 @@ namespace NXOpen.BlockStyler
             {
                 throw NXException.Create(__jam_status);
             }
-            System.Array __jam_882554655_ret;
             // ToIntArray copies numIds integers from the native vector; with numIds = 4 the result
             // has exactly four elements.
-            __jam_882554655_ret = NXOpen.Utilities.JAM.ToIntArray(numIds, idVector);
-            return (int[])__jam_882554655_ret;
+            return NXOpen.Utilities.JAM.ToIntArray(numIds, idVector);
             
         }
 
@@ -354,9 +348,7 @@ namespace NXOpen.BlockStyler
             {
                 throw NXException.Create(__jam_status);
             }
-            System.Array __jam_130591541_ret;
-            __jam_130591541_ret = NXOpen.Utilities.JAM.ToStringArrayFromText(numMembers, membersStrings);
-            return (string[])__jam_130591541_ret;
+            return NXOpen.Utilities.JAM.ToStringArrayFromText(numMembers, membersStrings);
             
         }
 
@@ -376,9 +368,7 @@ namespace NXOpen.BlockStyler
             {
                 throw NXException.Create(__jam_status);
             }
-            System.Array __jam_130591541_ret;
-            __jam_130591541_ret = NXOpen.Utilities.JAM.ToStringArrayFromText(numMembers, membersStrings);
-            return (string[])__jam_130591541_ret;
+            return NXOpen.Utilities.JAM.ToStringArrayFromText(numMembers, membersStrings);
             
         }
 
@@ -402,11 +392,8 @@ namespace NXOpen.BlockStyler
                 {
                     throw NXException.Create(__jam_status);
                 }
-                System.Boolean __jam_717054883_ret;
-                // The cast changes nothing, since the local is already a Boolean; the value is
-                // returned only after the status check has passed.
-                __jam_717054883_ret = (System.Boolean)automaticProgression;
-                return __jam_717054883_ret;
+                // The value is returned only after the status check has passed.
+                return automaticProgression;
                 
             }
             // The incoming value is copied into a local and passed straight through; no validation
@@ -417,9 +404,9 @@ namespace NXOpen.BlockStyler
                 // Ensure that the correct Nx main product license is marked active
                 // for the duration of this native API call
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                System.Boolean __jam_292230002_p_t;
-                __jam_292230002_p_t = value;
-                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_automatic_progression(NXOpen.Utilities.JAM.Lookup(this.Tag), __jam_292230002_p_t);
+                System.Boolean automaticProgression;
+                automaticProgression = value;
+                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_automatic_progression(NXOpen.Utilities.JAM.Lookup(this.Tag), automaticProgression);
                 if (__jam_status != 0)
                 {
                     throw NXException.Create(__jam_status);
@@ -445,11 +432,9 @@ namespace NXOpen.BlockStyler
                 {
                     throw NXException.Create(__jam_status);
                 }
-                System.String __jam_2138298967_ret;
                 // The conversion runs only after a successful status, so a failed read throws
                 // instead of returning text.
-                __jam_2138298967_ret = NXOpen.Utilities.JAM.ToStringFromText(bitmapString);
-                return __jam_2138298967_ret;
+                return NXOpen.Utilities.JAM.ToStringFromText(bitmapString);
                 
             }
             // Allocate, call, free, then check: the native text lives only for the length of the
@@ -460,13 +445,13 @@ namespace NXOpen.BlockStyler
                 // Ensure that the correct Nx main product license is marked active
                 // for the duration of this native API call
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                System.IntPtr __jam_2138298967_p_t;
+                System.IntPtr valueText;
                 // ToText allocates native text that this setter owns until TextFree below.
-                __jam_2138298967_p_t = NXOpen.Utilities.JAM.ToText(value);
-                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_bitmap(NXOpen.Utilities.JAM.Lookup(this.Tag), __jam_2138298967_p_t);
+                valueText = NXOpen.Utilities.JAM.ToText(value);
+                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_bitmap(NXOpen.Utilities.JAM.Lookup(this.Tag), valueText);
                 // Freeing before the status check means the text is released whether the call
                 // succeeded or failed; placed after the throw, a failing call would skip it.
-                NXOpen.Utilities.JAM.TextFree(__jam_2138298967_p_t);
+                NXOpen.Utilities.JAM.TextFree(valueText);
                 if (__jam_status != 0)
                 {
                     throw NXException.Create(__jam_status);
@@ -492,9 +477,7 @@ namespace NXOpen.BlockStyler
                 {
                     throw NXException.Create(__jam_status);
                 }
-                System.String __jam_2138298967_ret;
-                __jam_2138298967_ret = NXOpen.Utilities.JAM.ToStringFromText(cue);
-                return __jam_2138298967_ret;
+                return NXOpen.Utilities.JAM.ToStringFromText(cue);
                 
             }
             // Same allocate, call, free, then check order as the Bitmap setter, so the native text
@@ -505,10 +488,10 @@ namespace NXOpen.BlockStyler
                 // Ensure that the correct Nx main product license is marked active
                 // for the duration of this native API call
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                System.IntPtr __jam_2138298967_p_t;
-                __jam_2138298967_p_t = NXOpen.Utilities.JAM.ToText(value);
-                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_cue(NXOpen.Utilities.JAM.Lookup(this.Tag), __jam_2138298967_p_t);
-                NXOpen.Utilities.JAM.TextFree(__jam_2138298967_p_t);
+                System.IntPtr valueText;
+                valueText = NXOpen.Utilities.JAM.ToText(value);
+                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_cue(NXOpen.Utilities.JAM.Lookup(this.Tag), valueText);
+                NXOpen.Utilities.JAM.TextFree(valueText);
                 if (__jam_status != 0)
                 {
                     throw NXException.Create(__jam_status);
@@ -534,9 +517,7 @@ namespace NXOpen.BlockStyler
                 {
                     throw NXException.Create(__jam_status);
                 }
-                System.String __jam_2138298967_ret;
-                __jam_2138298967_ret = NXOpen.Utilities.JAM.ToStringFromText(labelString);
-                return __jam_2138298967_ret;
+                return NXOpen.Utilities.JAM.ToStringFromText(labelString);
                 
             }
             set
@@ -545,10 +526,10 @@ namespace NXOpen.BlockStyler
                 // Ensure that the correct Nx main product license is marked active
                 // for the duration of this native API call
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                System.IntPtr __jam_2138298967_p_t;
-                __jam_2138298967_p_t = NXOpen.Utilities.JAM.ToText(value);
-                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_label_string(NXOpen.Utilities.JAM.Lookup(this.Tag), __jam_2138298967_p_t);
-                NXOpen.Utilities.JAM.TextFree(__jam_2138298967_p_t);
+                System.IntPtr valueText;
+                valueText = NXOpen.Utilities.JAM.ToText(value);
+                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_label_string(NXOpen.Utilities.JAM.Lookup(this.Tag), valueText);
+                NXOpen.Utilities.JAM.TextFree(valueText);
                 if (__jam_status != 0)
                 {
                     throw NXException.Create(__jam_status);
@@ -574,9 +555,7 @@ namespace NXOpen.BlockStyler
                 {
                     throw NXException.Create(__jam_status);
                 }
-                System.String __jam_2138298967_ret;
-                __jam_2138298967_ret = NXOpen.Utilities.JAM.ToStringFromText(enumString);
-                return __jam_2138298967_ret;
+                return NXOpen.Utilities.JAM.ToStringFromText(enumString);
                 
             }
             // The managed side does not compare the value with GetSelectModeMembers; only the
@@ -587,10 +566,10 @@ namespace NXOpen.BlockStyler
                 // Ensure that the correct Nx main product license is marked active
                 // for the duration of this native API call
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                System.IntPtr __jam_2138298967_p_t;
-                __jam_2138298967_p_t = NXOpen.Utilities.JAM.ToText(value);
-                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_select_mode_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), __jam_2138298967_p_t);
-                NXOpen.Utilities.JAM.TextFree(__jam_2138298967_p_t);
+                System.IntPtr valueText;
+                valueText = NXOpen.Utilities.JAM.ToText(value);
+                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_select_mode_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), valueText);
+                NXOpen.Utilities.JAM.TextFree(valueText);
                 if (__jam_status != 0)
                 {
                     throw NXException.Create(__jam_status);
@@ -616,9 +595,7 @@ namespace NXOpen.BlockStyler
                 {
                     throw NXException.Create(__jam_status);
                 }
-                System.String __jam_2138298967_ret;
-                __jam_2138298967_ret = NXOpen.Utilities.JAM.ToStringFromText(enumString);
-                return __jam_2138298967_ret;
+                return NXOpen.Utilities.JAM.ToStringFromText(enumString);
                 
             }
             // As with select mode, the string is passed without any managed check and any
@@ -629,10 +606,10 @@ namespace NXOpen.BlockStyler
                 // Ensure that the correct Nx main product license is marked active
                 // for the duration of this native API call
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                System.IntPtr __jam_2138298967_p_t;
-                __jam_2138298967_p_t = NXOpen.Utilities.JAM.ToText(value);
-                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_select_sub_type_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), __jam_2138298967_p_t);
-                NXOpen.Utilities.JAM.TextFree(__jam_2138298967_p_t);
+                System.IntPtr valueText;
+                valueText = NXOpen.Utilities.JAM.ToText(value);
+                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_select_sub_type_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), valueText);
+                NXOpen.Utilities.JAM.TextFree(valueText);
                 if (__jam_status != 0)
                 {
                     throw NXException.Create(__jam_status);
@@ -658,9 +635,7 @@ namespace NXOpen.BlockStyler
                 {
                     throw NXException.Create(__jam_status);
                 }
-                System.Boolean __jam_717054883_ret;
-                __jam_717054883_ret = (System.Boolean)showSelection;
-                return __jam_717054883_ret;
+                return showSelection;
                 
             }
             set
@@ -669,9 +644,9 @@ namespace NXOpen.BlockStyler
                 // Ensure that the correct Nx main product license is marked active
                 // for the duration of this native API call
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                System.Boolean __jam_292230002_p_t;
-                __jam_292230002_p_t = value;
-                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_show_selection(NXOpen.Utilities.JAM.Lookup(this.Tag), __jam_292230002_p_t);
+                System.Boolean showSelection;
+                showSelection = value;
+                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_show_selection(NXOpen.Utilities.JAM.Lookup(this.Tag), showSelection);
                 if (__jam_status != 0)
                 {
                     throw NXException.Create(__jam_status);
@@ -697,9 +672,7 @@ namespace NXOpen.BlockStyler
                 {
                     throw NXException.Create(__jam_status);
                 }
-                System.String __jam_2138298967_ret;
-                __jam_2138298967_ret = NXOpen.Utilities.JAM.ToStringFromText(enumString);
-                return __jam_2138298967_ret;
+                return NXOpen.Utilities.JAM.ToStringFromText(enumString);
                 
             }
             // Last of the text setters: ToText allocates, the native call runs, TextFree releases
@@ -710,10 +683,10 @@ namespace NXOpen.BlockStyler
                 // Ensure that the correct Nx main product license is marked active
                 // for the duration of this native API call
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                System.IntPtr __jam_2138298967_p_t;
-                __jam_2138298967_p_t = NXOpen.Utilities.JAM.ToText(value);
-                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_step_status_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), __jam_2138298967_p_t);
-                NXOpen.Utilities.JAM.TextFree(__jam_2138298967_p_t);
+                System.IntPtr valueText;
+                valueText = NXOpen.Utilities.JAM.ToText(value);
+                int __jam_status = JA_BLOCK_STYLER_SELECT_ELEMENT_set_step_status_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), valueText);
+                NXOpen.Utilities.JAM.TextFree(valueText);
                 if (__jam_status != 0)
                 {
                     throw NXException.Create(__jam_status);
