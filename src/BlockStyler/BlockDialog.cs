@@ -139,17 +139,17 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            // The adapter keeps the user delegate, and jamied_cb is the delegate the marshaller
+            // The adapter keeps the user delegate, and nativeCallback is the delegate the marshaller
             // turns into a native function pointer. Native code can call it at any time after
             // registration.
-            _Update jamied_cb = new  _Update(new _BlockDialogUpdateAdapter(cb).Execute);
+            _Update nativeCallback = new  _Update(new _BlockDialogUpdateAdapter(cb).Execute);
             // The returned handle is not stored, so the delegate stays rooted and the garbage
             // collector cannot reclaim it while native code still holds its function pointer.
             // Without this, a later callback could jump into a collected delegate.
-            GCHandle.Alloc(jamied_cb);
+            GCHandle.Alloc(nativeCallback);
             int result;
             // Handle is the native dialog pointer from the TransientObject base.
-            result = JA_BLOCK_STYLER_DIALOG_add_update_handler(Handle, jamied_cb);
+            result = JA_BLOCK_STYLER_DIALOG_add_update_handler(Handle, nativeCallback);
             // A failed registration throws. The GCHandle allocated above stays in place either
             // way.
             if(result != 0)
@@ -231,10 +231,10 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _EnableOKButton jamied_cb = new  _EnableOKButton(new _BlockDialogEnableOKButtonAdapter(cb).Execute);
-            GCHandle.Alloc(jamied_cb);
+            _EnableOKButton nativeCallback = new  _EnableOKButton(new _BlockDialogEnableOKButtonAdapter(cb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_AddEnableOKButtonHandler(Handle, jamied_cb);
+            result = JA_BLOCK_STYLER_DIALOG_AddEnableOKButtonHandler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -308,10 +308,10 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _Filter jamied_cb = new  _Filter(new _BlockDialogFilterAdapter(cb).Execute);
-            GCHandle.Alloc(jamied_cb);
+            _Filter nativeCallback = new  _Filter(new _BlockDialogFilterAdapter(cb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_add_filter_handler(Handle, jamied_cb);
+            result = JA_BLOCK_STYLER_DIALOG_add_filter_handler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -383,10 +383,10 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _Ok jamied_okCb = new  _Ok(new _BlockDialogOkAdapter(okCb).Execute);
-            GCHandle.Alloc(jamied_okCb);
+            _Ok nativeCallback = new  _Ok(new _BlockDialogOkAdapter(okCb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_add_ok_handler(Handle, jamied_okCb);
+            result = JA_BLOCK_STYLER_DIALOG_add_ok_handler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -440,16 +440,16 @@ namespace NXOpen.BlockStyler
 
         /// <summary>
         /// Registers the Apply callback, and native code later calls it through the rooted
-        /// jamied_applyCb.
+        /// nativeCallback.
         /// </summary>
         public void AddApplyHandler(BlockDialog.Apply applyCb)
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _Apply jamied_applyCb = new  _Apply(new _BlockDialogApplyAdapter(applyCb).Execute);
-            GCHandle.Alloc(jamied_applyCb);
+            _Apply nativeCallback = new  _Apply(new _BlockDialogApplyAdapter(applyCb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_add_apply_handler(Handle, jamied_applyCb);
+            result = JA_BLOCK_STYLER_DIALOG_add_apply_handler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -505,10 +505,10 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _Cancel jamied_cancelCb = new  _Cancel(new _BlockDialogCancelAdapter(cancelCb).Execute);
-            GCHandle.Alloc(jamied_cancelCb);
+            _Cancel nativeCallback = new  _Cancel(new _BlockDialogCancelAdapter(cancelCb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_add_cancel_handler(Handle, jamied_cancelCb);
+            result = JA_BLOCK_STYLER_DIALOG_add_cancel_handler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -565,10 +565,10 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _Close jamied_closeCb = new  _Close(new _BlockDialogCloseAdapter(closeCb).Execute);
-            GCHandle.Alloc(jamied_closeCb);
+            _Close nativeCallback = new  _Close(new _BlockDialogCloseAdapter(closeCb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_add_close_handler(Handle, jamied_closeCb);
+            result = JA_BLOCK_STYLER_DIALOG_add_close_handler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -626,10 +626,10 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _Initialize jamied_cb = new  _Initialize(new _BlockDialogInitializeAdapter(cb).Execute);
-            GCHandle.Alloc(jamied_cb);
+            _Initialize nativeCallback = new  _Initialize(new _BlockDialogInitializeAdapter(cb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_add_initialize_handler(Handle, jamied_cb);
+            result = JA_BLOCK_STYLER_DIALOG_add_initialize_handler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -692,10 +692,10 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _DialogShown jamied_cb = new  _DialogShown(new _BlockDialogDialogShownAdapter(cb).Execute);
-            GCHandle.Alloc(jamied_cb);
+            _DialogShown nativeCallback = new  _DialogShown(new _BlockDialogDialogShownAdapter(cb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_add_dialog_shown_handler(Handle, jamied_cb);
+            result = JA_BLOCK_STYLER_DIALOG_add_dialog_shown_handler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -904,10 +904,10 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _FocusNotify jamied_cb = new  _FocusNotify(new _BlockDialogFocusNotifyAdapter(cb).Execute);
-            GCHandle.Alloc(jamied_cb);
+            _FocusNotify nativeCallback = new  _FocusNotify(new _BlockDialogFocusNotifyAdapter(cb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_add_focus_notify_handler(Handle, jamied_cb);
+            result = JA_BLOCK_STYLER_DIALOG_add_focus_notify_handler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -982,10 +982,10 @@ namespace NXOpen.BlockStyler
         {
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
-            _KeyboardFocusNotify jamied_cb = new  _KeyboardFocusNotify(new _BlockDialogKeyboardFocusNotifyAdapter(cb).Execute);
-            GCHandle.Alloc(jamied_cb);
+            _KeyboardFocusNotify nativeCallback = new  _KeyboardFocusNotify(new _BlockDialogKeyboardFocusNotifyAdapter(cb).Execute);
+            GCHandle.Alloc(nativeCallback);
             int result;
-            result = JA_BLOCK_STYLER_DIALOG_add_keyboard_focus_notify_handler(Handle, jamied_cb);
+            result = JA_BLOCK_STYLER_DIALOG_add_keyboard_focus_notify_handler(Handle, nativeCallback);
             if(result != 0)
             {
                 throw NXException.Create(result);
@@ -1049,14 +1049,14 @@ namespace NXOpen.BlockStyler
             Utilities.JAM.SetLicenseContext();
             // The string is converted into a native locale-encoded buffer that this method owns
             // and has to free.
-            IntPtr tmp1 = Utilities.JAM.ToLocaleString(blockId);
+            IntPtr blockIdText = Utilities.JAM.ToLocaleString(blockId);
             int result;
             // A null blockDialog is sent as IntPtr.Zero, rather than failing on a null
             // dereference.
-            result= JA_BLOCK_STYLER_DIALOG_RegisterUserDefinedUIBlock( Handle, blockDialog == null ? IntPtr.Zero : blockDialog.Handle, tmp1);
+            result= JA_BLOCK_STYLER_DIALOG_RegisterUserDefinedUIBlock( Handle, blockDialog == null ? IntPtr.Zero : blockDialog.Handle, blockIdText);
             // The buffer is freed before the status check, so it is released even when the call
             // reports failure.
-            Utilities.JAM.FreeLocaleString(tmp1);
+            Utilities.JAM.FreeLocaleString(blockIdText);
             if (result != 0) 
             {
                 throw NXException.Create(result);
@@ -1072,12 +1072,12 @@ namespace NXOpen.BlockStyler
             Utilities.JAM.StartCall();
             Utilities.JAM.SetLicenseContext();
             PropertyList property__list;
-            IntPtr tmp1 = Utilities.JAM.ToLocaleString(blockName);
+            IntPtr blockNameText = Utilities.JAM.ToLocaleString(blockName);
             IntPtr propertyList;
             int result;
             // The name buffer is freed right after this call, whatever the status.
-            result= JA_BLOCK_STYLER_DIALOG_get_block_properties( Handle, tmp1, out  propertyList);
-            Utilities.JAM.FreeLocaleString(tmp1);
+            result= JA_BLOCK_STYLER_DIALOG_get_block_properties( Handle, blockNameText, out  propertyList);
+            Utilities.JAM.FreeLocaleString(blockNameText);
             if (result != 0) 
             {
                 throw NXException.Create(result);

@@ -478,7 +478,7 @@ namespace NXOpen.BlockStyler
             // A null collectorObject is sent as a zero tag rather than being dereferenced, so
             // passing null never throws on the managed side. Any other collector is sent by its
             // Tag.
-            int returnValue = JA_BLOCK_STYLER_BODY_COLLECTOR_set_collector_object_of_body_collector(NXOpen.Utilities.JAM.Lookup(this.Tag), (collectorObject == null ? 0 : collectorObject.Tag));
+            int returnValue = JA_BLOCK_STYLER_BODY_COLLECTOR_set_collector_object_of_body_collector(NXOpen.Utilities.JAM.Lookup(this.Tag), (collectorObject == null ? Tag.Null : collectorObject.Tag));
             // A rejected collector surfaces as an NXException carrying the native status.
             if (returnValue != 0) { throw NXException.Create(returnValue); }
         }

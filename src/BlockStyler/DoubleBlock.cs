@@ -314,15 +314,15 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr ptr2;
-                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_balloon_tooltip_image(JAM.Lookup(base.Tag), out ptr2);
+                IntPtr imageString;
+                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_balloon_tooltip_image(JAM.Lookup(base.Tag), out imageString);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
                 // The conversion comes after the error check, so a pointer from a failed call is
                 // never read.
-                return JAM.ToStringFromText(ptr2);
+                return JAM.ToStringFromText(imageString);
             }
             set
             {
@@ -353,13 +353,13 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr ptr2;
-                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_balloon_tooltip_layout_as_string(JAM.Lookup(base.Tag), out ptr2);
+                IntPtr enumString;
+                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_balloon_tooltip_layout_as_string(JAM.Lookup(base.Tag), out enumString);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
-                return JAM.ToStringFromText(ptr2);
+                return JAM.ToStringFromText(enumString);
             }
             set
             {
@@ -387,13 +387,13 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr ptr2;
-                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_balloon_tooltip_text(JAM.Lookup(base.Tag), out ptr2);
+                IntPtr balloonTooltipText;
+                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_balloon_tooltip_text(JAM.Lookup(base.Tag), out balloonTooltipText);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
-                return JAM.ToStringFromText(ptr2);
+                return JAM.ToStringFromText(balloonTooltipText);
             }
             set
             {
@@ -419,13 +419,13 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr ptr2;
-                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_bitmap(JAM.Lookup(base.Tag), out ptr2);
+                IntPtr bitmapString;
+                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_bitmap(JAM.Lookup(base.Tag), out bitmapString);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
-                return JAM.ToStringFromText(ptr2);
+                return JAM.ToStringFromText(bitmapString);
             }
             set
             {
@@ -704,13 +704,13 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr ptr2;
-                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_presentation_style_as_string(JAM.Lookup(base.Tag), out ptr2);
+                IntPtr enumString;
+                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_presentation_style_as_string(JAM.Lookup(base.Tag), out enumString);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
-                return JAM.ToStringFromText(ptr2);
+                return JAM.ToStringFromText(enumString);
             }
             set
             {
@@ -831,13 +831,13 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr ptr2;
-                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_scale_max_limit_label(JAM.Lookup(base.Tag), out ptr2);
+                IntPtr maxLimitLabel;
+                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_scale_max_limit_label(JAM.Lookup(base.Tag), out maxLimitLabel);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
-                return JAM.ToStringFromText(ptr2);
+                return JAM.ToStringFromText(maxLimitLabel);
             }
             set
             {
@@ -863,13 +863,13 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr ptr2;
-                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_scale_min_limit_label(JAM.Lookup(base.Tag), out ptr2);
+                IntPtr minLimitLabel;
+                int errorCode = JA_BLOCK_STYLER_DOUBLE_BLOCK_get_scale_min_limit_label(JAM.Lookup(base.Tag), out minLimitLabel);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
-                return JAM.ToStringFromText(ptr2);
+                return JAM.ToStringFromText(minLimitLabel);
             }
             set
             {

@@ -33,13 +33,13 @@ public partial class Explorer : UIBlock
         // pointer lookup or native call.
         NXOpen.Utilities.JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
-        IntPtr intPtr = NXOpen.Utilities.JAM.Lookup(this.Tag);
-        IntPtr zero;
+        IntPtr explorerPointer = NXOpen.Utilities.JAM.Lookup(this.Tag);
+        IntPtr parentPointer;
         // A null parent is passed as IntPtr.Zero rather than looked up, so no Tag is read from it.
         if (parentMember == null)
-            zero = IntPtr.Zero;
+            parentPointer = IntPtr.Zero;
         else
-            zero = NXOpen.Utilities.JAM.Lookup((parentMember).Tag);
+            parentPointer = NXOpen.Utilities.JAM.Lookup((parentMember).Tag);
         // A null childMembers array throws NullReferenceException here, after the preamble but
         // before any native call; an empty array sends a count of 0.
         int childMembersCount = childMembers.Length;
@@ -47,7 +47,7 @@ public partial class Explorer : UIBlock
         // one, for ToPointerArray to turn into the native pointer array.
         NXOpen.TaggedObject[] childMembers1 = childMembers;
         int returnCode;
-        returnCode = JA_UICOMP_EXPLORER_SetChildMembers(intPtr, zero, childMembersCount, NXOpen.Utilities.JAM.ToPointerArray(childMembers1));
+        returnCode = JA_UICOMP_EXPLORER_SetChildMembers(explorerPointer, parentPointer, childMembersCount, NXOpen.Utilities.JAM.ToPointerArray(childMembers1));
         if (returnCode != 0)
             throw NXException.Create(returnCode);
     }
@@ -162,9 +162,9 @@ public partial class Explorer : UIBlock
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            int currentNode1 = value;
+            int currentNode = value;
             int returnCode;
-            returnCode = JA_UICOMP_EXPLORER_set_current_node(NXOpen.Utilities.JAM.Lookup(this.Tag), currentNode1);
+            returnCode = JA_UICOMP_EXPLORER_set_current_node(NXOpen.Utilities.JAM.Lookup(this.Tag), currentNode);
             if (returnCode != 0)
                 throw NXException.Create(returnCode);
         }
@@ -190,9 +190,9 @@ public partial class Explorer : UIBlock
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            bool localize1 = value;
+            bool localize = value;
             int returnCode;
-            returnCode = JA_UICOMP_EXPLORER_set_localize(NXOpen.Utilities.JAM.Lookup(this.Tag), localize1);
+            returnCode = JA_UICOMP_EXPLORER_set_localize(NXOpen.Utilities.JAM.Lookup(this.Tag), localize);
             if (returnCode != 0)
                 throw NXException.Create(returnCode);
         }
@@ -209,17 +209,17 @@ public partial class Explorer : UIBlock
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             BlockStyler.PropertyList members;
-            IntPtr members1;
+            IntPtr membersPointer;
             int returnCode;
-            returnCode = JA_UICOMP_EXPLORER_get_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out members1);
+            returnCode = JA_UICOMP_EXPLORER_get_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out membersPointer);
             if (returnCode != 0)
                 throw NXException.Create(returnCode);
             // A zero pointer from native code becomes null instead of a wrapper, so callers must
             // handle a null Members.
-            if (members1 == IntPtr.Zero)
+            if (membersPointer == IntPtr.Zero)
                 members = null;
             else
-                members = new PropertyList(members1);
+                members = new PropertyList(membersPointer);
             return members;
         }
     }
@@ -245,9 +245,9 @@ public partial class Explorer : UIBlock
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            int treeWidth1 = value;
+            int treeWidth = value;
             int returnCode;
-            returnCode = JA_UICOMP_EXPLORER_set_tree_width(NXOpen.Utilities.JAM.Lookup(this.Tag), treeWidth1);
+            returnCode = JA_UICOMP_EXPLORER_set_tree_width(NXOpen.Utilities.JAM.Lookup(this.Tag), treeWidth);
             if (returnCode != 0)
                 throw NXException.Create(returnCode);
         }

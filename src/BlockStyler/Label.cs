@@ -64,14 +64,14 @@ namespace NXOpen.BlockStyler
             JAM.StartCall();
             JAM.SetLicenseContext();
             // Receives the number of layout strings the native side returns; it tells
-            // JAM.ToStringArrayFromText how many entries to read from Int_layout.
+            // JAM.ToStringArrayFromText how many entries to read from layout.
             int numLayout;
             // Set to IntPtr.Zero before the call even though the out parameter overwrites it, so
             // the local has a defined value from its declaration.
-            IntPtr Int_layout = IntPtr.Zero;
+            IntPtr layout = IntPtr.Zero;
             // JAM.Lookup(Tag) turns the block's Tag into the IntPtr handle that every native entry
             // point takes as its first argument.
-            int errCode = JA_BLOCK_STYLER_LABEL_get_balloon_tooltip_layout_members(JAM.Lookup(Tag), out numLayout, out Int_layout);
+            int errCode = JA_BLOCK_STYLER_LABEL_get_balloon_tooltip_layout_members(JAM.Lookup(Tag), out numLayout, out layout);
             // Zero means success. Any other code, for example 7, skips the conversion and is
             // thrown as an NXException, so a failed call returns no array at all.
             if (errCode != 0)
@@ -81,8 +81,8 @@ namespace NXOpen.BlockStyler
                 throw NXException.Create(errCode);
             }
             // Builds the managed array from the count and the pointer together; with numLayout of
-            // 3, the result holds three strings read from the native text at Int_layout.
-            return JAM.ToStringArrayFromText(numLayout, Int_layout);
+            // 3, the result holds three strings read from the native text at layout.
+            return JAM.ToStringArrayFromText(numLayout, layout);
         }
 
         /// <summary>
@@ -112,17 +112,17 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr Int_imageString;
-                // The native side writes a pointer to its image text into Int_imageString; that
+                IntPtr imageString;
+                // The native side writes a pointer to its image text into imageString; that
                 // pointer is read only after the return code has been checked.
-                int errCode = JA_BLOCK_STYLER_LABEL_get_balloon_tooltip_image(JAM.Lookup(Tag), out Int_imageString);
+                int errCode = JA_BLOCK_STYLER_LABEL_get_balloon_tooltip_image(JAM.Lookup(Tag), out imageString);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
                 }
                 // Converts the native text into the returned string. The getter itself adds no
                 // .gif extension or folder, so the result is whatever name the native block holds.
-                return JAM.ToStringFromText(Int_imageString);
+                return JAM.ToStringFromText(imageString);
             }
             /// <summary>
             ///  set the string in a call
@@ -140,12 +140,12 @@ namespace NXOpen.BlockStyler
                 // Converts value to native text without any managed check on the name. Rules about
                 // the .gif file and its folder are applied, if at all, by the native call and
                 // reported through errCode.
-                IntPtr Int_imageString = JAM.ToText(value);
-                int errCode = JA_BLOCK_STYLER_LABEL_set_balloon_tooltip_image(JAM.Lookup(Tag), Int_imageString);
+                IntPtr imageString = JAM.ToText(value);
+                int errCode = JA_BLOCK_STYLER_LABEL_set_balloon_tooltip_image(JAM.Lookup(Tag), imageString);
                 // Released right after the native call and before the error check, so the
                 // converted text is freed on success and failure alike. Placing it after the throw
                 // would leave it allocated whenever the call fails.
-                JAM.TextFree(Int_imageString);
+                JAM.TextFree(imageString);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
@@ -182,17 +182,17 @@ namespace NXOpen.BlockStyler
                 // native calls and returns the native state at each moment.
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr Int_enumString;
-                // Int_enumString receives the current layout as native text, which is read only
+                IntPtr enumString;
+                // enumString receives the current layout as native text, which is read only
                 // once errCode is zero.
-                int errCode = JA_BLOCK_STYLER_LABEL_get_balloon_tooltip_layout_as_string(JAM.Lookup(Tag), out Int_enumString);
+                int errCode = JA_BLOCK_STYLER_LABEL_get_balloon_tooltip_layout_as_string(JAM.Lookup(Tag), out enumString);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
                 }
                 // Returns the layout name exactly as the native side reports it; no mapping to the
                 // integer values in the remarks takes place here.
-                return JAM.ToStringFromText(Int_enumString);
+                return JAM.ToStringFromText(enumString);
             }
             /// <summary>
             ///  set the string in a call
@@ -219,11 +219,11 @@ namespace NXOpen.BlockStyler
                 // GetBalloonTooltipLayoutMembers or against whether BalloonTooltipImage is set.
                 // Whether such a value is accepted is decided by the native call and reported
                 // through errCode.
-                IntPtr Int_enumString = JAM.ToText(value);
-                int errCode = JA_BLOCK_STYLER_LABEL_set_balloon_tooltip_layout_as_string(JAM.Lookup(Tag), Int_enumString);
+                IntPtr enumString = JAM.ToText(value);
+                int errCode = JA_BLOCK_STYLER_LABEL_set_balloon_tooltip_layout_as_string(JAM.Lookup(Tag), enumString);
                 // Freed before the error check for the same reason as in the other string setters,
                 // so a rejected layout name does not leave its native copy allocated.
-                JAM.TextFree(Int_enumString);
+                JAM.TextFree(enumString);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
@@ -258,15 +258,15 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr Int_tooltipText;
+                IntPtr tooltipText;
                 // Reads the balloon text, which is stored through a different entry point from
                 // Tooltip, so the two can hold different strings.
-                int errCode = JA_BLOCK_STYLER_LABEL_get_balloon_tooltip_text(JAM.Lookup(Tag), out Int_tooltipText);
+                int errCode = JA_BLOCK_STYLER_LABEL_get_balloon_tooltip_text(JAM.Lookup(Tag), out tooltipText);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
                 }
-                return JAM.ToStringFromText(Int_tooltipText);
+                return JAM.ToStringFromText(tooltipText);
             }
             /// <summary>
             ///  set the string in a call
@@ -278,12 +278,12 @@ namespace NXOpen.BlockStyler
                 JAM.SetLicenseContext();
                 // The string is passed through as converted text; its length and emptiness are not
                 // checked on the managed side.
-                IntPtr Int_tooltipText = JAM.ToText(value);
-                int errCode = JA_BLOCK_STYLER_LABEL_set_balloon_tooltip_text(JAM.Lookup(Tag), Int_tooltipText);
+                IntPtr tooltipText = JAM.ToText(value);
+                int errCode = JA_BLOCK_STYLER_LABEL_set_balloon_tooltip_text(JAM.Lookup(Tag), tooltipText);
                 // Freed immediately after the call, as in every string setter here: the text
                 // returned by JAM.ToText belongs to this setter and is released exactly once, at
                 // this point.
-                JAM.TextFree(Int_tooltipText);
+                JAM.TextFree(tooltipText);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
@@ -319,15 +319,15 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr Int_bitmapString;
-                int errCode = JA_BLOCK_STYLER_LABEL_get_bitmap(JAM.Lookup(Tag), out Int_bitmapString);
+                IntPtr bitmapString;
+                int errCode = JA_BLOCK_STYLER_LABEL_get_bitmap(JAM.Lookup(Tag), out bitmapString);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
                 }
                 // Returns only the name as text; whether the bitmap is actually displayed is a
                 // separate setting, read through DisplayBitmapLabel.
-                return JAM.ToStringFromText(Int_bitmapString);
+                return JAM.ToStringFromText(bitmapString);
             }
             /// <summary>
             ///  set the string in a call
@@ -355,9 +355,9 @@ namespace NXOpen.BlockStyler
                 // The value is passed without normalizing any of the path forms listed in the
                 // remarks; any interchange of the base-directory and startup prefixes happens on
                 // the native side.
-                IntPtr Int_bitmapString = JAM.ToText(value);
-                int errCode = JA_BLOCK_STYLER_LABEL_set_bitmap(JAM.Lookup(Tag), Int_bitmapString);
-                JAM.TextFree(Int_bitmapString);
+                IntPtr bitmapString = JAM.ToText(value);
+                int errCode = JA_BLOCK_STYLER_LABEL_set_bitmap(JAM.Lookup(Tag), bitmapString);
+                JAM.TextFree(bitmapString);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
@@ -569,15 +569,15 @@ namespace NXOpen.BlockStyler
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr Int_tooltipString;
-                int errCode = JA_BLOCK_STYLER_LABEL_get_tooltip(JAM.Lookup(Tag), out Int_tooltipString);
+                IntPtr tooltipString;
+                int errCode = JA_BLOCK_STYLER_LABEL_get_tooltip(JAM.Lookup(Tag), out tooltipString);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
                 }
                 // Returns the plain tooltip string as converted; there is no fallback here to
                 // BalloonTooltipText when it is empty.
-                return JAM.ToStringFromText(Int_tooltipString);
+                return JAM.ToStringFromText(tooltipString);
             }
             /// <summary>
             ///  set the string in a call
@@ -592,9 +592,9 @@ namespace NXOpen.BlockStyler
                 // managed side, since only the set_tooltip entry point is called.
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr Int_tooltipString = JAM.ToText(value);
-                int errCode = JA_BLOCK_STYLER_LABEL_set_tooltip(JAM.Lookup(Tag), Int_tooltipString);
-                JAM.TextFree(Int_tooltipString);
+                IntPtr tooltipString = JAM.ToText(value);
+                int errCode = JA_BLOCK_STYLER_LABEL_set_tooltip(JAM.Lookup(Tag), tooltipString);
+                JAM.TextFree(tooltipString);
                 if (errCode != 0)
                 {
                     throw NXException.Create(errCode);
