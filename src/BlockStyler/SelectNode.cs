@@ -325,7 +325,7 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The assigned value is passed to the native setter unchanged.
-                bool automatic_progression = (bool)value;
+                bool automatic_progression = value;
                 // On a nonzero status the setter throws, so a rejected assignment surfaces as an
                 // NXException rather than being ignored.
                 int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_automatic_progression(NXOpen.Utilities.JAM.Lookup(Tag), automatic_progression);
@@ -376,11 +376,11 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // ToText converts the managed string into the text pointer the native setter
                 // expects, and it is paired with the TextFree call two lines below.
-                System.IntPtr bitmapTmp1 = NXOpen.Utilities.JAM.ToText((string)value);
-                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_bitmap(NXOpen.Utilities.JAM.Lookup(Tag), bitmapTmp1);
+                System.IntPtr bitmapText = NXOpen.Utilities.JAM.ToText(value);
+                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_bitmap(NXOpen.Utilities.JAM.Lookup(Tag), bitmapText);
                 // TextFree runs right after the native call and before the status check, so the
                 // converted text is released whether the setter succeeded or is about to throw.
-                NXOpen.Utilities.JAM.TextFree(bitmapTmp1);
+                NXOpen.Utilities.JAM.TextFree(bitmapText);
                 if (__returnValue != 0)
                 {
                     throw NXException.Create(__returnValue);
@@ -427,11 +427,11 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cue goes out as converted text, made here and freed right after the native
                 // call.
-                System.IntPtr cueTmp1 = NXOpen.Utilities.JAM.ToText((string)value);
-                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_cue(NXOpen.Utilities.JAM.Lookup(Tag), cueTmp1);
+                System.IntPtr cueText = NXOpen.Utilities.JAM.ToText(value);
+                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_cue(NXOpen.Utilities.JAM.Lookup(Tag), cueText);
                 // Freeing before the status check keeps the release on both the success and the
                 // throwing path.
-                NXOpen.Utilities.JAM.TextFree(cueTmp1);
+                NXOpen.Utilities.JAM.TextFree(cueText);
                 if (__returnValue != 0)
                 {
                     throw NXException.Create(__returnValue);
@@ -477,11 +477,11 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Converted text for the new label; its lifetime is limited to the single native
                 // call that follows.
-                System.IntPtr label_stringTmp1 = NXOpen.Utilities.JAM.ToText((string)value);
-                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_label_string(NXOpen.Utilities.JAM.Lookup(Tag), label_stringTmp1);
+                System.IntPtr labelText = NXOpen.Utilities.JAM.ToText(value);
+                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_label_string(NXOpen.Utilities.JAM.Lookup(Tag), labelText);
                 // Released before any exception can be thrown, so a failed label update still
                 // frees the converted text.
-                NXOpen.Utilities.JAM.TextFree(label_stringTmp1);
+                NXOpen.Utilities.JAM.TextFree(labelText);
                 if (__returnValue != 0)
                 {
                     throw NXException.Create(__returnValue);
@@ -528,10 +528,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The new mode is sent as text; the managed side does no check of its own against
                 // GetSelectModeMembers, so any rejection shows up only as a nonzero native status.
-                System.IntPtr enum_stringTmp1 = NXOpen.Utilities.JAM.ToText((string)value);
-                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_select_mode_as_string(NXOpen.Utilities.JAM.Lookup(Tag), enum_stringTmp1);
+                System.IntPtr enumText = NXOpen.Utilities.JAM.ToText(value);
+                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_select_mode_as_string(NXOpen.Utilities.JAM.Lookup(Tag), enumText);
                 // Freed before the status check, the same ordering the other string setters use.
-                NXOpen.Utilities.JAM.TextFree(enum_stringTmp1);
+                NXOpen.Utilities.JAM.TextFree(enumText);
                 if (__returnValue != 0)
                 {
                     // A rejected mode string reaches the caller here as an NXException built from
@@ -580,7 +580,7 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Passed through unchanged; the setter follows the same status-check pattern as
                 // AutomaticProgression.
-                bool show_selection = (bool)value;
+                bool show_selection = value;
                 int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_show_selection(NXOpen.Utilities.JAM.Lookup(Tag), show_selection);
                 if (__returnValue != 0)
                 {
@@ -629,11 +629,11 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The new status is converted to text here; there is no managed check against the
                 // member list before the native call.
-                System.IntPtr enum_stringTmp1 = NXOpen.Utilities.JAM.ToText((string)value);
-                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_step_status_as_string(NXOpen.Utilities.JAM.Lookup(Tag), enum_stringTmp1);
+                System.IntPtr enumText = NXOpen.Utilities.JAM.ToText(value);
+                int __returnValue = JA_BLOCK_STYLER_SELECT_NODE_set_step_status_as_string(NXOpen.Utilities.JAM.Lookup(Tag), enumText);
                 // TextFree precedes the status check, so the converted text is released even when
                 // the native side rejects the value.
-                NXOpen.Utilities.JAM.TextFree(enum_stringTmp1);
+                NXOpen.Utilities.JAM.TextFree(enumText);
                 if (__returnValue != 0)
                 {
                     // A rejected status string surfaces here as an NXException carrying the native

@@ -553,13 +553,13 @@ namespace NXOpen.BlockStyler
             // JAM.Lookup turns the managed Tag into the pointer that the extern expects as its
             // first argument. The integer result is a status: the code below treats zero as
             // success and anything else as an error.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_balloon_tooltip_layout_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numLayout, out layoutStrings);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_balloon_tooltip_layout_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numLayout, out layoutStrings);
+            if (status != 0)
             {
                 // Converts the nonzero status into an exception and throws it. Anything the native
                 // call wrote into numLayout or layoutStrings never reaches the caller on this
                 // path.
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
             else
             {
@@ -583,10 +583,10 @@ namespace NXOpen.BlockStyler
             // Same shape as GetBalloonTooltipLayoutMembers but with a different native entry
             // point. InterpartSelectionAsString reads and writes a single value under the same
             // item name, and this list is fetched separately from it.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_interpart_selection_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numMembers, out membersStrings);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_interpart_selection_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numMembers, out membersStrings);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
             else
             {
@@ -610,10 +610,10 @@ namespace NXOpen.BlockStyler
             // Reads the item's full current selection. The native side reports how many objects
             // there are and a pointer to their tags, and both out values are used only when the
             // status is zero.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_selected_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), out numObject, out objectVector);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_selected_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), out numObject, out objectVector);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
             else
             {
@@ -638,12 +638,12 @@ namespace NXOpen.BlockStyler
             // have run but before the native function is reached. An empty array sends a count of
             // 0. The count and the tag array both come from objectVector, so the length always
             // matches the array that was converted.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_selected_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), objectVector.Length, NXOpen.Utilities.JAM.ToTagArray(objectVector));
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_selected_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), objectVector.Length, NXOpen.Utilities.JAM.ToTagArray(objectVector));
+            if (status != 0)
             {
                 // A nonzero status throws here. Nothing on the managed side is rolled back,
                 // because nothing on it was changed.
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -660,10 +660,10 @@ namespace NXOpen.BlockStyler
             // Lists the strings the native side reports for the select mode. SelectModeAsString
             // sends its text without checking it against this list, so a caller that wants to
             // validate should compare against what this returns.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_select_mode_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numMembers, out membersStrings);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_select_mode_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numMembers, out membersStrings);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
             else
             {
@@ -685,10 +685,10 @@ namespace NXOpen.BlockStyler
             System.IntPtr membersStrings = System.IntPtr.Zero;
             // Fetches the step status list through its own entry point. StepStatusAsString is a
             // separate pair of calls and does not consult this list.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_step_status_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numMembers, out membersStrings);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_step_status_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numMembers, out membersStrings);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
             else
             {
@@ -711,10 +711,10 @@ namespace NXOpen.BlockStyler
             // Uses an entry point separate from the one behind GetSelectedObjects and
             // GetLastSelectedObjects, so each of the three object lists is fetched independently
             // and they can differ from one another.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_last_deselected_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), out numObject, out objectVector);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_last_deselected_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), out numObject, out objectVector);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
             else
             {
@@ -736,10 +736,10 @@ namespace NXOpen.BlockStyler
             System.IntPtr objectVector = System.IntPtr.Zero;
             // The last-selected list comes from its own native function. Reading it does not
             // change GetSelectedObjects, and nothing here clears it after the read.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_last_selected_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), out numObject, out objectVector);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_last_selected_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), out numObject, out objectVector);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
             else
             {
@@ -761,10 +761,10 @@ namespace NXOpen.BlockStyler
             System.IntPtr scopeStrings = System.IntPtr.Zero;
             // Reads the scope choices the native side offers. MaximumScopeAsString sets one scope
             // as text and is not checked against this list here.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_maximum_scope_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numScope, out scopeStrings);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_maximum_scope_members(NXOpen.Utilities.JAM.Lookup(this.Tag), out numScope, out scopeStrings);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
             else
             {
@@ -789,13 +789,13 @@ namespace NXOpen.BlockStyler
             // so the two agree. A null array throws NullReferenceException on .Length before the
             // native call. maskAction crosses the boundary as the enum's underlying integer, and
             // the triples go over as one contiguous array.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_selection_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), maskAction, maskTriples.Length, maskTriples);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_selection_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), maskAction, maskTriples.Length, maskTriples);
+            if (status != 0)
             {
                 // On a nonzero status the exception is thrown after the native side has already
                 // seen the request. Whether a partial filter stays in place depends on the native
                 // side, not on this code.
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -810,10 +810,10 @@ namespace NXOpen.BlockStyler
             // filterTypes goes unchanged to the entry point bound to the int signature. Nothing
             // here limits it to FilterType values, so any int reaches the native side, including
             // an OR of members such as 2 | 32 = 34 or a value with no matching member.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), filterTypes);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), filterTypes);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -828,10 +828,10 @@ namespace NXOpen.BlockStyler
             // native entry point different from the int version. The enum still crosses as its
             // underlying integer. An undefined value such as (FilterType)3 compiles and is passed
             // through as given.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), filterTypes);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), filterTypes);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -848,10 +848,10 @@ namespace NXOpen.BlockStyler
             // The three integers go to a third native entry point in the order type, subType,
             // solidBodyType, with no checks between them. Because all three are int, swapping two
             // of them still compiles and sends a different request.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), type,subType,solidBodyType);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), type,subType,solidBodyType);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -864,12 +864,12 @@ namespace NXOpen.BlockStyler
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Takes only the handle. It calls a native entry point separate from ClearFilter's, so
             // the two operations are distinct calls even though both act on the item's filters.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_reset_filter(NXOpen.Utilities.JAM.Lookup(this.Tag));
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_reset_filter(NXOpen.Utilities.JAM.Lookup(this.Tag));
+            if (status != 0)
             {
                 // A failure throws here. AddFilter calls made earlier are not replayed or undone
                 // by this wrapper.
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -882,10 +882,10 @@ namespace NXOpen.BlockStyler
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Takes only the handle, like ResetFilter, but through its own native function.
             // Filters added before this call are whatever the native side leaves after it.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_clear_filter(NXOpen.Utilities.JAM.Lookup(this.Tag));
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_clear_filter(NXOpen.Utilities.JAM.Lookup(this.Tag));
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -899,10 +899,10 @@ namespace NXOpen.BlockStyler
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Passes one FilterMember value unchanged. AddFilterMembers sends many in a single
             // native call instead of one call per member.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter_member(NXOpen.Utilities.JAM.Lookup(this.Tag), member);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter_member(NXOpen.Utilities.JAM.Lookup(this.Tag), member);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -918,10 +918,10 @@ namespace NXOpen.BlockStyler
             // Count and array come from the same reference, so the native side is told exactly how
             // many entries the marshaled array holds; for example, three members send 3 and a
             // three-element array.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter_members(NXOpen.Utilities.JAM.Lookup(this.Tag), members.Length, members);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_add_filter_members(NXOpen.Utilities.JAM.Lookup(this.Tag), members.Length, members);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -936,10 +936,10 @@ namespace NXOpen.BlockStyler
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero status turns into NXException below, which is the only way this method
             // reports that the removal did not happen.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_remove_filter_member(NXOpen.Utilities.JAM.Lookup(this.Tag), member);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_remove_filter_member(NXOpen.Utilities.JAM.Lookup(this.Tag), member);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -953,10 +953,10 @@ namespace NXOpen.BlockStyler
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The array is marshaled as a single block with its length beside it; for example, two
             // members produce a count of 2 and a two-element block.
-            int ex = JA_BLOCK_STYLER_SELECT_OBJECT_remove_filter_members(NXOpen.Utilities.JAM.Lookup(this.Tag), members.Length, members);
-            if (ex != 0)
+            int status = JA_BLOCK_STYLER_SELECT_OBJECT_remove_filter_members(NXOpen.Utilities.JAM.Lookup(this.Tag), members.Length, members);
+            if (status != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(status);
             }
         }
 
@@ -975,10 +975,10 @@ namespace NXOpen.BlockStyler
                 bool allowConvergentObject;
                 // The native call writes the flag through the out parameter. The flag is returned
                 // only if the status is zero.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_allow_convergent_object(NXOpen.Utilities.JAM.Lookup(this.Tag), out allowConvergentObject);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_allow_convergent_object(NXOpen.Utilities.JAM.Lookup(this.Tag), out allowConvergentObject);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -997,12 +997,12 @@ namespace NXOpen.BlockStyler
                 // Copies value into a local named after the native parameter; the managed object
                 // keeps no copy of it.
                 bool allowConvergentObject = value;
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_allow_convergent_object(NXOpen.Utilities.JAM.Lookup(this.Tag), allowConvergentObject);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_allow_convergent_object(NXOpen.Utilities.JAM.Lookup(this.Tag), allowConvergentObject);
+                if (status != 0)
                 {
                     // A failed set throws, and the caller's assignment expression does not
                     // complete.
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1023,10 +1023,10 @@ namespace NXOpen.BlockStyler
                 bool allowConvergentObjectWithMixedGeometries;
                 // Reads through its own native function, separate from AllowConvergentObject, so
                 // the two flags are fetched and stored independently.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_allow_convergent_object_with_mixed_geometries(NXOpen.Utilities.JAM.Lookup(this.Tag), out allowConvergentObjectWithMixedGeometries);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_allow_convergent_object_with_mixed_geometries(NXOpen.Utilities.JAM.Lookup(this.Tag), out allowConvergentObjectWithMixedGeometries);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1042,10 +1042,10 @@ namespace NXOpen.BlockStyler
                 bool allowConvergentObjectWithMixedGeometries = value;
                 // Passes the copied flag unchanged. A nonzero status throws on the next lines like
                 // every other setter in the class.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_allow_convergent_object_with_mixed_geometries(NXOpen.Utilities.JAM.Lookup(this.Tag), allowConvergentObjectWithMixedGeometries);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_allow_convergent_object_with_mixed_geometries(NXOpen.Utilities.JAM.Lookup(this.Tag), allowConvergentObjectWithMixedGeometries);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1065,10 +1065,10 @@ namespace NXOpen.BlockStyler
                 bool automaticProgression;
                 // The flag arrives through the out parameter and is trusted only when the status
                 // is zero.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_automatic_progression(NXOpen.Utilities.JAM.Lookup(this.Tag), out automaticProgression);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_automatic_progression(NXOpen.Utilities.JAM.Lookup(this.Tag), out automaticProgression);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1084,10 +1084,10 @@ namespace NXOpen.BlockStyler
                 bool automaticProgression = value;
                 // The value goes to the native side as given, and a rejection surfaces only as a
                 // nonzero status.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_automatic_progression(NXOpen.Utilities.JAM.Lookup(this.Tag), automaticProgression);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_automatic_progression(NXOpen.Utilities.JAM.Lookup(this.Tag), automaticProgression);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1107,10 +1107,10 @@ namespace NXOpen.BlockStyler
                 System.IntPtr imageString;
                 // imageString is read only on success; when the status is nonzero it is never
                 // converted.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_balloon_tooltip_image(NXOpen.Utilities.JAM.Lookup(this.Tag), out imageString);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_balloon_tooltip_image(NXOpen.Utilities.JAM.Lookup(this.Tag), out imageString);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1128,15 +1128,15 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The converted pointer exists only for the duration of the native call below.
                 System.IntPtr imageString = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_balloon_tooltip_image(NXOpen.Utilities.JAM.Lookup(this.Tag), imageString);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_balloon_tooltip_image(NXOpen.Utilities.JAM.Lookup(this.Tag), imageString);
                 // TextFree runs before the status test, so the converted text is handed back on
                 // the failure path as well as on success.
                 NXOpen.Utilities.JAM.TextFree(imageString);
-                if (ex != 0)
+                if (status != 0)
                 {
                     // Thrown only after TextFree has already run, so raising the exception leaves
                     // no converted text behind in this method.
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1156,10 +1156,10 @@ namespace NXOpen.BlockStyler
                 System.IntPtr enumString;
                 // The status decides whether enumString is converted; on failure the pointer is
                 // ignored.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_balloon_tooltip_layout_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_balloon_tooltip_layout_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1177,15 +1177,15 @@ namespace NXOpen.BlockStyler
                 // Converts the caller's string before the handle lookup, so this conversion runs
                 // even if the native call later fails.
                 System.IntPtr enumString = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_balloon_tooltip_layout_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_balloon_tooltip_layout_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
                 // Handed to TextFree before the status check, the same order used by every text
                 // setter in the class.
                 NXOpen.Utilities.JAM.TextFree(enumString);
-                if (ex != 0)
+                if (status != 0)
                 {
                     // A rejected layout string ends here as an NXException built from the native
                     // status.
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1204,10 +1204,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr balloonTooltipText;
                 // Same read shape as BalloonTooltipImage but through the tooltip text entry point.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_balloon_tooltip_text(NXOpen.Utilities.JAM.Lookup(this.Tag), out balloonTooltipText);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_balloon_tooltip_text(NXOpen.Utilities.JAM.Lookup(this.Tag), out balloonTooltipText);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1223,13 +1223,13 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The converted text lives only until TextFree on the line after the native call.
                 System.IntPtr balloonTooltipText = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_balloon_tooltip_text(NXOpen.Utilities.JAM.Lookup(this.Tag), balloonTooltipText);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_balloon_tooltip_text(NXOpen.Utilities.JAM.Lookup(this.Tag), balloonTooltipText);
                 // Handed to TextFree whether or not the native side accepted the text, because the
                 // status test comes afterwards.
                 NXOpen.Utilities.JAM.TextFree(balloonTooltipText);
-                if (ex != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1249,10 +1249,10 @@ namespace NXOpen.BlockStyler
                 System.IntPtr bitmapString;
                 // On a nonzero status the out pointer is discarded and the exception below is
                 // thrown instead.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_bitmap(NXOpen.Utilities.JAM.Lookup(this.Tag), out bitmapString);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_bitmap(NXOpen.Utilities.JAM.Lookup(this.Tag), out bitmapString);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1269,13 +1269,13 @@ namespace NXOpen.BlockStyler
                 // Converted before the call so the native function receives the text form it
                 // expects.
                 System.IntPtr bitmapString = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_bitmap(NXOpen.Utilities.JAM.Lookup(this.Tag), bitmapString);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_bitmap(NXOpen.Utilities.JAM.Lookup(this.Tag), bitmapString);
                 // TextFree comes before the status check, keeping the converted text from
                 // outliving this setter on either path.
                 NXOpen.Utilities.JAM.TextFree(bitmapString);
-                if (ex != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1295,10 +1295,10 @@ namespace NXOpen.BlockStyler
                 bool blendCurve;
                 // The out parameter receives the flag; it is meaningful only when the status is
                 // zero.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_blend_virtual_curve_overlay(NXOpen.Utilities.JAM.Lookup(this.Tag), out blendCurve);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_blend_virtual_curve_overlay(NXOpen.Utilities.JAM.Lookup(this.Tag), out blendCurve);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1315,10 +1315,10 @@ namespace NXOpen.BlockStyler
                 bool blendCurve = value;
                 // The copied flag is passed unchanged, and the status decides whether the
                 // exception below is raised.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_blend_virtual_curve_overlay(NXOpen.Utilities.JAM.Lookup(this.Tag), blendCurve);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_blend_virtual_curve_overlay(NXOpen.Utilities.JAM.Lookup(this.Tag), blendCurve);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1337,10 +1337,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createLink;
                 // Only a zero status lets createLink reach the caller.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_create_interpart_link(NXOpen.Utilities.JAM.Lookup(this.Tag), out createLink);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_create_interpart_link(NXOpen.Utilities.JAM.Lookup(this.Tag), out createLink);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1356,10 +1356,10 @@ namespace NXOpen.BlockStyler
                 bool createLink = value;
                 // Passed as given, with no dependency checked here between this flag and any other
                 // property.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_create_interpart_link(NXOpen.Utilities.JAM.Lookup(this.Tag), createLink);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_create_interpart_link(NXOpen.Utilities.JAM.Lookup(this.Tag), createLink);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1379,10 +1379,10 @@ namespace NXOpen.BlockStyler
                 System.IntPtr cue;
                 // The native side writes a text pointer into cue, which is converted only after a
                 // zero status.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_cue(NXOpen.Utilities.JAM.Lookup(this.Tag), out cue);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_cue(NXOpen.Utilities.JAM.Lookup(this.Tag), out cue);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1399,13 +1399,13 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The name cue now holds a converted pointer rather than the caller's string.
                 System.IntPtr cue = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_cue(NXOpen.Utilities.JAM.Lookup(this.Tag), cue);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_cue(NXOpen.Utilities.JAM.Lookup(this.Tag), cue);
                 // Handed to TextFree on both the success and the failure path, because it runs
                 // before the status check.
                 NXOpen.Utilities.JAM.TextFree(cue);
-                if (ex != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1424,10 +1424,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr enumString;
                 // enumString is ignored when the status is nonzero.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_interpart_selection_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_interpart_selection_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1444,14 +1444,14 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr enumString = NXOpen.Utilities.JAM.ToText(value);
                 // The converted text goes to the interpart selection setter, and its status is
-                // kept in ex for the test after TextFree.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_interpart_selection_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
+                // kept for the test after TextFree.
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_interpart_selection_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
                 // Returns the converted text before the exception can be thrown, so a rejected
                 // value leaves nothing allocated by this setter.
                 NXOpen.Utilities.JAM.TextFree(enumString);
-                if (ex != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1470,10 +1470,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr labelString;
                 // labelString is trusted only after the status test passes.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_label_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out labelString);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_label_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out labelString);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1491,12 +1491,12 @@ namespace NXOpen.BlockStyler
                 // Conversion happens before the native call because the extern takes a pointer,
                 // not a managed string.
                 System.IntPtr labelString = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_label_string(NXOpen.Utilities.JAM.Lookup(this.Tag), labelString);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_label_string(NXOpen.Utilities.JAM.Lookup(this.Tag), labelString);
                 // Runs regardless of the status, since the status is examined only afterwards.
                 NXOpen.Utilities.JAM.TextFree(labelString);
-                if (ex != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1515,10 +1515,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr enumString;
                 // A nonzero status skips the conversion and throws instead.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_maximum_scope_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_maximum_scope_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1535,13 +1535,13 @@ namespace NXOpen.BlockStyler
                 // The caller's string becomes a native text pointer that lasts only through the
                 // call below.
                 System.IntPtr enumString = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_maximum_scope_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_maximum_scope_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
                 // Handed to TextFree before the status is examined, so both paths leave no
                 // converted text behind.
                 NXOpen.Utilities.JAM.TextFree(enumString);
-                if (ex != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1562,10 +1562,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Point3d pickPoint;
                 // The native function fills a Point3d in place of a text pointer, so no JAM
                 // conversion helper is needed on this path.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_pick_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out pickPoint);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_pick_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out pickPoint);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1589,10 +1589,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool pointOverlay;
                 // pointOverlay is valid only when the call returns zero.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_point_overlay(NXOpen.Utilities.JAM.Lookup(this.Tag), out pointOverlay);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_point_overlay(NXOpen.Utilities.JAM.Lookup(this.Tag), out pointOverlay);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1608,10 +1608,10 @@ namespace NXOpen.BlockStyler
                 bool pointOverlay = value;
                 // Forwarded as given; a nonzero status means the native side did not accept it,
                 // and the code below throws.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_point_overlay(NXOpen.Utilities.JAM.Lookup(this.Tag), pointOverlay);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_point_overlay(NXOpen.Utilities.JAM.Lookup(this.Tag), pointOverlay);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1630,10 +1630,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr enumString;
                 // The pointer is converted only after a zero status.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_select_mode_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_select_mode_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1649,13 +1649,13 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Converted so the extern receives a text pointer it can read during the call.
                 System.IntPtr enumString = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_select_mode_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_select_mode_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
                 // TextFree runs before the status test, the same order used in every text setter
                 // here.
                 NXOpen.Utilities.JAM.TextFree(enumString);
-                if (ex != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1674,10 +1674,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr enumString;
                 // Status first, conversion second: enumString is not touched on failure.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_SmartUpdateOptionAsString(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_SmartUpdateOptionAsString(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1694,12 +1694,12 @@ namespace NXOpen.BlockStyler
                 // The converted pointer is released right after the call below, before the status
                 // is checked.
                 System.IntPtr enumString = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_SmartUpdateOptionAsString(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_SmartUpdateOptionAsString(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
                 // Handed to TextFree on both paths, as in the other text setters.
                 NXOpen.Utilities.JAM.TextFree(enumString);
-                if (ex != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1718,10 +1718,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int typesEnabled;
                 // typesEnabled is returned only when the status is zero.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_snap_point_types_enabled(NXOpen.Utilities.JAM.Lookup(this.Tag), out typesEnabled);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_snap_point_types_enabled(NXOpen.Utilities.JAM.Lookup(this.Tag), out typesEnabled);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1737,10 +1737,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Copied into a local that matches the native parameter name, then sent unchanged.
                 int typesEnabled = value;
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_snap_point_types_enabled(NXOpen.Utilities.JAM.Lookup(this.Tag), typesEnabled);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_snap_point_types_enabled(NXOpen.Utilities.JAM.Lookup(this.Tag), typesEnabled);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1759,10 +1759,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int typesByDefault;
                 // The out value is used only after a zero status.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_snap_point_types_on_by_default(NXOpen.Utilities.JAM.Lookup(this.Tag), out typesByDefault);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_snap_point_types_on_by_default(NXOpen.Utilities.JAM.Lookup(this.Tag), out typesByDefault);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1779,10 +1779,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int typesByDefault = value;
                 // The integer crosses unchanged, and a nonzero status throws on the next lines.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_snap_point_types_on_by_default(NXOpen.Utilities.JAM.Lookup(this.Tag), typesByDefault);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_snap_point_types_on_by_default(NXOpen.Utilities.JAM.Lookup(this.Tag), typesByDefault);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1801,10 +1801,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr enumString;
                 // On failure the status is thrown and enumString is never converted.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_step_status_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_step_status_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1820,13 +1820,13 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Converted here because the extern takes a pointer to text.
                 System.IntPtr enumString = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_step_status_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_step_status_as_string(NXOpen.Utilities.JAM.Lookup(this.Tag), enumString);
                 // Handed to TextFree ahead of the status test, so the failure path leaves no
                 // converted text behind.
                 NXOpen.Utilities.JAM.TextFree(enumString);
-                if (ex != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -1845,10 +1845,10 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr toolTip;
                 // toolTip holds the native text pointer and is read only after a zero status.
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_get_tool_tip(NXOpen.Utilities.JAM.Lookup(this.Tag), out toolTip);
-                if (ex != 0)
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_get_tool_tip(NXOpen.Utilities.JAM.Lookup(this.Tag), out toolTip);
+                if (status != 0)
                 {
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
                 else
                 {
@@ -1865,15 +1865,15 @@ namespace NXOpen.BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The converted text exists only across the native call that follows.
                 System.IntPtr toolTip = NXOpen.Utilities.JAM.ToText(value);
-                int ex = JA_BLOCK_STYLER_SELECT_OBJECT_set_tool_tip(NXOpen.Utilities.JAM.Lookup(this.Tag), toolTip);
+                int status = JA_BLOCK_STYLER_SELECT_OBJECT_set_tool_tip(NXOpen.Utilities.JAM.Lookup(this.Tag), toolTip);
                 // TextFree precedes the status check, matching every other text setter in the
                 // class.
                 NXOpen.Utilities.JAM.TextFree(toolTip);
-                if (ex != 0)
+                if (status != 0)
                 {
                     // Last of the status checks: as everywhere in this class, a nonzero native
                     // status surfaces as an NXException rather than a return value.
-                    throw NXException.Create(ex);
+                    throw NXException.Create(status);
                 }
             }
         }

@@ -34,16 +34,16 @@ namespace NXOpen.BlockStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            int retValue;
+            int numObject;
             System.IntPtr object_vector = System.IntPtr.Zero;
-            // The native call writes the object count into retValue and a pointer into
+            // The native call writes the object count into numObject and a pointer into
             // object_vector, and ToObjectArray needs both to build the result.
-            int ex_code = JA_BLOCK_STYLER_SELECT_PART_FROM_LIST_get_selected_objects(JAM.Lookup(base.Tag), out retValue, out object_vector);
+            int ex_code = JA_BLOCK_STYLER_SELECT_PART_FROM_LIST_get_selected_objects(JAM.Lookup(base.Tag), out numObject, out object_vector);
             if (ex_code != 0)
             {
                 throw NXException.Create(ex_code);
             }
-            return (TaggedObject[])global::NXOpen.Utilities.JAM.ToObjectArray(typeof(TaggedObject), retValue, object_vector);
+            return (TaggedObject[])global::NXOpen.Utilities.JAM.ToObjectArray(typeof(TaggedObject), numObject, object_vector);
         }
 
         public void SetSelectedObjects(TaggedObject[] objectVector)

@@ -207,18 +207,18 @@ namespace NXOpen.BlockStyler
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            int num;
-            IntPtr ptr;
+            int numLayout;
+            IntPtr layoutStrings;
             // Lookup turns the managed Tag into the handle the import expects as its first
             // argument.
-            int num2 = JA_BLOCK_STYLER_SPECIFY_POINT_get_balloon_tooltip_layout_members(NXOpen.Utilities.JAM.Lookup(base.Tag), out num, out ptr);
-            if (num2 != 0)
+            int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_balloon_tooltip_layout_members(NXOpen.Utilities.JAM.Lookup(base.Tag), out numLayout, out layoutStrings);
+            if (status != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
             // The count tells JAM how many entries to read from the pointer. For example, a count
             // of 3 yields a three-element string array.
-            return NXOpen.Utilities.JAM.ToStringArrayFromText(num, ptr);
+            return NXOpen.Utilities.JAM.ToStringArrayFromText(numLayout, layoutStrings);
         }
         
         /// <summary>
@@ -229,14 +229,14 @@ namespace NXOpen.BlockStyler
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            int num;
-            IntPtr ptr;
-            int num2 = JA_BLOCK_STYLER_SPECIFY_POINT_get_interpart_selection_members(NXOpen.Utilities.JAM.Lookup(base.Tag), out num, out ptr);
-            if (num2 != 0)
+            int numMembers;
+            IntPtr membersStrings;
+            int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_interpart_selection_members(NXOpen.Utilities.JAM.Lookup(base.Tag), out numMembers, out membersStrings);
+            if (status != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
-            return NXOpen.Utilities.JAM.ToStringArrayFromText(num, ptr);
+            return NXOpen.Utilities.JAM.ToStringArrayFromText(numMembers, membersStrings);
         }
         
         /// <summary>
@@ -247,16 +247,16 @@ namespace NXOpen.BlockStyler
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            int num;
-            IntPtr ptr;
-            int num2 = JA_BLOCK_STYLER_SPECIFY_POINT_get_selected_objects(NXOpen.Utilities.JAM.Lookup(base.Tag), out num, out ptr);
-            if (num2 != 0)
+            int numObject;
+            IntPtr objectVector;
+            int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_selected_objects(NXOpen.Utilities.JAM.Lookup(base.Tag), out numObject, out objectVector);
+            if (status != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
             // The cast narrows JAM.ToObjectArray's result to TaggedObject[], matching the element
             // type passed as its first argument.
-            return (TaggedObject[]) NXOpen.Utilities.JAM.ToObjectArray(typeof(TaggedObject), num, ptr);
+            return (TaggedObject[]) NXOpen.Utilities.JAM.ToObjectArray(typeof(TaggedObject), numObject, objectVector);
         }
         
         /// <summary>
@@ -270,10 +270,10 @@ namespace NXOpen.BlockStyler
             NXOpen.Utilities.JAM.SetLicenseContext();
             // JAM.ToTagArray converts the wrappers to their tags, and the length passed alongside
             // comes from the same array, so the two always match.
-            int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_selected_objects(NXOpen.Utilities.JAM.Lookup(base.Tag), objectVector.Length, NXOpen.Utilities.JAM.ToTagArray(objectVector));
-            if (num != 0)
+            int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_selected_objects(NXOpen.Utilities.JAM.Lookup(base.Tag), objectVector.Length, NXOpen.Utilities.JAM.ToTagArray(objectVector));
+            if (status != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(status);
             }
         }
         
@@ -284,14 +284,14 @@ namespace NXOpen.BlockStyler
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            int num;
-            IntPtr ptr;
-            int num2 = JA_BLOCK_STYLER_SPECIFY_POINT_get_step_status_members(NXOpen.Utilities.JAM.Lookup(base.Tag), out num, out ptr);
-            if (num2 != 0)
+            int numMembers;
+            IntPtr membersStrings;
+            int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_step_status_members(NXOpen.Utilities.JAM.Lookup(base.Tag), out numMembers, out membersStrings);
+            if (status != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
-            return NXOpen.Utilities.JAM.ToStringArrayFromText(num, ptr);
+            return NXOpen.Utilities.JAM.ToStringArrayFromText(numMembers, membersStrings);
         }
         
         /// <summary>
@@ -304,15 +304,15 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool flag;
+                bool automaticProgression;
                 // The flag is written only on success, and a nonzero status throws before it is
                 // returned.
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_automatic_progression(NXOpen.Utilities.JAM.Lookup(base.Tag), out flag);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_automatic_progression(NXOpen.Utilities.JAM.Lookup(base.Tag), out automaticProgression);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return flag;
+                return automaticProgression;
             }
             set
             {
@@ -321,10 +321,10 @@ namespace NXOpen.BlockStyler
                 // Copies value into a named local before passing it to the import. Beyond that,
                 // the copy has no effect.
                 bool automaticProgression = value;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_automatic_progression(NXOpen.Utilities.JAM.Lookup(base.Tag), automaticProgression);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_automatic_progression(NXOpen.Utilities.JAM.Lookup(base.Tag), automaticProgression);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -339,13 +339,13 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                IntPtr ptr;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_balloon_tooltip_image(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
-                if (num != 0)
+                IntPtr imageString;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_balloon_tooltip_image(NXOpen.Utilities.JAM.Lookup(base.Tag), out imageString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return NXOpen.Utilities.JAM.ToStringFromText(ptr);
+                return NXOpen.Utilities.JAM.ToStringFromText(imageString);
             }
             set
             {
@@ -354,14 +354,14 @@ namespace NXOpen.BlockStyler
                 // Allocates native text for the value, and this buffer must be released after the
                 // native call.
                 IntPtr imageString = NXOpen.Utilities.JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_balloon_tooltip_image(NXOpen.Utilities.JAM.Lookup(base.Tag), imageString);
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_balloon_tooltip_image(NXOpen.Utilities.JAM.Lookup(base.Tag), imageString);
                 // The text is freed before the status check, so the buffer is released on both the
                 // success and the failure path. Moving the free below the throw would leak it
                 // whenever the call fails.
                 NXOpen.Utilities.JAM.TextFree(imageString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -376,26 +376,26 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                IntPtr ptr;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_balloon_tooltip_layout_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
-                if (num != 0)
+                IntPtr enumString;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_balloon_tooltip_layout_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return NXOpen.Utilities.JAM.ToStringFromText(ptr);
+                return NXOpen.Utilities.JAM.ToStringFromText(enumString);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr enumString = NXOpen.Utilities.JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_balloon_tooltip_layout_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), enumString);
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_balloon_tooltip_layout_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), enumString);
                 // Frees the buffer before any throw, for the same reason as in
                 // BalloonTooltipImage, so a rejected layout string still releases its text.
                 NXOpen.Utilities.JAM.TextFree(enumString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -410,26 +410,26 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                IntPtr ptr;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_balloon_tooltip_text(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
-                if (num != 0)
+                IntPtr balloonTooltipText;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_balloon_tooltip_text(NXOpen.Utilities.JAM.Lookup(base.Tag), out balloonTooltipText);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return NXOpen.Utilities.JAM.ToStringFromText(ptr);
+                return NXOpen.Utilities.JAM.ToStringFromText(balloonTooltipText);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr balloonTooltipText = NXOpen.Utilities.JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_balloon_tooltip_text(NXOpen.Utilities.JAM.Lookup(base.Tag), balloonTooltipText);
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_balloon_tooltip_text(NXOpen.Utilities.JAM.Lookup(base.Tag), balloonTooltipText);
                 // The free has to come after the native call, which reads the buffer, and before
                 // the throw, so the buffer is released either way.
                 NXOpen.Utilities.JAM.TextFree(balloonTooltipText);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -444,23 +444,23 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool flag;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_create_interpart_link(NXOpen.Utilities.JAM.Lookup(base.Tag), out flag);
-                if (num != 0)
+                bool createLink;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_create_interpart_link(NXOpen.Utilities.JAM.Lookup(base.Tag), out createLink);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return flag;
+                return createLink;
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createLink = value;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_create_interpart_link(NXOpen.Utilities.JAM.Lookup(base.Tag), createLink);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_create_interpart_link(NXOpen.Utilities.JAM.Lookup(base.Tag), createLink);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -474,23 +474,23 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool flag;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_enable_facet_selection(NXOpen.Utilities.JAM.Lookup(base.Tag), out flag);
-                if (num != 0)
+                bool enableSelection;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_enable_facet_selection(NXOpen.Utilities.JAM.Lookup(base.Tag), out enableSelection);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return flag;
+                return enableSelection;
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool enableSelection = value;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_enable_facet_selection(NXOpen.Utilities.JAM.Lookup(base.Tag), enableSelection);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_enable_facet_selection(NXOpen.Utilities.JAM.Lookup(base.Tag), enableSelection);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -505,26 +505,26 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                IntPtr ptr;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_interpart_selection_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
-                if (num != 0)
+                IntPtr enumString;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_interpart_selection_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return NXOpen.Utilities.JAM.ToStringFromText(ptr);
+                return NXOpen.Utilities.JAM.ToStringFromText(enumString);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr enumString = NXOpen.Utilities.JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_interpart_selection_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), enumString);
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_interpart_selection_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), enumString);
                 // The free sits before the status check, as in the other text setters, so the
                 // buffer never outlives the call.
                 NXOpen.Utilities.JAM.TextFree(enumString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -539,26 +539,26 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                IntPtr ptr;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_label_string(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
-                if (num != 0)
+                IntPtr labelString;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_label_string(NXOpen.Utilities.JAM.Lookup(base.Tag), out labelString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return NXOpen.Utilities.JAM.ToStringFromText(ptr);
+                return NXOpen.Utilities.JAM.ToStringFromText(labelString);
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr labelString = NXOpen.Utilities.JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_label_string(NXOpen.Utilities.JAM.Lookup(base.Tag), labelString);
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_label_string(NXOpen.Utilities.JAM.Lookup(base.Tag), labelString);
                 // The label buffer is released before a failure is raised, so a rejected label
                 // does not leave native text behind.
                 NXOpen.Utilities.JAM.TextFree(labelString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -576,10 +576,10 @@ namespace NXOpen.BlockStyler
                 Point3d point;
                 // The struct is filled in place through the out parameter, and on failure the
                 // throw prevents the partial value from being returned.
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_point(NXOpen.Utilities.JAM.Lookup(base.Tag), out point);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_point(NXOpen.Utilities.JAM.Lookup(base.Tag), out point);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
                 return point;
             }
@@ -590,10 +590,10 @@ namespace NXOpen.BlockStyler
                 // The local copy is what gets passed by reference. The native call works on this
                 // copy, not on any field of the caller.
                 Point3d point = value;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_point(NXOpen.Utilities.JAM.Lookup(base.Tag), ref point);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_point(NXOpen.Utilities.JAM.Lookup(base.Tag), ref point);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -610,10 +610,10 @@ namespace NXOpen.BlockStyler
                 Tag tag;
                 // The native call yields only the view's tag, and the next steps turn that tag
                 // into a managed object.
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_selection_view(NXOpen.Utilities.JAM.Lookup(base.Tag), out tag);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_selection_view(NXOpen.Utilities.JAM.Lookup(base.Tag), out tag);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
                 // NXObjectManager.Get maps the tag to its managed object, and the cast narrows it
                 // to View. An object of another type would raise InvalidCastException here rather
@@ -632,23 +632,23 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool flag;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_show_shortcuts(NXOpen.Utilities.JAM.Lookup(base.Tag), out flag);
-                if (num != 0)
+                bool show;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_show_shortcuts(NXOpen.Utilities.JAM.Lookup(base.Tag), out show);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return flag;
+                return show;
             }
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool show = value;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_show_shortcuts(NXOpen.Utilities.JAM.Lookup(base.Tag), show);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_show_shortcuts(NXOpen.Utilities.JAM.Lookup(base.Tag), show);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -663,13 +663,13 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                int num;
-                int num2 = JA_BLOCK_STYLER_SPECIFY_POINT_get_snap_point_types_enabled(NXOpen.Utilities.JAM.Lookup(base.Tag), out num);
-                if (num2 != 0)
+                int snapTypes;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_snap_point_types_enabled(NXOpen.Utilities.JAM.Lookup(base.Tag), out snapTypes);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
-                return num;
+                return snapTypes;
             }
             set
             {
@@ -678,10 +678,10 @@ namespace NXOpen.BlockStyler
                 // The value is copied into a local and passed through as a four-byte integer,
                 // exactly as received.
                 int snapTypes = value;
-                int num2 = JA_BLOCK_STYLER_SPECIFY_POINT_set_snap_point_types_enabled(NXOpen.Utilities.JAM.Lookup(base.Tag), snapTypes);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_snap_point_types_enabled(NXOpen.Utilities.JAM.Lookup(base.Tag), snapTypes);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -696,13 +696,13 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                int num;
-                int num2 = JA_BLOCK_STYLER_SPECIFY_POINT_get_snap_point_types_on_by_default(NXOpen.Utilities.JAM.Lookup(base.Tag), out num);
-                if (num2 != 0)
+                int snapTypesByDefault;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_snap_point_types_on_by_default(NXOpen.Utilities.JAM.Lookup(base.Tag), out snapTypesByDefault);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
-                return num;
+                return snapTypesByDefault;
             }
             set
             {
@@ -711,10 +711,10 @@ namespace NXOpen.BlockStyler
                 int snapTypesByDefault = value;
                 // Any int is forwarded unchanged, and the native status decides whether the value
                 // is accepted.
-                int num2 = JA_BLOCK_STYLER_SPECIFY_POINT_set_snap_point_types_on_by_default(NXOpen.Utilities.JAM.Lookup(base.Tag), snapTypesByDefault);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_snap_point_types_on_by_default(NXOpen.Utilities.JAM.Lookup(base.Tag), snapTypesByDefault);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -729,13 +729,13 @@ namespace NXOpen.BlockStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                IntPtr ptr;
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_get_step_status_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
-                if (num != 0)
+                IntPtr enumString;
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_get_step_status_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
-                return NXOpen.Utilities.JAM.ToStringFromText(ptr);
+                return NXOpen.Utilities.JAM.ToStringFromText(enumString);
             }
             set
             {
@@ -744,13 +744,13 @@ namespace NXOpen.BlockStyler
                 // Converts the new status to native text, which must be released once the native
                 // call has read it.
                 IntPtr enumString = NXOpen.Utilities.JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_SPECIFY_POINT_set_step_status_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), enumString);
+                int status = JA_BLOCK_STYLER_SPECIFY_POINT_set_step_status_as_string(NXOpen.Utilities.JAM.Lookup(base.Tag), enumString);
                 // Released before the status check, so the text buffer is freed whether or not the
                 // native side accepts the value.
                 NXOpen.Utilities.JAM.TextFree(enumString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }

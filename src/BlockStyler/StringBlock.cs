@@ -206,12 +206,12 @@ namespace NXOpen.BlockStyler
             IntPtr layoutStrings = IntPtr.Zero;
             // JAM.Lookup turns the inherited Tag into the IntPtr handle that every import expects
             // as its first argument.
-            int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_balloon_tooltip_layout_members(JAM.Lookup(base.Tag), out count, out layoutStrings);
-            if (num2 != 0)
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_get_balloon_tooltip_layout_members(JAM.Lookup(base.Tag), out count, out layoutStrings);
+            if (status != 0)
             {
                 // The status code is passed on unchanged; its meaning is decided by
                 // NXException.Create, not here.
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
             return JAM.ToStringArrayFromText(count, layoutStrings);
         }
@@ -226,10 +226,10 @@ namespace NXOpen.BlockStyler
             JAM.SetLicenseContext();
             int count;
             IntPtr imageStrings = IntPtr.Zero;
-            int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_balloon_tooltip_images(JAM.Lookup(base.Tag), out count, out imageStrings);
-            if (num2 != 0)
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_get_balloon_tooltip_images(JAM.Lookup(base.Tag), out count, out imageStrings);
+            if (status != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
             return JAM.ToStringArrayFromText(count, imageStrings);
         }
@@ -244,13 +244,13 @@ namespace NXOpen.BlockStyler
             JAM.StartCall();
             JAM.SetLicenseContext();
             IntPtr[] nativeValues = JAM.ToTextArray(imageStrings);
-            int num = JA_BLOCK_STYLER_STRING_BLOCK_set_balloon_tooltip_images(JAM.Lookup(base.Tag), imageStrings.Length, nativeValues);
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_set_balloon_tooltip_images(JAM.Lookup(base.Tag), imageStrings.Length, nativeValues);
             // Freeing before the status check releases the buffers on the failure path too. Moving
             // the throw above this line would skip the free whenever the call fails.
             JAM.FreeTextArray(nativeValues);
-            if (num != 0)
+            if (status != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(status);
             }
         }
 
@@ -264,10 +264,10 @@ namespace NXOpen.BlockStyler
             JAM.SetLicenseContext();
             int count;
             IntPtr tooltipTextArray = IntPtr.Zero;
-            int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_balloon_tooltip_texts(JAM.Lookup(base.Tag), out count, out tooltipTextArray);
-            if (num2 != 0)
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_get_balloon_tooltip_texts(JAM.Lookup(base.Tag), out count, out tooltipTextArray);
+            if (status != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
             return JAM.ToStringArrayFromText(count, tooltipTextArray);
         }
@@ -283,13 +283,13 @@ namespace NXOpen.BlockStyler
             JAM.StartCall();
             JAM.SetLicenseContext();
             IntPtr[] nativeValues = JAM.ToTextArray(tooltipTextArray);
-            int num = JA_BLOCK_STYLER_STRING_BLOCK_set_balloon_tooltip_texts(JAM.Lookup(base.Tag), tooltipTextArray.Length, nativeValues);
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_set_balloon_tooltip_texts(JAM.Lookup(base.Tag), tooltipTextArray.Length, nativeValues);
             // The free comes before the throw, so the converted texts are released even when the
             // native call reports an error.
             JAM.FreeTextArray(nativeValues);
-            if (num != 0)
+            if (status != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(status);
             }
         }
 
@@ -303,10 +303,10 @@ namespace NXOpen.BlockStyler
             JAM.SetLicenseContext();
             int count;
             IntPtr itemStrings = IntPtr.Zero;
-            int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_list_items(JAM.Lookup(base.Tag), out count, out itemStrings);
-            if (num2 != 0)
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_get_list_items(JAM.Lookup(base.Tag), out count, out itemStrings);
+            if (status != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
             return JAM.ToStringArrayFromText(count, itemStrings);
         }
@@ -322,11 +322,11 @@ namespace NXOpen.BlockStyler
             IntPtr[] nativeValues = JAM.ToTextArray(itemStrings);
             // The count is taken from the array itself rather than from a separate argument, so a
             // caller cannot send a count that disagrees with the buffers.
-            int num = JA_BLOCK_STYLER_STRING_BLOCK_set_list_items(JAM.Lookup(base.Tag), itemStrings.Length, nativeValues);
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_set_list_items(JAM.Lookup(base.Tag), itemStrings.Length, nativeValues);
             JAM.FreeTextArray(nativeValues);
-            if (num != 0)
+            if (status != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(status);
             }
         }
 
@@ -342,10 +342,10 @@ namespace NXOpen.BlockStyler
             JAM.SetLicenseContext();
             int count;
             IntPtr memberStrings = IntPtr.Zero;
-            int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_presentation_style_members(JAM.Lookup(base.Tag), out count, out memberStrings);
-            if (num2 != 0)
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_get_presentation_style_members(JAM.Lookup(base.Tag), out count, out memberStrings);
+            if (status != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
             return JAM.ToStringArrayFromText(count, memberStrings);
         }
@@ -360,10 +360,10 @@ namespace NXOpen.BlockStyler
             JAM.SetLicenseContext();
             int count;
             IntPtr memberStrings = IntPtr.Zero;
-            int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_width_members(JAM.Lookup(base.Tag), out count, out memberStrings);
-            if (num2 != 0)
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_get_width_members(JAM.Lookup(base.Tag), out count, out memberStrings);
+            if (status != 0)
             {
-                throw NXException.Create(num2);
+                throw NXException.Create(status);
             }
             return JAM.ToStringArrayFromText(count, memberStrings);
         }
@@ -385,10 +385,10 @@ namespace NXOpen.BlockStyler
             // garbage collector could collect the delegate while the native side still holds its
             // function pointer, and a later keystroke would call through a dead pointer.
             GCHandle.Alloc(_cb);
-            int num = JA_BLOCK_STYLER_STRING_BLOCK_SetKeystrokeCallback(JAM.Lookup(base.Tag), _cb);
-            if (num != 0)
+            int status = JA_BLOCK_STYLER_STRING_BLOCK_SetKeystrokeCallback(JAM.Lookup(base.Tag), _cb);
+            if (status != 0)
             {
-                throw NXException.Create(num);
+                throw NXException.Create(status);
             }
         }
 
@@ -404,10 +404,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool allow;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_allow_international_text_input(JAM.Lookup(base.Tag), out allow);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_allow_international_text_input(JAM.Lookup(base.Tag), out allow);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return allow;
             }
@@ -418,10 +418,10 @@ namespace NXOpen.BlockStyler
                 // Copying value into a local only names the argument; the native call receives it
                 // unchanged.
                 bool allow = value;
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_allow_international_text_input(JAM.Lookup(base.Tag), allow);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_allow_international_text_input(JAM.Lookup(base.Tag), allow);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -437,10 +437,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr enumString;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_balloon_tooltip_layout_as_string(JAM.Lookup(base.Tag), out enumString);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_balloon_tooltip_layout_as_string(JAM.Lookup(base.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return JAM.ToStringFromText(enumString);
             }
@@ -452,11 +452,11 @@ namespace NXOpen.BlockStyler
                 // right after the call and before the status check, so a nonzero status still
                 // frees it.
                 IntPtr valueString = JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_balloon_tooltip_layout_as_string(JAM.Lookup(base.Tag), valueString);
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_balloon_tooltip_layout_as_string(JAM.Lookup(base.Tag), valueString);
                 JAM.TextFree(valueString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -472,10 +472,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr bitmapString;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_bitmap(JAM.Lookup(base.Tag), out bitmapString);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_bitmap(JAM.Lookup(base.Tag), out bitmapString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return JAM.ToStringFromText(bitmapString);
             }
@@ -484,11 +484,11 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr valueString = JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_bitmap(JAM.Lookup(base.Tag), valueString);
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_bitmap(JAM.Lookup(base.Tag), valueString);
                 JAM.TextFree(valueString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -504,10 +504,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool passwrod;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_is_password(JAM.Lookup(base.Tag), out passwrod);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_is_password(JAM.Lookup(base.Tag), out passwrod);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return passwrod;
             }
@@ -518,10 +518,10 @@ namespace NXOpen.BlockStyler
                 bool passwrod = value;
                 // The flag goes to the native function as given; a failure throws, and no managed
                 // copy exists to fall out of step.
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_is_password(JAM.Lookup(base.Tag), passwrod);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_is_password(JAM.Lookup(base.Tag), passwrod);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -537,10 +537,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool localize;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_localize(JAM.Lookup(base.Tag), out localize);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_localize(JAM.Lookup(base.Tag), out localize);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return localize;
             }
@@ -549,10 +549,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool localize = value;
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_localize(JAM.Lookup(base.Tag), localize);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_localize(JAM.Lookup(base.Tag), localize);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -569,10 +569,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int textLength;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_max_text_length(JAM.Lookup(base.Tag), out textLength);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_max_text_length(JAM.Lookup(base.Tag), out textLength);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return textLength;
             }
@@ -581,10 +581,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int textLength = value;
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_max_text_length(JAM.Lookup(base.Tag), textLength);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_max_text_length(JAM.Lookup(base.Tag), textLength);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -601,10 +601,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr enumString;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_presentation_style_as_string(JAM.Lookup(base.Tag), out enumString);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_presentation_style_as_string(JAM.Lookup(base.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return JAM.ToStringFromText(enumString);
             }
@@ -615,11 +615,11 @@ namespace NXOpen.BlockStyler
                 // The temporary buffer lives only across the native call and is freed on both the
                 // success and failure paths.
                 IntPtr valueString = JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_presentation_style_as_string(JAM.Lookup(base.Tag), valueString);
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_presentation_style_as_string(JAM.Lookup(base.Tag), valueString);
                 JAM.TextFree(valueString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -635,10 +635,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool readonly_;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_read_only_string(JAM.Lookup(base.Tag), out readonly_);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_read_only_string(JAM.Lookup(base.Tag), out readonly_);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return readonly_;
             }
@@ -647,10 +647,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool readonly_ = value;
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_read_only_string(JAM.Lookup(base.Tag), readonly_);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_read_only_string(JAM.Lookup(base.Tag), readonly_);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -666,10 +666,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool retain;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_retain_value(JAM.Lookup(base.Tag), out retain);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_retain_value(JAM.Lookup(base.Tag), out retain);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return retain;
             }
@@ -678,10 +678,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool retain = value;
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_retain_value(JAM.Lookup(base.Tag), retain);
-                if (num != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_retain_value(JAM.Lookup(base.Tag), retain);
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -697,10 +697,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr tooltipString;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_tooltip(JAM.Lookup(base.Tag), out tooltipString);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_tooltip(JAM.Lookup(base.Tag), out tooltipString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return JAM.ToStringFromText(tooltipString);
             }
@@ -709,11 +709,11 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr valueString = JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_tooltip(JAM.Lookup(base.Tag), valueString);
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_tooltip(JAM.Lookup(base.Tag), valueString);
                 JAM.TextFree(valueString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -730,10 +730,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr valueString;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_uncommitted_value(JAM.Lookup(base.Tag), out valueString);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_uncommitted_value(JAM.Lookup(base.Tag), out valueString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return JAM.ToStringFromText(valueString);
             }
@@ -742,11 +742,11 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr valueString = JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_uncommitted_value(JAM.Lookup(base.Tag), valueString);
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_uncommitted_value(JAM.Lookup(base.Tag), valueString);
                 JAM.TextFree(valueString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -762,10 +762,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr valueString;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_value(JAM.Lookup(base.Tag), out valueString);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_value(JAM.Lookup(base.Tag), out valueString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return JAM.ToStringFromText(valueString);
             }
@@ -776,11 +776,11 @@ namespace NXOpen.BlockStyler
                 // Conversion happens before the call, so the native function always receives a
                 // buffer built from the current value.
                 IntPtr valueString = JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_value(JAM.Lookup(base.Tag), valueString);
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_value(JAM.Lookup(base.Tag), valueString);
                 JAM.TextFree(valueString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -797,10 +797,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr wideValueString;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_wide_value(JAM.Lookup(base.Tag), out wideValueString);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_wide_value(JAM.Lookup(base.Tag), out wideValueString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return JAM.ToStringFromText(wideValueString);
             }
@@ -809,11 +809,11 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr wideValueString = JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_wide_value(JAM.Lookup(base.Tag), wideValueString);
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_wide_value(JAM.Lookup(base.Tag), wideValueString);
                 JAM.TextFree(wideValueString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -829,10 +829,10 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 IntPtr enumString;
-                int num2 = JA_BLOCK_STYLER_STRING_BLOCK_get_width_as_string(JAM.Lookup(base.Tag), out enumString);
-                if (num2 != 0)
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_get_width_as_string(JAM.Lookup(base.Tag), out enumString);
+                if (status != 0)
                 {
-                    throw NXException.Create(num2);
+                    throw NXException.Create(status);
                 }
                 return JAM.ToStringFromText(enumString);
             }
@@ -843,11 +843,11 @@ namespace NXOpen.BlockStyler
                 // The buffer built here is released by the TextFree below before any exception is
                 // thrown.
                 IntPtr valueString = JAM.ToText(value);
-                int num = JA_BLOCK_STYLER_STRING_BLOCK_set_width_as_string(JAM.Lookup(base.Tag), valueString);
+                int status = JA_BLOCK_STYLER_STRING_BLOCK_set_width_as_string(JAM.Lookup(base.Tag), valueString);
                 JAM.TextFree(valueString);
-                if (num != 0)
+                if (status != 0)
                 {
-                    throw NXException.Create(num);
+                    throw NXException.Create(status);
                 }
             }
         }
@@ -878,7 +878,6 @@ namespace NXOpen.BlockStyler
                 JAM.ClearCallbackException();
                 // Zero is the value returned when the user delegate, or the lookup and conversion
                 // around it, throws.
-                int num = 0;
                 try
                 {
                     // The cast throws InvalidCastException if the looked-up object is not a
@@ -891,7 +890,7 @@ namespace NXOpen.BlockStyler
                     // rethrown, so none propagates through the native caller's frames. Returning 0
                     // gives the native side a defined result.
                     JAM.SetCallbackException(exception);
-                    return num;
+                    return 0;
                 }
             }
         }

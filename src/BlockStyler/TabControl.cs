@@ -128,17 +128,17 @@ namespace NXOpen.BlockStyler
             JAM.StartCall();
             JAM.SetLicenseContext();
             int returnCode;
-            int __arg2;
-            IntPtr __arg3 = System.IntPtr.Zero;
+            int numHiddenTabs;
+            IntPtr hiddenTabs = System.IntPtr.Zero;
             // Example: if the native side reports a count of 2 and a buffer holding 1 and 3,
             // JAM.ToIntArray returns the array {1, 3}.
             returnCode = JA_BLOCK_STYLER_TAB_CONTROL_get_hidden_tab_pages(
-                JAM.Lookup(Tag), out __arg2, out __arg3);
+                JAM.Lookup(Tag), out numHiddenTabs, out hiddenTabs);
             // Checked before the out values are used, so on failure the count and pointer are
             // never read.
             if (returnCode != 0) throw NXException.Create(returnCode);
             Int32[] __return_value;
-            __return_value = JAM.ToIntArray(__arg2, __arg3);
+            __return_value = JAM.ToIntArray(numHiddenTabs, hiddenTabs);
             return __return_value;
         }
         /// <summary>
@@ -169,15 +169,13 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                int __arg1;
+                int pageIndex;
                 // No cached value: every read of ActivePage goes to the native control, so two
                 // reads can differ if the dialog changed in between.
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_get_active_page(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out pageIndex);
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                int __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return pageIndex;
             }
             set 
             {
@@ -186,9 +184,9 @@ namespace NXOpen.BlockStyler
                 int returnCode;
                 // Passed through unchanged. A value such as -1, or an index past the last page, is
                 // not rejected here and reaches the native setter as is.
-                int __arg1 = value;
+                int pageIndex = value;
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_set_active_page(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), pageIndex);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }
@@ -204,22 +202,20 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1;
+                bool highQuality;
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_get_high_quality_bitmap(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out highQuality);
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                bool __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return highQuality;
             }
             set 
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1 = value;
+                bool highQuality = value;
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_set_high_quality_bitmap(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), highQuality);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }
@@ -235,22 +231,20 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1;
+                bool localize;
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_get_localize(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out localize);
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                bool __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return localize;
             }
             set 
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1 = value;
+                bool localize = value;
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_set_localize(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), localize);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }
@@ -267,13 +261,13 @@ namespace NXOpen.BlockStyler
                 JAM.SetLicenseContext();
                 NXOpen.BlockStyler.PropertyList __return_value;
                 int __returnCode;
-                IntPtr __arg1;
+                IntPtr members;
                 __returnCode = JA_BLOCK_STYLER_TAB_CONTROL_get_members(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out members);
                 // A nonzero code throws first. Only on success is the pointer examined, and a zero
                 // pointer yields null, so callers must check for null before using the list.
                 if (__returnCode != 0) throw NXException.Create(__returnCode);
-                if (__arg1 == System.IntPtr.Zero)
+                if (members == System.IntPtr.Zero)
                 {
                     __return_value = null;
                 }
@@ -282,10 +276,9 @@ namespace NXOpen.BlockStyler
                     // A fresh PropertyList wrapper is built on every read, so two reads of Members
                     // return different objects even for the same native pointer; compare contents,
                     // not references.
-                    __return_value = new PropertyList(__arg1);
+                    __return_value = new PropertyList(members);
                 }
-                PropertyList __ret = (__return_value);
-                return __ret;
+                return __return_value;
             }
         }
 
@@ -299,22 +292,20 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1;
+                bool retain;
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_get_retain_value(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out retain);
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                bool __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return retain;
             }
             set 
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1 = value;
+                bool retain = value;
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_set_retain_value(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), retain);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }
@@ -330,24 +321,22 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                int __arg1;
+                int numTabs;
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_get_tabs_per_row(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out numTabs);
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                int __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return numTabs;
             }
             set 
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                int __arg1 = value;
+                int numTabs = value;
                 // As with ActivePage, there is no range check in managed code: zero or a negative
                 // count is forwarded, and any refusal surfaces as an NXException.
                 returnCode = JA_BLOCK_STYLER_TAB_CONTROL_set_tabs_per_row(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), numTabs);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }

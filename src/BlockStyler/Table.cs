@@ -118,17 +118,15 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1;
+                bool hasColumnLabels;
                 // Each read asks the native table again, so the value reflects any change made
                 // since the last read.
                 returnCode = JA_BLOCK_STYLER_TABLE_get_has_column_labels(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out hasColumnLabels);
                 // Checked before the out value is used, so on failure the getter throws instead of
                 // returning a default false.
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                bool __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return hasColumnLabels;
             }
             set 
             {
@@ -137,9 +135,9 @@ namespace NXOpen.BlockStyler
                 int returnCode;
                 // Forwarded without any check; turning labels on or off takes effect only if the
                 // native call returns zero, and otherwise an exception is thrown.
-                bool __arg1 = value;
+                bool hasColumnLabels = value;
                 returnCode = JA_BLOCK_STYLER_TABLE_set_has_column_labels(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), hasColumnLabels);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }
@@ -155,22 +153,20 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1;
+                bool highQuality;
                 returnCode = JA_BLOCK_STYLER_TABLE_get_high_quality_bitmap(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out highQuality);
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                bool __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return highQuality;
             }
             set 
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1 = value;
+                bool highQuality = value;
                 returnCode = JA_BLOCK_STYLER_TABLE_set_high_quality_bitmap(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), highQuality);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }
@@ -186,22 +182,20 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1;
+                bool localize;
                 returnCode = JA_BLOCK_STYLER_TABLE_get_localize(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out localize);
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                bool __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return localize;
             }
             set 
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1 = value;
+                bool localize = value;
                 returnCode = JA_BLOCK_STYLER_TABLE_set_localize(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), localize);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }
@@ -218,13 +212,13 @@ namespace NXOpen.BlockStyler
                 JAM.SetLicenseContext();
                 NXOpen.BlockStyler.PropertyList __return_value;
                 int __returnCode;
-                IntPtr __arg1;
+                IntPtr members;
                 __returnCode = JA_BLOCK_STYLER_TABLE_get_members(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out members);
                 if (__returnCode != 0) throw NXException.Create(__returnCode);
                 // After a successful call, a zero pointer gives null, so callers need a null check
                 // before reading properties from the result.
-                if (__arg1 == System.IntPtr.Zero)
+                if (members == System.IntPtr.Zero)
                 {
                     __return_value = null;
                 }
@@ -232,10 +226,9 @@ namespace NXOpen.BlockStyler
                 {
                     // Every read builds a new PropertyList wrapper, so repeated reads return
                     // distinct objects even for the same native list.
-                    __return_value = new PropertyList(__arg1);
+                    __return_value = new PropertyList(members);
                 }
-                PropertyList __ret = (__return_value);
-                return __ret;
+                return __return_value;
             }
         }
 
@@ -249,15 +242,13 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                int __arg1;
+                int numColumn;
                 // Returns the native count directly; the managed side keeps no copy to compare
                 // against.
                 returnCode = JA_BLOCK_STYLER_TABLE_get_number_of_columns(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out numColumn);
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                int __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return numColumn;
             }
             set 
             {
@@ -267,9 +258,9 @@ namespace NXOpen.BlockStyler
                 // Not range checked here: 0 or a negative count goes to the native setter
                 // unchanged, and any refusal comes back as an NXException. A later read returns
                 // what the native table holds, not this assigned value.
-                int __arg1 = value;
+                int numColumn = value;
                 returnCode = JA_BLOCK_STYLER_TABLE_set_number_of_columns(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), numColumn);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }
@@ -285,24 +276,22 @@ namespace NXOpen.BlockStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1;
+                bool retain;
                 returnCode = JA_BLOCK_STYLER_TABLE_get_retain_value(
-                    JAM.Lookup(Tag), out __arg1);
+                    JAM.Lookup(Tag), out retain);
                 if (returnCode != 0) throw NXException.Create(returnCode);
-                bool __return_value;
-                __return_value = __arg1;
-                return __return_value;
+                return retain;
             }
             set 
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int returnCode;
-                bool __arg1 = value;
+                bool retain = value;
                 // A failed call throws, so code that runs after an assignment that returned
                 // normally can rely on the native setter having returned zero.
                 returnCode = JA_BLOCK_STYLER_TABLE_set_retain_value(
-                    JAM.Lookup(Tag), __arg1);
+                    JAM.Lookup(Tag), retain);
                 if (returnCode != 0) throw NXException.Create(returnCode);
                 
             }
