@@ -184,7 +184,7 @@ public class ChooseExpression : UIBlock {
                 // Null becomes tag 0; otherwise the object's own Tag is sent. The cast to object
                 // makes the null test a plain reference comparison, so no == overload on the type
                 // is involved.
-                NXOpen.Tag _selectedExpressionAsNXToken = (object)value == null ? (NXOpen.Tag) 0 : value.Tag;
+                NXOpen.Tag _selectedExpressionAsNXToken = (object)value == null ? NXOpen.Tag.Null : value.Tag;
                 int _funcRetValNXToken = JA_BLOCK_STYLER_CHOOSE_EXPRESSION_set_selected_expression(Utilities.JAM.Lookup(Tag), _selectedExpressionAsNXToken);
                 if (_funcRetValNXToken != 0) {
                     throw NXException.Create(_funcRetValNXToken);

@@ -51,7 +51,7 @@ namespace NXOpen
                 // Clearing first means an exception kept from an earlier callback is not reported
                 // again for this one.
                 JAM.ClearCallbackException();
-                Int32 returnValue = (int)0;
+                Int32 returnValue = 0;
                 try
                 {
                     // The result is returned straight away. The catch below only runs if m_cb
@@ -112,7 +112,7 @@ namespace NXOpen
             internal Int32 Execute()
             {
                 JAM.ClearCallbackException();
-                Int32 returnValue = (int)0;
+                Int32 returnValue = 0;
                 try
                 {
                     returnValue = m_cb();

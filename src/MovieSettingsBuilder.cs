@@ -87,15 +87,15 @@ namespace NXOpen
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                IntPtr ptr;
-                int errorCode = JA_MOVIE_SETTINGS_BUILDER_get_codec_fourcc(JAM.Lookup(this.Tag), out ptr);
+                IntPtr codecFourcc;
+                int errorCode = JA_MOVIE_SETTINGS_BUILDER_get_codec_fourcc(JAM.Lookup(this.Tag), out codecFourcc);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
                 // The native pointer is converted to a managed string only after the status check,
                 // so a failed call never reaches the conversion.
-                return JAM.ToStringFromLocale(ptr);
+                return JAM.ToStringFromLocale(codecFourcc);
             }
             set
             {
@@ -104,9 +104,9 @@ namespace NXOpen
                 // This buffer is freed right after the native call and before the status check, so
                 // it is released on failure as well as success; native code cannot rely on the
                 // pointer once the call returns.
-                IntPtr ptr = JAM.ToLocaleString(value);
-                int errorCode = JA_MOVIE_SETTINGS_BUILDER_set_codec_fourcc(JAM.Lookup(this.Tag), ptr);
-                JAM.FreeLocaleString(ptr);
+                IntPtr codecFourcc = JAM.ToLocaleString(value);
+                int errorCode = JA_MOVIE_SETTINGS_BUILDER_set_codec_fourcc(JAM.Lookup(this.Tag), codecFourcc);
+                JAM.FreeLocaleString(codecFourcc);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
@@ -120,13 +120,13 @@ namespace NXOpen
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                int num;
-                int errorCode = JA_MOVIE_SETTINGS_BUILDER_get_frames_per_second(JAM.Lookup(this.Tag), out num);
+                int framesPerSecond;
+                int errorCode = JA_MOVIE_SETTINGS_BUILDER_get_frames_per_second(JAM.Lookup(this.Tag), out framesPerSecond);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
-                return num;
+                return framesPerSecond;
             }
             set
             {

@@ -37,30 +37,30 @@ namespace NXOpen
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr ptr = JAM.ToLocaleString(title);
-            int num;
-            IntPtr ptr2 = JAM.ToLocaleString(message);
-            int errorCode = JA_NXMESSAGE_BOX_show(ptr, msgboxType, ptr2, out num);
-            JAM.FreeLocaleString(ptr);
-            JAM.FreeLocaleString(ptr2);
+            IntPtr title_locale = JAM.ToLocaleString(title);
+            int result;
+            IntPtr message_locale = JAM.ToLocaleString(message);
+            int errorCode = JA_NXMESSAGE_BOX_show(title_locale, msgboxType, message_locale, out result);
+            JAM.FreeLocaleString(title_locale);
+            JAM.FreeLocaleString(message_locale);
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
             }
-            return num;
+            return result;
         }
 
         public int Show(string title, DialogType msgboxType, string[] messages)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr ptr = JAM.ToLocaleString(title);
-            int num;
+            IntPtr title_locale = JAM.ToLocaleString(title);
+            int result;
             IntPtr[] localeStringArray = JAM.ToLocaleStringArray(messages);
             // The line count comes from messages.Length, so a three-element array sends 3 along
             // with three converted pointers.
-            int errorCode = JA_NXMESSAGE_BOX_show(ptr, msgboxType, messages.Length, localeStringArray, out num);
-            JAM.FreeLocaleString(ptr);
+            int errorCode = JA_NXMESSAGE_BOX_show(title_locale, msgboxType, messages.Length, localeStringArray, out result);
+            JAM.FreeLocaleString(title_locale);
             // The pointer array from ToLocaleStringArray is released as a whole, after the call
             // and before the status check.
             JAM.FreeLocaleStringArray(localeStringArray);
@@ -68,7 +68,7 @@ namespace NXOpen
             {
                 throw NXException.Create(errorCode);
             }
-            return num;
+            return result;
         }
 
         public NXOpen.Tag Tag

@@ -43,11 +43,11 @@ namespace NXOpen
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr ptr = JAM.ToLocaleString(applicationName);
-            IntPtr ptr2 = JAM.ToLocaleString(demoURLLink);
-            int errorCode = JA_PRODUCT_DEMO_SetDemoLink(ptr, ptr2);
-            JAM.FreeLocaleString(ptr);
-            JAM.FreeLocaleString(ptr2);
+            IntPtr applicationName_locale = JAM.ToLocaleString(applicationName);
+            IntPtr demoURLLink_locale = JAM.ToLocaleString(demoURLLink);
+            int errorCode = JA_PRODUCT_DEMO_SetDemoLink(applicationName_locale, demoURLLink_locale);
+            JAM.FreeLocaleString(applicationName_locale);
+            JAM.FreeLocaleString(demoURLLink_locale);
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
@@ -58,19 +58,19 @@ namespace NXOpen
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr ptr = JAM.ToLocaleString(applicationName);
-            IntPtr ptr2;
-            int errorCode = JA_PRODUCT_DEMO_GetDemoLink(ptr, out ptr2);
+            IntPtr applicationName_locale = JAM.ToLocaleString(applicationName);
+            IntPtr demoURLLink;
+            int errorCode = JA_PRODUCT_DEMO_GetDemoLink(applicationName_locale, out demoURLLink);
             // The name buffer is freed before the status check, so it is released even when the
             // call fails.
-            JAM.FreeLocaleString(ptr);
+            JAM.FreeLocaleString(applicationName_locale);
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
             }
             // The returned pointer is converted only after a zero status; a failed call throws
             // first.
-            return JAM.ToStringFromLocale(ptr2);
+            return JAM.ToStringFromLocale(demoURLLink);
         }
 
         /// <summary>
@@ -81,12 +81,12 @@ namespace NXOpen
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr ptr = JAM.ToLocaleString(applicationName);
+            IntPtr applicationName_locale = JAM.ToLocaleString(applicationName);
             Message message;
-            IntPtr ptr2 = JAM.ToLocaleString(additionalInformation);
-            int errorCode = JA_PRODUCT_DEMO_Show(ptr, ptr2, out message);
-            JAM.FreeLocaleString(ptr);
-            JAM.FreeLocaleString(ptr2);
+            IntPtr additionalInformation_locale = JAM.ToLocaleString(additionalInformation);
+            int errorCode = JA_PRODUCT_DEMO_Show(applicationName_locale, additionalInformation_locale, out message);
+            JAM.FreeLocaleString(applicationName_locale);
+            JAM.FreeLocaleString(additionalInformation_locale);
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
@@ -98,10 +98,10 @@ namespace NXOpen
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr ptr = JAM.ToLocaleString(applicationName);
+            IntPtr applicationName_locale = JAM.ToLocaleString(applicationName);
             Message message;
-            int errorCode = JA_PRODUCT_DEMO_Show(ptr, out message);
-            JAM.FreeLocaleString(ptr);
+            int errorCode = JA_PRODUCT_DEMO_Show(applicationName_locale, out message);
+            JAM.FreeLocaleString(applicationName_locale);
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);

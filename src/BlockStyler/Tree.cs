@@ -2285,25 +2285,25 @@ namespace NXOpen.BlockStyler
             {
                 // Starts at IntPtr.Zero, which is what native code receives when the user delegate
                 // throws before a conversion happens.
-                IntPtr ctx_ntv = IntPtr.Zero;
+                IntPtr iconName_ntv = IntPtr.Zero;
                 JAM.ClearCallbackException();
                 try
                 {
                     // The returned name is converted with JAM.ToLocaleString, so ownership of the
                     // resulting native text passes to the caller on the native side; this adapter
                     // never frees it.
-                    ctx_ntv = JAM.ToLocaleString(m_cb(
+                    iconName_ntv = JAM.ToLocaleString(m_cb(
                         (NXOpen.BlockStyler.Tree) NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(tree)),
                         (Node) NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(node)), state));
                     // Returns the converted pointer only on the success path.
-                    return ctx_ntv;
+                    return iconName_ntv;
                 }
                 catch (System.Exception exception)
                 {
                     JAM.SetCallbackException(exception);
-                    // Still returns ctx_ntv, which is IntPtr.Zero unless the conversion itself had
-                    // already completed.
-                    return ctx_ntv;
+                    // Still returns iconName_ntv, which is IntPtr.Zero unless the conversion itself
+                    // had already completed.
+                    return iconName_ntv;
                 }
             }
         }
@@ -2574,23 +2574,23 @@ namespace NXOpen.BlockStyler
             internal IntPtr Execute( IntPtr tree, IntPtr node, int columnID)
             {
                 // IntPtr.Zero is the fallback returned when the user delegate throws.
-                IntPtr ctx_ntv = IntPtr.Zero;
+                IntPtr toolTipText_ntv = IntPtr.Zero;
                 JAM.ClearCallbackException();
                 try
                 {
                     // The tooltip string is converted to native locale text for the cell under the
                     // mouse.
-                    ctx_ntv = JAM.ToLocaleString(m_cb(
+                    toolTipText_ntv = JAM.ToLocaleString(m_cb(
                         (NXOpen.BlockStyler.Tree) NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(tree)),
                         (Node) NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(node)), columnID));
                     // The converted pointer is returned only on the success path.
-                    return ctx_ntv;
+                    return toolTipText_ntv;
                 }
                 catch (System.Exception exception)
                 {
                     JAM.SetCallbackException(exception);
                     // Returns IntPtr.Zero unless the conversion had already completed.
-                    return ctx_ntv;
+                    return toolTipText_ntv;
                 }
             }
         }
@@ -3091,13 +3091,13 @@ namespace NXOpen.BlockStyler
                 {
                     // Builds a managed Node array from nNodes native pointers. An nNodes of 0
                     // gives the handler an empty list; the remaining argument is passed as given.
-                    Node[] node1 = (Node[]) NXOpen.Utilities.JAM.ToObjectArray_ForCallbacks(
+                    Node[] nodes = (Node[]) NXOpen.Utilities.JAM.ToObjectArray_ForCallbacks(
                         typeof(Node), nNodes, node, true);
                     // Convert.ToByte maps true to 1 and false to 0. Per the delegate's summary, 1
                     // means the tree is already updated and 0 means further drop work is still
                     // needed.
                     returnValue = System.Convert.ToByte(m_cb(
-                        (NXOpen.BlockStyler.Tree) NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(tree)), node1, columnID,
+                        (NXOpen.BlockStyler.Tree) NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(tree)), nodes, columnID,
                         (Node) NXOpen.Utilities.NXObjectManager.Get(JAM.Lookup(targetNode)), targetColumnID,
                         dropType, dropMenuItemId));
                     // Returns the converted byte on the success path.

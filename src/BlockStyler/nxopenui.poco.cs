@@ -162,19 +162,19 @@ namespace NXOpen.BlockStyler
             // The text and the bitmap go through different converters, native text for the label
             // and a locale string for the bitmap path, and each has its own matching free call
             // below.
-            IntPtr txtText = JAM.ToText(text);
+            IntPtr text_ntv = JAM.ToText(text);
             IntPtr bitmapLocaleString = JAM.ToLocaleString(bitmap);
             // The subnode id comes back through the out parameter and is only used when the
             // returned code is zero.
-            int failed = JA_UICOMP_WIZARD_CreateStepSubNode(JAM.Lookup(Tag), step, txtText, bitmapLocaleString, showCheckBox, checkBoxChecked, out subNodeId);
+            int errorCode = JA_UICOMP_WIZARD_CreateStepSubNode(JAM.Lookup(Tag), step, text_ntv, bitmapLocaleString, showCheckBox, checkBoxChecked, out subNodeId);
             // Both buffers are freed before the failure check so they are released on the error
             // path too; moving the throw above these two lines would leave them allocated whenever
             // the native call fails.
-            JAM.TextFree(txtText);
+            JAM.TextFree(text_ntv);
             JAM.FreeLocaleString(bitmapLocaleString);
-            if (failed != 0)
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
             // This id is the value RemoveStepSubNode expects, and it matches the subNodeId
             // reported to the subnode and menu callbacks.
@@ -190,10 +190,10 @@ namespace NXOpen.BlockStyler
             JAM.SetLicenseContext();
             // Only the id is passed, not the step, so the native element must locate the subnode
             // from the id alone.
-            int failed = JA_UICOMP_WIZARD_RemoveStepSubNode(JAM.Lookup(Tag), subNodeId);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_RemoveStepSubNode(JAM.Lookup(Tag), subNodeId);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -207,10 +207,10 @@ namespace NXOpen.BlockStyler
             TreeListMenu menu;
             IntPtr handle;
             // The raw menu handle is only examined after the status code has been checked.
-            int failed = JA_UICOMP_WIZARD_CreateMenu(JAM.Lookup(Tag), out handle);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_CreateMenu(JAM.Lookup(Tag), out handle);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
             // A success code with a zero handle yields null rather than an exception, so callers
             // must check the result before using it.
@@ -236,10 +236,10 @@ namespace NXOpen.BlockStyler
             JAM.SetLicenseContext();
             // A null menu is sent as a zero pointer, which mirrors the null CreateMenu returns for
             // a zero handle.
-            int failed = JA_UICOMP_WIZARD_SetMenu(JAM.Lookup(Tag), menu == null ? System.IntPtr.Zero : menu.Handle);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_SetMenu(JAM.Lookup(Tag), menu == null ? System.IntPtr.Zero : menu.Handle);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -260,10 +260,10 @@ namespace NXOpen.BlockStyler
             System.Runtime.InteropServices.GCHandle keepAlive = System.Runtime.InteropServices.GCHandle.Alloc(dlg_cb);
             // Native code receives the marshaled delegate as a function pointer. Calling this
             // method again builds a new adapter and roots a new delegate.
-            int failed = JA_UICOMP_WIZARD_SetStepNotifyPreHandler(JAM.Lookup(Tag), dlg_cb);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_SetStepNotifyPreHandler(JAM.Lookup(Tag), dlg_cb);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -282,10 +282,10 @@ namespace NXOpen.BlockStyler
             // The delegate is rooted for the same reason as the pre handler's: native code keeps
             // the pointer after this method returns.
             System.Runtime.InteropServices.GCHandle keepAlive = System.Runtime.InteropServices.GCHandle.Alloc(dlg_cb);
-            int failed = JA_UICOMP_WIZARD_SetStepNotifyPostHandler(JAM.Lookup(Tag), dlg_cb);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_SetStepNotifyPostHandler(JAM.Lookup(Tag), dlg_cb);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -303,10 +303,10 @@ namespace NXOpen.BlockStyler
             // The delegate is rooted so the step check stays callable for as long as native code
             // may invoke it.
             System.Runtime.InteropServices.GCHandle keepAlive = System.Runtime.InteropServices.GCHandle.Alloc(dlg_cb);
-            int failed = JA_UICOMP_WIZARD_SetIsStepOkayHandler(JAM.Lookup(Tag), dlg_cb);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_SetIsStepOkayHandler(JAM.Lookup(Tag), dlg_cb);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -324,10 +324,10 @@ namespace NXOpen.BlockStyler
             _OnSubNodeCallback dlg_cb = new _OnSubNodeCallback(new _WizardOnSubNodeCallbackAdapter(cb).Execute);
             // Rooting keeps the subnode delegate alive past this call.
             System.Runtime.InteropServices.GCHandle keepAlive = System.Runtime.InteropServices.GCHandle.Alloc(dlg_cb);
-            int failed = JA_UICOMP_WIZARD_SetOnSubNodeHandler(JAM.Lookup(Tag), dlg_cb);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_SetOnSubNodeHandler(JAM.Lookup(Tag), dlg_cb);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -343,10 +343,10 @@ namespace NXOpen.BlockStyler
             // correspond to 0, 1 and 2.
             _OnMenuCallback dlg_cb = new _OnMenuCallback(new _WizardOnMenuCallbackAdapter(cb).Execute);
             System.Runtime.InteropServices.GCHandle keepAlive = System.Runtime.InteropServices.GCHandle.Alloc(dlg_cb);
-            int failed = JA_UICOMP_WIZARD_SetOnMenuHandler(JAM.Lookup(Tag), dlg_cb);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_SetOnMenuHandler(JAM.Lookup(Tag), dlg_cb);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -363,10 +363,10 @@ namespace NXOpen.BlockStyler
             _OnMenuSelectionCallback dlg_cb = new _OnMenuSelectionCallback(new _WizardOnMenuSelectionCallbackAdapter(cb).Execute);
             // The selection delegate is rooted in the same way as the other handlers.
             System.Runtime.InteropServices.GCHandle keepAlive = System.Runtime.InteropServices.GCHandle.Alloc(dlg_cb);
-            int failed = JA_UICOMP_WIZARD_SetOnMenuSelectionHandler(JAM.Lookup(Tag), dlg_cb);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_SetOnMenuSelectionHandler(JAM.Lookup(Tag), dlg_cb);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -381,10 +381,10 @@ namespace NXOpen.BlockStyler
             IntPtr bitmaps = System.IntPtr.Zero;
             // The native side returns a count and one pointer to an array of native texts, and
             // both are only read after the success check.
-            int failed = JA_UICOMP_WIZARD_get_step_banner_bitmaps(JAM.Lookup(Tag), out numBitmaps, out bitmaps);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_get_step_banner_bitmaps(JAM.Lookup(Tag), out numBitmaps, out bitmaps);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
             // The managed array is built from numBitmaps entries read at the returned pointer.
             return JAM.ToStringArrayFromText(numBitmaps, bitmaps);
@@ -403,13 +403,13 @@ namespace NXOpen.BlockStyler
             IntPtr[] bitmaps_arr = JAM.ToTextArray(bitmaps);
             // The count comes from the managed array, so for three paths the native side receives
             // 3 and a three-element pointer array.
-            int failed = JA_UICOMP_WIZARD_set_step_banner_bitmaps(JAM.Lookup(Tag), bitmaps.Length, bitmaps_arr);
+            int errorCode = JA_UICOMP_WIZARD_set_step_banner_bitmaps(JAM.Lookup(Tag), bitmaps.Length, bitmaps_arr);
             // The pointers are freed before the failure check so they are released whether or not
             // the call succeeded.
             JAM.FreeTextArray(bitmaps_arr);
-            if (failed != 0)
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -424,10 +424,10 @@ namespace NXOpen.BlockStyler
             IntPtr bitmaps = System.IntPtr.Zero;
             // This mirrors the banner getter, but for navigator bitmaps: a count and an array
             // pointer that are only used after success.
-            int failed = JA_UICOMP_WIZARD_get_step_bitmaps(JAM.Lookup(Tag), out numBitmaps, out bitmaps);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_get_step_bitmaps(JAM.Lookup(Tag), out numBitmaps, out bitmaps);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
             // numBitmaps entries are read from the returned pointer into a string array.
             return JAM.ToStringArrayFromText(numBitmaps, bitmaps);
@@ -444,13 +444,13 @@ namespace NXOpen.BlockStyler
             // The navigator paths are converted to native text; a null array would fail at the
             // Length read on the next line.
             IntPtr[] bitmaps_arr = JAM.ToTextArray(bitmaps);
-            int failed = JA_UICOMP_WIZARD_set_step_bitmaps(JAM.Lookup(Tag), bitmaps.Length, bitmaps_arr);
+            int errorCode = JA_UICOMP_WIZARD_set_step_bitmaps(JAM.Lookup(Tag), bitmaps.Length, bitmaps_arr);
             // The array is released before the status is checked, for the same reason as in
             // SetStepBannerBitmaps.
             JAM.FreeTextArray(bitmaps_arr);
-            if (failed != 0)
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -465,10 +465,10 @@ namespace NXOpen.BlockStyler
             IntPtr cues = System.IntPtr.Zero;
             // Cue strings come back as a count plus an array pointer, in the same shape as the
             // bitmap getters.
-            int failed = JA_UICOMP_WIZARD_get_step_cues(JAM.Lookup(Tag), out numCues, out cues);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_get_step_cues(JAM.Lookup(Tag), out numCues, out cues);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
             // One managed string is produced for each of the numCues cue texts.
             return JAM.ToStringArrayFromText(numCues, cues);
@@ -485,12 +485,12 @@ namespace NXOpen.BlockStyler
             // Each cue becomes native text. The array supplies both the pointers and, through
             // Length, the count.
             IntPtr[] cues_arr = JAM.ToTextArray(cues);
-            int failed = JA_UICOMP_WIZARD_set_step_cues(JAM.Lookup(Tag), cues.Length, cues_arr);
+            int errorCode = JA_UICOMP_WIZARD_set_step_cues(JAM.Lookup(Tag), cues.Length, cues_arr);
             // The cue pointers are freed before any exception can be thrown.
             JAM.FreeTextArray(cues_arr);
-            if (failed != 0)
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -505,10 +505,10 @@ namespace NXOpen.BlockStyler
             IntPtr text = System.IntPtr.Zero;
             // Banner text is returned as a count and an array pointer, one entry per returned
             // string.
-            int failed = JA_UICOMP_WIZARD_get_step_text(JAM.Lookup(Tag), out numText, out text);
-            if (failed != 0)
+            int errorCode = JA_UICOMP_WIZARD_get_step_text(JAM.Lookup(Tag), out numText, out text);
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
             // The count and pointer are converted into a managed string array only after the call
             // has succeeded.
@@ -526,13 +526,13 @@ namespace NXOpen.BlockStyler
             // The banner strings are converted to native text; text must not be null since
             // text.Length is passed as the count.
             IntPtr[] text_arr = JAM.ToTextArray(text);
-            int failed = JA_UICOMP_WIZARD_set_step_text(JAM.Lookup(Tag), text.Length, text_arr);
+            int errorCode = JA_UICOMP_WIZARD_set_step_text(JAM.Lookup(Tag), text.Length, text_arr);
             // The banner strings are released ahead of the failure check so an error leaves
             // nothing allocated.
             JAM.FreeTextArray(text_arr);
-            if (failed != 0)
+            if (errorCode != 0)
             {
-                throw NXException.Create(failed);
+                throw NXException.Create(errorCode);
             }
         }
         /// <summary>
@@ -547,10 +547,10 @@ namespace NXOpen.BlockStyler
                 int currentStep;
                 // The step comes straight from the native element and is not cached in the
                 // wrapper, so each read is a native call.
-                int failed = JA_UICOMP_WIZARD_get_current_step(JAM.Lookup(Tag), out currentStep);
-                if (failed != 0)
+                int errorCode = JA_UICOMP_WIZARD_get_current_step(JAM.Lookup(Tag), out currentStep);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(failed);
+                    throw NXException.Create(errorCode);
                 }
                 return currentStep;
             }
@@ -561,10 +561,10 @@ namespace NXOpen.BlockStyler
                 // The value is passed through unchanged and no range check happens here. A
                 // rejected step surfaces only as a nonzero code, which is thrown below.
                 int currentStep = value;
-                int failed = JA_UICOMP_WIZARD_set_current_step(JAM.Lookup(Tag), currentStep);
-                if (failed != 0)
+                int errorCode = JA_UICOMP_WIZARD_set_current_step(JAM.Lookup(Tag), currentStep);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(failed);
+                    throw NXException.Create(errorCode);
                 }
             }
         }
@@ -580,10 +580,10 @@ namespace NXOpen.BlockStyler
                 bool highQuality;
                 // The import marshals this out flag as a single byte (U1), and that byte is read
                 // back as true or false.
-                int failed = JA_UICOMP_WIZARD_get_high_quality_bitmap(JAM.Lookup(Tag), out highQuality);
-                if (failed != 0)
+                int errorCode = JA_UICOMP_WIZARD_get_high_quality_bitmap(JAM.Lookup(Tag), out highQuality);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(failed);
+                    throw NXException.Create(errorCode);
                 }
                 return highQuality;
             }
@@ -594,10 +594,10 @@ namespace NXOpen.BlockStyler
                 bool highQuality = value;
                 // The flag is forwarded as given, and the new state lives only in the native
                 // element.
-                int failed = JA_UICOMP_WIZARD_set_high_quality_bitmap(JAM.Lookup(Tag), highQuality);
-                if (failed != 0)
+                int errorCode = JA_UICOMP_WIZARD_set_high_quality_bitmap(JAM.Lookup(Tag), highQuality);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(failed);
+                    throw NXException.Create(errorCode);
                 }
             }
         }
@@ -613,10 +613,10 @@ namespace NXOpen.BlockStyler
                 bool localize;
                 // The localize flag is read on every access, with a one-byte out marshaling like
                 // HighQualityBitmap.
-                int failed = JA_UICOMP_WIZARD_get_localize(JAM.Lookup(Tag), out localize);
-                if (failed != 0)
+                int errorCode = JA_UICOMP_WIZARD_get_localize(JAM.Lookup(Tag), out localize);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(failed);
+                    throw NXException.Create(errorCode);
                 }
                 return localize;
             }
@@ -627,10 +627,10 @@ namespace NXOpen.BlockStyler
                 bool localize = value;
                 // The setter forwards the flag and throws on a nonzero code; no managed copy is
                 // updated.
-                int failed = JA_UICOMP_WIZARD_set_localize(JAM.Lookup(Tag), localize);
-                if (failed != 0)
+                int errorCode = JA_UICOMP_WIZARD_set_localize(JAM.Lookup(Tag), localize);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(failed);
+                    throw NXException.Create(errorCode);
                 }
             }
         }
@@ -648,10 +648,10 @@ namespace NXOpen.BlockStyler
                 IntPtr handle;
                 // The out handle names a native property list, which is only examined after
                 // success.
-                int failed = JA_UICOMP_WIZARD_get_members(JAM.Lookup(Tag), out handle);
-                if (failed != 0)
+                int errorCode = JA_UICOMP_WIZARD_get_members(JAM.Lookup(Tag), out handle);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(failed);
+                    throw NXException.Create(errorCode);
                 }
                 // A zero handle yields null instead of an empty PropertyList, so callers should
                 // test for null.
@@ -680,10 +680,10 @@ namespace NXOpen.BlockStyler
                 bool show;
                 // Whether the task navigator is shown is queried from the native element each
                 // time.
-                int failed = JA_UICOMP_WIZARD_get_show_task_navigator(JAM.Lookup(Tag), out show);
-                if (failed != 0)
+                int errorCode = JA_UICOMP_WIZARD_get_show_task_navigator(JAM.Lookup(Tag), out show);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(failed);
+                    throw NXException.Create(errorCode);
                 }
                 return show;
             }
@@ -694,10 +694,10 @@ namespace NXOpen.BlockStyler
                 bool show = value;
                 // The visibility flag is passed straight to the native element, and any failure
                 // becomes an NXException.
-                int failed = JA_UICOMP_WIZARD_set_show_task_navigator(JAM.Lookup(Tag), show);
-                if (failed != 0)
+                int errorCode = JA_UICOMP_WIZARD_set_show_task_navigator(JAM.Lookup(Tag), show);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(failed);
+                    throw NXException.Create(errorCode);
                 }
             }
         }

@@ -56,7 +56,7 @@ namespace NXOpen.MenuBar
             // dispose path in FreeResource is the one place that calls only StartCall.
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            ContextMenuEntry resultNqV;
+            ContextMenuEntry result;
             System.IntPtr entry;
             // The index goes to the native side unchecked. An index that is out of range comes
             // back either as a nonzero code or as a zero entry pointer.
@@ -72,17 +72,17 @@ namespace NXOpen.MenuBar
             // it.
             if (entry == System.IntPtr.Zero)
             {
-                resultNqV = null;
+                result = null;
             }
             else
             {
                 // A new wrapper is built on every call. Two calls with the same index therefore
                 // return two distinct managed objects, and reference equality between them is
                 // false.
-                resultNqV = new ContextMenuEntry(entry);
+                result = new ContextMenuEntry(entry);
             }
              
-            return resultNqV;
+            return result;
         }
 
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -103,7 +103,7 @@ namespace NXOpen.MenuBar
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            ContextMenu resultNqV;
+            ContextMenu result;
             System.IntPtr submenu;
             // The result is wrapped as a ContextMenu, so GetSubmenu can be called again on it to
             // walk nested menus one level at a time.
@@ -117,14 +117,14 @@ namespace NXOpen.MenuBar
             // the two apart.
             if (submenu == System.IntPtr.Zero)
             {
-                resultNqV = null;
+                result = null;
             }
             else
             {
-                resultNqV = new ContextMenu(submenu);
+                result = new ContextMenu(submenu);
             }
              
-            return resultNqV;
+            return result;
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace NXOpen.MenuBar
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            ContextMenuEntry resultNqV;
+            ContextMenuEntry result;
             System.IntPtr namePointer = NXOpen.Utilities.JAM.ToLocaleString(name);
             System.IntPtr entry;
             // The name is converted the same way as in HasEntryWithName, so a name that passes
@@ -199,14 +199,14 @@ namespace NXOpen.MenuBar
             // a nonzero native code throws.
             if (entry == System.IntPtr.Zero)
             {
-                resultNqV = null;
+                result = null;
             }
             else
             {
-                resultNqV = new ContextMenuEntry(entry);
+                result = new ContextMenuEntry(entry);
             }
              
-            return resultNqV;
+            return result;
         }
 
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -226,7 +226,6 @@ namespace NXOpen.MenuBar
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            int resultNqV;
             int index;
             // A null entry is sent as a zero handle instead of failing in managed code. The native
             // side then answers with either -1 or an error code.
@@ -237,9 +236,7 @@ namespace NXOpen.MenuBar
             }
             // The native value is passed through unchanged, including -1. Callers must test for -1
             // before passing the index to GetEntry, GetSubmenu or MoveEntry.
-            resultNqV = index;
-             
-            return resultNqV;
+            return index;
         }
 
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -261,7 +258,7 @@ namespace NXOpen.MenuBar
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            ContextMenuEntry resultNqV;
+            ContextMenuEntry result;
             System.IntPtr entry;
             // A null button is sent as a zero handle. The returned entry is a new ContextMenuEntry
             // wrapper, separate from the MenuButton object passed in.
@@ -274,14 +271,14 @@ namespace NXOpen.MenuBar
             // need the new entry must check for it.
             if (entry == System.IntPtr.Zero)
             {
-                resultNqV = null;
+                result = null;
             }
             else
             {
-                resultNqV = new ContextMenuEntry(entry);
+                result = new ContextMenuEntry(entry);
             }
              
-            return resultNqV;
+            return result;
         }
 
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -327,7 +324,7 @@ namespace NXOpen.MenuBar
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            ContextMenuEntry resultNqV;
+            ContextMenuEntry result;
             // Labels go through ToText and TextFree, not the locale conversion used for names.
             // ContextMenuEntry.Label decodes them back with ToStringFromText.
             System.IntPtr labelPointer = NXOpen.Utilities.JAM.ToText(label);
@@ -342,16 +339,16 @@ namespace NXOpen.MenuBar
             }
             if (entry == System.IntPtr.Zero)
             {
-                resultNqV = null;
+                result = null;
             }
             else
             {
                 // The returned entry is a new wrapper. Its Label reads back the text passed in
                 // here.
-                resultNqV = new ContextMenuEntry(entry);
+                result = new ContextMenuEntry(entry);
             }
              
-            return resultNqV;
+            return result;
         }
 
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -373,7 +370,7 @@ namespace NXOpen.MenuBar
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            ContextMenu resultNqV;
+            ContextMenu result;
             // The label uses the same text conversion and immediate release as AddMenuLabel.
             System.IntPtr labelPointer = NXOpen.Utilities.JAM.ToText(label);
             System.IntPtr submenu;
@@ -385,17 +382,17 @@ namespace NXOpen.MenuBar
             }
             if (submenu == System.IntPtr.Zero)
             {
-                resultNqV = null;
+                result = null;
             }
             else
             {
                 // The new submenu is itself a ContextMenu, so its AddMenuButton, AddSeparator,
                 // AddMenuLabel and AddSubmenu calls fill it. Each AddSubmenu call nests one level
                 // deeper.
-                resultNqV = new ContextMenu(submenu);
+                result = new ContextMenu(submenu);
             }
              
-            return resultNqV;
+            return result;
         }
         [System.Security.SuppressUnmanagedCodeSecurity]
         [System.Runtime.InteropServices.DllImport("libugui", CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl, CharSet=System.Runtime.InteropServices.CharSet.Ansi, ExactSpelling=false, EntryPoint="XJA_CONTEXT_MENU_set_default_entry")]
@@ -521,7 +518,6 @@ namespace NXOpen.MenuBar
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                int resultNqV;
                 int number;
                 // The count is read from the native menu on every access and never cached. A count
                 // taken before AddMenuButton, AddSeparator, AddMenuLabel or AddSubmenu is stale
@@ -531,9 +527,7 @@ namespace NXOpen.MenuBar
                 {
                     throw NXException.Create(errorCode);
                 }
-                resultNqV = number;
-                 
-                return resultNqV;
+                return number;
             }
         }
         #endregion

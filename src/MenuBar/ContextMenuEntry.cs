@@ -97,7 +97,6 @@ namespace NXOpen.MenuBar
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                NXOpen.MenuBar.ContextMenuEntry.Type resultNqV;
                 Type type;
                 // The enum is filled directly with no range check, so a native value outside 0 to
                 // 4 would arrive as an undefined Type number. A switch over EntryType should keep
@@ -107,9 +106,7 @@ namespace NXOpen.MenuBar
                 {
                     throw NXException.Create(errorCode);
                 }
-                resultNqV = type;
-                 
-                return resultNqV;
+                return type;
             }
         }
 

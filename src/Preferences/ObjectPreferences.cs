@@ -41,10 +41,10 @@ namespace NXOpen.Preferences
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            int newexc = JA_UI_OBJECT_reset_session_translucency(option, out sessionTranslucency);
-            if (newexc != 0)
+            int errorCode = JA_UI_OBJECT_reset_session_translucency(option, out sessionTranslucency);
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
         }
 
@@ -56,10 +56,10 @@ namespace NXOpen.Preferences
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            int newexc = JA_UI_OBJECT_set_session_translucency(option, out sessionTranslucency);
-            if (newexc != 0)
+            int errorCode = JA_UI_OBJECT_set_session_translucency(option, out sessionTranslucency);
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
         }
 

@@ -694,15 +694,15 @@ namespace NXOpen.Preferences
             {
                 JAM.StartCall();
                 JAM.SetLicenseContext();
-                SessionUserInterfaceUI.SpeechMode listeningModeSingle;
+                SessionUserInterfaceUI.SpeechMode speechMode;
                 // The native call fills the local with the current mode, Single (0) or Continuous
                 // (1), or any other int the native side writes.
-                int errorCode = JA_USER_INTERFACE_get_speech_recognition_mode(out listeningModeSingle);
+                int errorCode = JA_USER_INTERFACE_get_speech_recognition_mode(out speechMode);
                 if (errorCode != 0)
                 {
                     throw NXException.Create(errorCode);
                 }
-                return listeningModeSingle;
+                return speechMode;
             }
             set
             {
