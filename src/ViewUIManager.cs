@@ -54,7 +54,7 @@ namespace NXOpen
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null view is sent as tag 0 instead of raising an exception in managed code.
-            int error = JA_VIEW_UI_MANAGER_CreatePreview((viewTag == null) ? (Tag)0 : viewTag.Tag, fit);
+            int error = JA_VIEW_UI_MANAGER_CreatePreview((viewTag == null) ? Tag.Null : viewTag.Tag, fit);
             if (error != 0)
             {
                 throw NXException.Create(error);

@@ -301,21 +301,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_push_button(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_push_button(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new PushButton(itemPartJournal);
+                structureReturnValue = new PushButton(itemInstance);
             }
             return structureReturnValue;
         }
@@ -330,28 +330,28 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_bitmap(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_bitmap(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new BitMap(itemPartJournal);
+                structureReturnValue = new BitMap(itemInstance);
             }
             return structureReturnValue;
         }
 
         /// <summary>
-        /// Looks up a button layout by identifier. The out local has its own name, but the handling
-        /// is identical: free the string, check the code, then return null or a new ButtonLayout.
+        /// Looks up a button layout by identifier. The handling is identical: free the string, check
+        /// the code, then return null or a new ButtonLayout.
         /// </summary>
         public ButtonLayout GetButtonLayout(string itemIdentifier)
         {
@@ -447,21 +447,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_integer_item(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_integer_item(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new IntegerItem(itemPartJournal);
+                structureReturnValue = new IntegerItem(itemInstance);
             }
             return structureReturnValue;
         }
@@ -534,21 +534,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr partJournalMultiTextBox;
-            int returnValue = JA_DIALOG_get_multi_text_box(this.Handle, itemIdentifierLocal, out partJournalMultiTextBox)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_multi_text_box(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((partJournalMultiTextBox == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new MultiTextBox(partJournalMultiTextBox);
+                structureReturnValue = new MultiTextBox(itemInstance);
             }
             return structureReturnValue;
         }
@@ -563,21 +563,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr partJournalOptionMenu;
-            int returnValue = JA_DIALOG_get_option_menu(this.Handle, itemIdentifierLocal, out partJournalOptionMenu)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_option_menu(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((partJournalOptionMenu == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new OptionMenu(partJournalOptionMenu);
+                structureReturnValue = new OptionMenu(itemInstance);
             }
             return structureReturnValue;
         }
@@ -592,21 +592,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr partJournalOptionToggle;
-            int returnValue = JA_DIALOG_get_option_toggle(this.Handle, itemIdentifierLocal, out partJournalOptionToggle)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_option_toggle(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((partJournalOptionToggle == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new OptionToggle(partJournalOptionToggle);
+                structureReturnValue = new OptionToggle(itemInstance);
             }
             return structureReturnValue;
         }
@@ -621,21 +621,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr partJournalPropertyPage;
-            int returnValue = JA_DIALOG_get_property_page(this.Handle, itemIdentifierLocal, out partJournalPropertyPage)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_property_page(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((partJournalPropertyPage == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new PropertyPage(partJournalPropertyPage);
+                structureReturnValue = new PropertyPage(itemInstance);
             }
             return structureReturnValue;
         }
@@ -649,21 +649,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_radio_box(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_radio_box(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new RadioBox(itemPartJournal);
+                structureReturnValue = new RadioBox(itemInstance);
             }
             return structureReturnValue;
         }
@@ -678,21 +678,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_real_item(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_real_item(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new RealItem(itemPartJournal);
+                structureReturnValue = new RealItem(itemInstance);
             }
             return structureReturnValue;
         }
@@ -735,21 +735,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_row_column(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_row_column(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new RowColumn(itemPartJournal);
+                structureReturnValue = new RowColumn(itemInstance);
             }
             return structureReturnValue;
         }
@@ -764,21 +764,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_scrolled_window(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_scrolled_window(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new ScrolledWindow(itemPartJournal);
+                structureReturnValue = new ScrolledWindow(itemInstance);
             }
             return structureReturnValue;
         }
@@ -793,21 +793,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_selection_box(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_selection_box(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new SelectionBox(itemPartJournal);
+                structureReturnValue = new SelectionBox(itemInstance);
             }
             return structureReturnValue;
         }
@@ -822,21 +822,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_separator(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_separator(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new Separator(itemPartJournal);
+                structureReturnValue = new Separator(itemInstance);
             }
             return structureReturnValue;
         }
@@ -880,21 +880,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_string_item(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_string_item(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new StringItem(itemPartJournal);
+                structureReturnValue = new StringItem(itemInstance);
             }
             return structureReturnValue;
         }
@@ -908,21 +908,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_tab_control(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_tab_control(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new TabControl(itemPartJournal);
+                structureReturnValue = new TabControl(itemInstance);
             }
             return structureReturnValue;
         }
@@ -956,8 +956,7 @@ namespace NXOpen.UIStyler
         }
 
         /// <summary>
-        /// Looks up a tool palette. The out local is named paletteInstance, but the flow matches
-        /// every other getter.
+        /// Looks up a tool palette. The flow matches every other getter.
         /// </summary>
         public ToolPalette GetToolPalette(string itemIdentifier)
         {
@@ -994,21 +993,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_label_item(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_label_item(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new LabelItem(itemPartJournal);
+                structureReturnValue = new LabelItem(itemInstance);
             }
             return structureReturnValue;
         }
@@ -1023,21 +1022,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_collapsible_group(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_collapsible_group(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new CollapsibleGroup(itemPartJournal);
+                structureReturnValue = new CollapsibleGroup(itemInstance);
             }
             return structureReturnValue;
         }
@@ -1052,21 +1051,21 @@ namespace NXOpen.UIStyler
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemIdentifierLocal = NXOpen.Utilities.JAM.ToLocaleString(itemIdentifier);
-            IntPtr itemPartJournal;
-            int returnValue = JA_DIALOG_get_wide_string(this.Handle, itemIdentifierLocal, out itemPartJournal)
+            IntPtr itemInstance;
+            int returnValue = JA_DIALOG_get_wide_string(this.Handle, itemIdentifierLocal, out itemInstance)
                 ;
             NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifierLocal);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
-            if ((itemPartJournal == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new WideString(itemPartJournal);
+                structureReturnValue = new WideString(itemInstance);
             }
             return structureReturnValue;
         }
@@ -1118,25 +1117,25 @@ namespace NXOpen.UIStyler
             StylerItem structureReturnValue;
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            IntPtr userHandle;
+            IntPtr itemInstance;
             // Casting to object makes the null test a reference comparison that bypasses any ==
             // operator SelectionHandle may define. A null select is therefore sent as IntPtr.Zero
             // instead of throwing on select.Handle.
             int returnValue = JA_DIALOG_get_dialog_item_using_selection_handle(this.Handle, (((object)select == null) 
-                            ? IntPtr.Zero : select.Handle), out userHandle);
+                            ? IntPtr.Zero : select.Handle), out itemInstance);
             if (returnValue != 0)
             {
                 throw NXException.Create(returnValue);
             }
             // A zero pointer returned with a zero code gives null, so a handle that matches no
             // item can be told apart from a native failure, which throws instead.
-            if ((userHandle == IntPtr.Zero))
+            if ((itemInstance == IntPtr.Zero))
             {
                 structureReturnValue = null;
             }
             else
             {
-                structureReturnValue = new StylerItem(userHandle);
+                structureReturnValue = new StylerItem(itemInstance);
             }
             return structureReturnValue;
         }

@@ -64,12 +64,12 @@ namespace NXOpen.UIStyler
             JAM.SetLicenseContext();
             // Native code will call the adapter's Execute method, not the user's delegate. Execute
             // converts the raw event pointer into a StylerEvent first.
-            _Drag dragevent2 = new _RealScaleDragAdapter(dragevent).Execute;
+            _Drag nativeDragHandler = new _RealScaleDragAdapter(dragevent).Execute;
             // Native code keeps only a function pointer, and that pointer does not keep the
             // delegate alive. The GCHandle roots the delegate; without it the collector could
             // reclaim it, and a later drag would call into a collected delegate.
-            GCHandle.Alloc(dragevent2);
-            int err = JA_REAL_SCALE_add_drag_handler(base.Handle, dragevent2, isDialogLaunchingEvent);
+            GCHandle.Alloc(nativeDragHandler);
+            int err = JA_REAL_SCALE_add_drag_handler(base.Handle, nativeDragHandler, isDialogLaunchingEvent);
             if (err != 0)
             {
                 throw NXException.Create(err);
@@ -84,11 +84,11 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            _ValueChanged valuechangedevent2 = new _RealScaleValueChangedAdapter(valuechangedevent).Execute;
+            _ValueChanged nativeValueChangedHandler = new _RealScaleValueChangedAdapter(valuechangedevent).Execute;
             // Rooted for the same reason as the drag delegate, since native code holds only the
             // function pointer.
-            GCHandle.Alloc(valuechangedevent2);
-            int err = JA_REAL_SCALE_add_value_changed_handler(base.Handle, valuechangedevent2, isDialogLaunchingEvent);
+            GCHandle.Alloc(nativeValueChangedHandler);
+            int err = JA_REAL_SCALE_add_value_changed_handler(base.Handle, nativeValueChangedHandler, isDialogLaunchingEvent);
             if (err != 0)
             {
                 throw NXException.Create(err);
@@ -223,11 +223,11 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr ptr = JAM.ToLocaleString(minimumLabel);
-            IntPtr ptr2 = JAM.ToLocaleString(maximumLabel);
-            int err = JA_REAL_SCALE_set_labels(base.Handle, ptr, ptr2);
-            JAM.FreeLocaleString(ptr);
-            JAM.FreeLocaleString(ptr2);
+            IntPtr minimumLabel_native = JAM.ToLocaleString(minimumLabel);
+            IntPtr maximumLabel_native = JAM.ToLocaleString(maximumLabel);
+            int err = JA_REAL_SCALE_set_labels(base.Handle, minimumLabel_native, maximumLabel_native);
+            JAM.FreeLocaleString(minimumLabel_native);
+            JAM.FreeLocaleString(maximumLabel_native);
             if (err != 0)
             {
                 throw NXException.Create(err);
@@ -284,18 +284,18 @@ namespace NXOpen.UIStyler
                 // Runs before the try block on every invocation, whether or not the callback later
                 // throws.
                 JAM.ClearCallbackException();
-                DialogState continueDialog = DialogState.ContinueDialog;
+                DialogState result = DialogState.ContinueDialog;
                 try
                 {
-                    continueDialog = this.m_cb(new StylerEvent(eventobject));
+                    result = this.m_cb(new StylerEvent(eventobject));
                 }
                 catch (Exception exception)
                 {
-                    // continueDialog still holds its ContinueDialog default here, because the
+                    // result still holds its ContinueDialog default here, because the
                     // assignment inside the try never completed.
                     JAM.SetCallbackException(exception);
                 }
-                return continueDialog;
+                return result;
             }
         }
 
@@ -322,16 +322,16 @@ namespace NXOpen.UIStyler
             internal DialogState Execute(IntPtr eventobject)
             {
                 JAM.ClearCallbackException();
-                DialogState continueDialog = DialogState.ContinueDialog;
+                DialogState result = DialogState.ContinueDialog;
                 try
                 {
-                    continueDialog = this.m_cb(new StylerEvent(eventobject));
+                    result = this.m_cb(new StylerEvent(eventobject));
                 }
                 catch (Exception exception)
                 {
                     JAM.SetCallbackException(exception);
                 }
-                return continueDialog;
+                return result;
             }
         }
     }

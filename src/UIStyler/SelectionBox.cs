@@ -38,12 +38,12 @@ namespace NXOpen.UIStyler
 			_Activate _activateevent = new _Activate(new _SelectionBoxActivateAdapter(activateevent).Execute);
 			// Native code keeps only a function pointer to this delegate, so the GCHandle roots it
 			// and stops the collector from reclaiming it while events can still arrive.
-			GCHandle _activateeventPinned = GCHandle.Alloc(_activateevent);
+			GCHandle.Alloc(_activateevent);
 			// isDialogLaunchingEvent is passed through unchanged.
-			int ex = JA_SELECTION_BOX_add_activate_handler(this.Handle, _activateevent, isDialogLaunchingEvent);
-			if(ex != 0)
+			int errorCode = JA_SELECTION_BOX_add_activate_handler(this.Handle, _activateevent, isDialogLaunchingEvent);
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 		}
         /// <summary>
@@ -59,11 +59,11 @@ namespace NXOpen.UIStyler
 			// types.
 			_DoubleClick _doubleclickevent = new _DoubleClick(new _SelectionBoxDoubleClickAdapter(doubleclickevent).Execute);
 			// Roots the delegate for the same reason as in AddActivateHandler.
-			GCHandle _doubleclickeventPinned = GCHandle.Alloc(_doubleclickevent);
-			int ex = JA_SELECTION_BOX_add_double_click_handler(this.Handle, _doubleclickevent, isDialogLaunchingEvent);
-			if(ex != 0)
+			GCHandle.Alloc(_doubleclickevent);
+			int errorCode = JA_SELECTION_BOX_add_double_click_handler(this.Handle, _doubleclickevent, isDialogLaunchingEvent);
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 		}
 		/// <summary>
@@ -79,13 +79,13 @@ namespace NXOpen.UIStyler
 			IntPtr[] valuesIntPtr =  JAM.ToLocaleStringArray(values);
 			// The count and the pointer array travel separately; for {"A", "B", "C"} the native
 			// call gets 3 and three pointers.
-			int ex = JA_SELECTION_BOX_set_list_items(this.Handle, values.Length , valuesIntPtr);
+			int errorCode = JA_SELECTION_BOX_set_list_items(this.Handle, values.Length , valuesIntPtr);
 			// The strings are freed before the status check, so they are released whether the call
 			// succeeded or failed, and the pointers are invalid after this line.
 			JAM.FreeLocaleStringArray(valuesIntPtr);
-			if(ex != 0)
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 		}
 		/// <summary>
@@ -100,10 +100,10 @@ namespace NXOpen.UIStyler
 			IntPtr list_itemsOut = IntPtr.Zero;
 			// Native code reports a count and a single pointer to the item strings; they are
 			// converted only once the status is zero.
-			int ex = JA_SELECTION_BOX_get_list_items(this.Handle, out numberOfListItemsOut, out list_itemsOut );
-			if(ex != 0)
+			int errorCode = JA_SELECTION_BOX_get_list_items(this.Handle, out numberOfListItemsOut, out list_itemsOut );
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 			// The count tells ToStringArrayFromLocale how many entries to read from the pointer.
 			return JAM.ToStringArrayFromLocale( numberOfListItemsOut, list_itemsOut );
@@ -118,12 +118,12 @@ namespace NXOpen.UIStyler
             JAM.SetLicenseContext();
             // The label is converted to a native locale string for the duration of the call only.
             IntPtr strLabelIntPtr  = JAM.ToLocaleString( strLabel );
-            int ex = JA_SELECTION_BOX_set_label( this.Handle, strLabelIntPtr );
+            int errorCode = JA_SELECTION_BOX_set_label( this.Handle, strLabelIntPtr );
             // Freed before the status check, so a failing call does not leak the converted label.
             JAM.FreeLocaleString( strLabelIntPtr);
-            if(ex != 0)
+            if(errorCode != 0)
             {
-                throw NXException.Create(ex);
+                throw NXException.Create(errorCode);
             }
         }
 		/// <summary>
@@ -134,10 +134,10 @@ namespace NXOpen.UIStyler
 			JAM.StartCall();
 			JAM.SetLicenseContext();
 			// Only the handle is passed; any failure is reported through the returned status.
-			int ex = JA_SELECTION_BOX_set_focus(this.Handle);
-			if(ex != 0)
+			int errorCode = JA_SELECTION_BOX_set_focus(this.Handle);
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 
 		}
@@ -151,10 +151,10 @@ namespace NXOpen.UIStyler
 			JAM.SetLicenseContext();
 			// The index is not range-checked here; an index the native side rejects shows up only
 			// as a nonzero status and an NXException.
-			int ex = JA_SELECTION_BOX_deselect_sub_item(this.Handle, subItemIndex);
-			if(ex != 0)
+			int errorCode = JA_SELECTION_BOX_deselect_sub_item(this.Handle, subItemIndex);
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 		}
 		/// <summary>
@@ -171,12 +171,12 @@ namespace NXOpen.UIStyler
 			IntPtr[] multiEntriesIntPtr =  JAM.ToLocaleStringArray(multiEntries);
 			// For subitemIndex 2 and {"x", "y"}, the native call receives 2, a count of 2 and two
 			// pointers.
-			int ex = JA_SELECTION_BOX_insert_sub_item(this.Handle, subitemIndex, multiEntries.Length , multiEntriesIntPtr);
+			int errorCode = JA_SELECTION_BOX_insert_sub_item(this.Handle, subitemIndex, multiEntries.Length , multiEntriesIntPtr);
 			// Released before the status check, exactly as in SetListItems.
 			JAM.FreeLocaleStringArray(multiEntriesIntPtr);
-			if(ex != 0)
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 
 		}
@@ -190,11 +190,11 @@ namespace NXOpen.UIStyler
 			JAM.SetLicenseContext();
 			IntPtr[] multiEntriesIntPtr =  JAM.ToLocaleStringArray(multiEntries);
 			// Unlike InsertSubItem there is no index; only the count and the pointers are sent.
-			int ex = JA_SELECTION_BOX_append(this.Handle, multiEntries.Length, multiEntriesIntPtr);
+			int errorCode = JA_SELECTION_BOX_append(this.Handle, multiEntries.Length, multiEntriesIntPtr);
 			JAM.FreeLocaleStringArray(multiEntriesIntPtr);
-			if(ex != 0)
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 
 		}
@@ -207,10 +207,10 @@ namespace NXOpen.UIStyler
 			JAM.StartCall();
 			JAM.SetLicenseContext();
 			// No range check on the managed side; a bad index surfaces as an NXException.
-			int ex = JA_SELECTION_BOX_delete_sub_item(this.Handle, subItemIndex);
-			if(ex != 0)
+			int errorCode = JA_SELECTION_BOX_delete_sub_item(this.Handle, subItemIndex);
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 
 		}
@@ -223,10 +223,10 @@ namespace NXOpen.UIStyler
 			JAM.StartCall();
 			JAM.SetLicenseContext();
             // The index is forwarded as given, with errors reported through the status code.
-            int ex = JA_SELECTION_BOX_show_sub_item(this.Handle, subItemIndex);
-			if(ex != 0)
+            int errorCode = JA_SELECTION_BOX_show_sub_item(this.Handle, subItemIndex);
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 
 		}
@@ -240,10 +240,10 @@ namespace NXOpen.UIStyler
 			JAM.SetLicenseContext();
 			// The value is a list index, the same kind of number GetSelectedIndexValue returns; it
 			// is not range-checked before the call.
-			int ex = JA_SELECTION_BOX_set_value(this.Handle, value);
-			if(ex != 0)
+			int errorCode = JA_SELECTION_BOX_set_value(this.Handle, value);
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 
 		}
@@ -256,10 +256,10 @@ namespace NXOpen.UIStyler
 			JAM.SetLicenseContext();
 			int ret_valueOut;
 			// The index is read through an out parameter and returned only if the status is zero.
-			int ex = JA_SELECTION_BOX_get_selected_index_value(this.Handle, out ret_valueOut);
-			if(ex != 0)
+			int errorCode = JA_SELECTION_BOX_get_selected_index_value(this.Handle, out ret_valueOut);
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 			return ret_valueOut;
 		}
@@ -274,10 +274,10 @@ namespace NXOpen.UIStyler
 			IntPtr retValueOut;
 			// Native code hands back a pointer to locale-encoded text rather than a managed
 			// string.
-			int ex = JA_SELECTION_BOX_get_selected_string(this.Handle, out retValueOut);
-			if(ex != 0)
+			int errorCode = JA_SELECTION_BOX_get_selected_string(this.Handle, out retValueOut);
+			if(errorCode != 0)
 			{
-				throw NXException.Create(ex);
+				throw NXException.Create(errorCode);
 			}
 			// The conversion happens only after the status check, so a failed call never
 			// dereferences the pointer.
@@ -297,10 +297,10 @@ namespace NXOpen.UIStyler
 				System.Boolean typeOut;
 				// The import marks this out parameter as UnmanagedType.U1, so the native side
 				// writes a one-byte boolean.
-				int ex = JA_SELECTION_BOX_get_sensitivity(this.Handle, out typeOut);
-				if(ex != 0)
+				int errorCode = JA_SELECTION_BOX_get_sensitivity(this.Handle, out typeOut);
+				if(errorCode != 0)
 				{
-					throw NXException.Create(ex);
+					throw NXException.Create(errorCode);
 				}
 				return typeOut;
 			}
@@ -311,10 +311,10 @@ namespace NXOpen.UIStyler
 				System.Boolean _value = value;
 				// The setter's import has no MarshalAs attribute, so the bool uses default boolean
 				// marshaling.
-				int ex = JA_SELECTION_BOX_set_sensitivity(this.Handle, _value);
-				if(ex != 0) 
+				int errorCode = JA_SELECTION_BOX_set_sensitivity(this.Handle, _value);
+				if(errorCode != 0) 
 				 {
-					throw NXException.Create(ex);
+					throw NXException.Create(errorCode);
 				 }
 			}
 		}
@@ -329,10 +329,10 @@ namespace NXOpen.UIStyler
 				JAM.SetLicenseContext();
 				System.Boolean typeOut;
 				// Read as a one-byte boolean, as in the Sensitivity getter.
-				int ex = JA_SELECTION_BOX_get_visibility(this.Handle, out typeOut);
-				if(ex != 0)
+				int errorCode = JA_SELECTION_BOX_get_visibility(this.Handle, out typeOut);
+				if(errorCode != 0)
 				{
-					throw NXException.Create(ex);
+					throw NXException.Create(errorCode);
 				}
 				return typeOut;
 			}
@@ -343,10 +343,10 @@ namespace NXOpen.UIStyler
 				System.Boolean _value = value;
 				// Any nonzero status from the setter is raised as an NXException, so the value is
 				// not assumed to have changed.
-				int ex = JA_SELECTION_BOX_set_visibility(this.Handle, _value);
-				if(ex != 0) 
+				int errorCode = JA_SELECTION_BOX_set_visibility(this.Handle, _value);
+				if(errorCode != 0) 
 				 {
-					throw NXException.Create(ex);
+					throw NXException.Create(errorCode);
 				 }
 			}
 		}

@@ -28,10 +28,10 @@ namespace NXOpen.UIStyler
 				System.Boolean typeOut;
 				// The import marks the out value as UnmanagedType.U1, so the native side writes a
 				// one-byte boolean.
-				int ex = JA_SEPARATOR_get_visibility(this.Handle, out typeOut);
-				if(ex != 0)
+				int errorCode = JA_SEPARATOR_get_visibility(this.Handle, out typeOut);
+				if(errorCode != 0)
 				{
-					throw NXException.Create(ex);
+					throw NXException.Create(errorCode);
 				}
 				return typeOut;
 			}
@@ -40,10 +40,10 @@ namespace NXOpen.UIStyler
 				JAM.StartCall();
 				JAM.SetLicenseContext();
 				System.Boolean _value = value;
-				int ex = JA_SEPARATOR_set_visibility(this.Handle, _value);
-				if(ex != 0) 
+				int errorCode = JA_SEPARATOR_set_visibility(this.Handle, _value);
+				if(errorCode != 0) 
 				 {
-					throw NXException.Create(ex);
+					throw NXException.Create(errorCode);
 				 }
 			}
 		}

@@ -105,12 +105,12 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            SingleSelectList._Activate d = new _SingleSelectListActivateAdapter(activateevent).Execute;
+            SingleSelectList._Activate nativeHandler = new _SingleSelectListActivateAdapter(activateevent).Execute;
             // Without this handle the garbage collector could reclaim the delegate while the
             // native side still holds its function pointer, and a later event would call freed
             // memory.
-            GCHandle handle = GCHandle.Alloc(d);
-            int errorCode = SingleSelectList.JA_SINGLE_SELECT_LIST_add_activate_handler(base.Handle, d, isDialogLaunchingEvent);
+            GCHandle handle = GCHandle.Alloc(nativeHandler);
+            int errorCode = SingleSelectList.JA_SINGLE_SELECT_LIST_add_activate_handler(base.Handle, nativeHandler, isDialogLaunchingEvent);
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
@@ -125,9 +125,9 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            SingleSelectList._DoubleClick d = new _SingleSelectListDoubleClickAdapter(doubleclickevent).Execute;
-            GCHandle handle = GCHandle.Alloc(d);
-            int errorCode = SingleSelectList.JA_SINGLE_SELECT_LIST_add_double_click_handler(base.Handle, d, isDialogLaunchingEvent);
+            SingleSelectList._DoubleClick nativeHandler = new _SingleSelectListDoubleClickAdapter(doubleclickevent).Execute;
+            GCHandle handle = GCHandle.Alloc(nativeHandler);
+            int errorCode = SingleSelectList.JA_SINGLE_SELECT_LIST_add_double_click_handler(base.Handle, nativeHandler, isDialogLaunchingEvent);
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
@@ -208,13 +208,13 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            int num;
-            int errorCode = SingleSelectList.JA_SINGLE_SELECT_LIST_get_selected_index_value(base.Handle, out num);
+            int selectedIndex;
+            int errorCode = SingleSelectList.JA_SINGLE_SELECT_LIST_get_selected_index_value(base.Handle, out selectedIndex);
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
             }
-            return num;
+            return selectedIndex;
         }
 
         /// <summary>
@@ -415,10 +415,10 @@ namespace NXOpen.UIStyler
                 JAM.ClearCallbackException();
                 // If the user handler throws, this default value is what goes back to the native
                 // library.
-                DialogState continueDialog = DialogState.ContinueDialog;
+                DialogState result = DialogState.ContinueDialog;
                 try
                 {
-                    continueDialog = this.m_cb(new StylerEvent(eventobject));
+                    result = this.m_cb(new StylerEvent(eventobject));
                 }
                 catch (Exception exception)
                 {
@@ -426,7 +426,7 @@ namespace NXOpen.UIStyler
                     // native stack frames.
                     JAM.SetCallbackException(exception);
                 }
-                return continueDialog;
+                return result;
             }
         }
 
@@ -445,16 +445,16 @@ namespace NXOpen.UIStyler
             internal DialogState Execute(IntPtr eventobject)
             {
                 JAM.ClearCallbackException();
-                DialogState continueDialog = DialogState.ContinueDialog;
+                DialogState result = DialogState.ContinueDialog;
                 try
                 {
-                    continueDialog = this.m_cb(new StylerEvent(eventobject));
+                    result = this.m_cb(new StylerEvent(eventobject));
                 }
                 catch (Exception exception)
                 {
                     JAM.SetCallbackException(exception);
                 }
-                return continueDialog;
+                return result;
             }
         }
     }

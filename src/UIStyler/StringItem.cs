@@ -56,11 +56,11 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            StringItem._Activate d = new _StringItemActivateAdapter(activateevent).Execute;
+            StringItem._Activate nativeHandler = new _StringItemActivateAdapter(activateevent).Execute;
             // Keeps the delegate from being collected while the native side can still call through
             // its function pointer.
-            GCHandle handle = GCHandle.Alloc(d);
-            int errorCode = StringItem.JA_STRING_ITEM_add_activate_handler(base.Handle, d, isDialogLaunchingEvent);
+            GCHandle handle = GCHandle.Alloc(nativeHandler);
+            int errorCode = StringItem.JA_STRING_ITEM_add_activate_handler(base.Handle, nativeHandler, isDialogLaunchingEvent);
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
@@ -231,10 +231,10 @@ namespace NXOpen.UIStyler
             internal DialogState Execute(IntPtr eventobject)
             {
                 JAM.ClearCallbackException();
-                DialogState continueDialog = DialogState.ContinueDialog;
+                DialogState result = DialogState.ContinueDialog;
                 try
                 {
-                    continueDialog = this.m_cb(new StylerEvent(eventobject));
+                    result = this.m_cb(new StylerEvent(eventobject));
                 }
                 catch (Exception exception)
                 {
@@ -242,7 +242,7 @@ namespace NXOpen.UIStyler
                     // callback boundary.
                     JAM.SetCallbackException(exception);
                 }
-                return continueDialog;
+                return result;
             }
         }
     }

@@ -103,18 +103,18 @@ namespace NXOpen.UIStyler
             // The delegate targets the adapter's Execute method. The adapter is reachable only
             // through this delegate, so keeping the delegate alive also keeps the adapter and the
             // user handler alive.
-            _SwitchHandler cppClass = new _SwitchHandler(new _TabControlSwitchHandlerAdapter(switchevent).Execute);
+            _SwitchHandler nativeHandler = new _SwitchHandler(new _TabControlSwitchHandlerAdapter(switchevent).Execute);
 
             // Allocating a GCHandle keeps the delegate reachable after this method returns, when
-            // cppClass is no longer referenced. The garbage collector then cannot collect code
+            // nativeHandler is no longer referenced. The garbage collector then cannot collect code
             // that native callbacks still call through.
-            System.Runtime.InteropServices.GCHandle.Alloc(cppClass);
+            System.Runtime.InteropServices.GCHandle.Alloc(nativeHandler);
             // isDialogLaunchingEvent is forwarded unchanged. If the native call returns a nonzero
             // status, it is raised as NXException after the delegate has already been rooted.
             int xerrorCode = JA_TAB_CONTROL_add_switch_handler
         (
         Handle,
-        cppClass, 
+        nativeHandler, 
          isDialogLaunchingEvent
         );
             if (xerrorCode!=0)

@@ -104,16 +104,16 @@ namespace NXOpen.UIStyler
 
             // Only this delegate references the adapter. Rooting the delegate therefore also keeps
             // the adapter and the user's handler alive.
-            _ValueChanged cppClass = new _ValueChanged(new _ToggleValueChangedAdapter(valuechangedevent).Execute);
+            _ValueChanged nativeHandler = new _ValueChanged(new _ToggleValueChangedAdapter(valuechangedevent).Execute);
 
-            // The GCHandle keeps the delegate reachable after this method returns, when cppClass
+            // The GCHandle keeps the delegate reachable after this method returns, when nativeHandler
             // is no longer referenced. Later native value-changed callbacks therefore still reach
             // live code.
-            System.Runtime.InteropServices.GCHandle.Alloc(cppClass);
+            System.Runtime.InteropServices.GCHandle.Alloc(nativeHandler);
             int xerrorCode = JA_TOGGLE_add_value_changed_handler
         (
         Handle,
-        cppClass, 
+        nativeHandler, 
          isDialogLaunchingEvent
         );
             if (xerrorCode!=0)

@@ -71,18 +71,18 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            _Activate function = new _ToolPaletteActivateAdapter(activateevent).Execute;
+            _Activate nativeHandler = new _ToolPaletteActivateAdapter(activateevent).Execute;
             // The handle keeps the delegate reachable. Without it the garbage collector could
             // reclaim the delegate while native code still holds its function pointer, and a later
             // activation would call into memory that is no longer valid.
-            GCHandle.Alloc(function);
-            int newexc = JA_TOOL_PALLETTE_add_activate_handler(base.Handle, function, isDialogLaunchingEvent);
+            GCHandle.Alloc(nativeHandler);
+            int errorCode = JA_TOOL_PALLETTE_add_activate_handler(base.Handle, nativeHandler, isDialogLaunchingEvent);
             // Zero from the native call means success. Any other value is an error code that
             // NXException.Create turns into the exception thrown here, so nothing after the call
             // runs on failure.
-            if (newexc != 0)
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
         }
 
@@ -101,10 +101,10 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            int newexc = JA_TOOL_PALLETTE_set_default(base.Handle, dialogId);
-            if (newexc != 0)
+            int errorCode = JA_TOOL_PALLETTE_set_default(base.Handle, dialogId);
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
         }
 
@@ -115,12 +115,12 @@ namespace NXOpen.UIStyler
             // The label is copied into an unmanaged buffer for the call and freed right after it,
             // before the result code is tested, so the buffer is released even on the path that
             // throws.
-            IntPtr local0 = JAM.ToLocaleString(strLabel);
-            int newexc = JA_TOOL_PALLETTE_set_label(base.Handle, local0);
-            JAM.FreeLocaleString(local0);
-            if (newexc != 0)
+            IntPtr strLabelNative = JAM.ToLocaleString(strLabel);
+            int errorCode = JA_TOOL_PALLETTE_set_label(base.Handle, strLabelNative);
+            JAM.FreeLocaleString(strLabelNative);
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
         }
 
@@ -128,10 +128,10 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            int newexc = JA_TOOL_PALLETTE_set_sensitivity(base.Handle, subitemIndex, type);
-            if (newexc != 0)
+            int errorCode = JA_TOOL_PALLETTE_set_sensitivity(base.Handle, subitemIndex, type);
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
         }
 
@@ -144,10 +144,10 @@ namespace NXOpen.UIStyler
             JAM.StartCall();
             JAM.SetLicenseContext();
             bool type;
-            int newexc = JA_TOOL_PALLETTE_get_sensitivity(base.Handle, out type);
-            if (newexc != 0)
+            int errorCode = JA_TOOL_PALLETTE_get_sensitivity(base.Handle, out type);
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
             return type;
         }
@@ -163,10 +163,10 @@ namespace NXOpen.UIStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int itemVal;
-                int newexc = JA_TOOL_PALLETTE_get_item_value(base.Handle, out itemVal);
-                if (newexc != 0)
+                int errorCode = JA_TOOL_PALLETTE_get_item_value(base.Handle, out itemVal);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
                 return itemVal;
             }
@@ -175,10 +175,10 @@ namespace NXOpen.UIStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 int itemVal = value;
-                int newexc = JA_TOOL_PALLETTE_set_item_value(base.Handle, itemVal);
-                if (newexc != 0)
+                int errorCode = JA_TOOL_PALLETTE_set_item_value(base.Handle, itemVal);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
             }
         }
@@ -190,10 +190,10 @@ namespace NXOpen.UIStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool type;
-                int newexc = JA_TOOL_PALLETTE_get_visibility(base.Handle, out type);
-                if (newexc != 0)
+                int errorCode = JA_TOOL_PALLETTE_get_visibility(base.Handle, out type);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
                 return type;
             }
@@ -202,10 +202,10 @@ namespace NXOpen.UIStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool type = value;
-                int newexc = JA_TOOL_PALLETTE_set_visibility(base.Handle, type);
-                if (newexc != 0)
+                int errorCode = JA_TOOL_PALLETTE_set_visibility(base.Handle, type);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
             }
         }
@@ -242,11 +242,11 @@ namespace NXOpen.UIStyler
                 JAM.ClearCallbackException();
                 // ContinueDialog is the fallback result. If the callback throws, the assignment
                 // below never completes, and this value is what native code receives.
-                DialogState execute = DialogState.ContinueDialog;
+                DialogState result = DialogState.ContinueDialog;
                 try
                 {
-                    execute = this.m_cb(new NXOpen.UIStyler.StylerEvent(eventobject));
-                    return execute;
+                    result = this.m_cb(new NXOpen.UIStyler.StylerEvent(eventobject));
+                    return result;
                 }
                 catch (Exception exception)
                 {
@@ -254,7 +254,7 @@ namespace NXOpen.UIStyler
                     // the native caller's frames across the platform-invoke boundary would not be
                     // well defined.
                     JAM.SetCallbackException(exception);
-                    return execute;
+                    return result;
                 }
             }
         }

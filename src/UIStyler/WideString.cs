@@ -76,16 +76,16 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            _Activate function = new _WideStringActivateAdapter(activateevent).Execute;
+            _Activate nativeHandler = new _WideStringActivateAdapter(activateevent).Execute;
             // Pins nothing, but keeps the delegate alive. Without this handle the delegate could
             // be collected while native code still holds its function pointer.
-            GCHandle.Alloc(function);
-            int newexc = JA_WIDE_STRING_add_activate_handler(base.Handle, function, isDialogLaunchingEvent);
+            GCHandle.Alloc(nativeHandler);
+            int errorCode = JA_WIDE_STRING_add_activate_handler(base.Handle, nativeHandler, isDialogLaunchingEvent);
             // A nonzero code means the registration failed. It is turned into an NXException, so
             // the caller never sees a silent failure.
-            if (newexc != 0)
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
         }
 
@@ -105,10 +105,10 @@ namespace NXOpen.UIStyler
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
-            int newexc = JA_WIDE_STRING_set_focus(base.Handle);
-            if (newexc != 0)
+            int errorCode = JA_WIDE_STRING_set_focus(base.Handle);
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
         }
 
@@ -118,12 +118,12 @@ namespace NXOpen.UIStyler
             JAM.SetLicenseContext();
             // The converted label is freed as soon as the native call returns, before the result
             // code is checked, so no buffer is left behind when the exception is thrown.
-            IntPtr local0 = JAM.ToLocaleString(strLabel);
-            int newexc = JA_WIDE_STRING_set_label(base.Handle, local0);
-            JAM.FreeLocaleString(local0);
-            if (newexc != 0)
+            IntPtr strLabelNative = JAM.ToLocaleString(strLabel);
+            int errorCode = JA_WIDE_STRING_set_label(base.Handle, strLabelNative);
+            JAM.FreeLocaleString(strLabelNative);
+            if (errorCode != 0)
             {
-                throw NXException.Create(newexc);
+                throw NXException.Create(errorCode);
             }
         }
 
@@ -136,10 +136,10 @@ namespace NXOpen.UIStyler
                 IntPtr itemVal;
                 // On a nonzero code the method throws before conversion, so the out pointer is
                 // never read unless the call succeeded.
-                int newexc = JA_WIDE_STRING_get_item_value(base.Handle, out itemVal);
-                if (newexc != 0)
+                int errorCode = JA_WIDE_STRING_get_item_value(base.Handle, out itemVal);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
                 // Turns the returned locale-encoded text into a managed string; this is the only
                 // step that produces the property's result.
@@ -151,12 +151,12 @@ namespace NXOpen.UIStyler
                 JAM.SetLicenseContext();
                 // The new value is converted to an unmanaged buffer, used for one native call and
                 // freed before the error check, mirroring SetLabel.
-                IntPtr local0 = JAM.ToLocaleString(value);
-                int newexc = JA_WIDE_STRING_set_item_value(base.Handle, local0);
-                JAM.FreeLocaleString(local0);
-                if (newexc != 0)
+                IntPtr itemValueNative = JAM.ToLocaleString(value);
+                int errorCode = JA_WIDE_STRING_set_item_value(base.Handle, itemValueNative);
+                JAM.FreeLocaleString(itemValueNative);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
             }
         }
@@ -172,10 +172,10 @@ namespace NXOpen.UIStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool type;
-                int newexc = JA_WIDE_STRING_get_sensitivity(base.Handle, out type);
-                if (newexc != 0)
+                int errorCode = JA_WIDE_STRING_get_sensitivity(base.Handle, out type);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
                 return type;
             }
@@ -184,10 +184,10 @@ namespace NXOpen.UIStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool type = value;
-                int newexc = JA_WIDE_STRING_set_sensitivity(base.Handle, type);
-                if (newexc != 0)
+                int errorCode = JA_WIDE_STRING_set_sensitivity(base.Handle, type);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
             }
         }
@@ -202,10 +202,10 @@ namespace NXOpen.UIStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool type;
-                int newexc = JA_WIDE_STRING_get_visibility(base.Handle, out type);
-                if (newexc != 0)
+                int errorCode = JA_WIDE_STRING_get_visibility(base.Handle, out type);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
                 return type;
             }
@@ -214,10 +214,10 @@ namespace NXOpen.UIStyler
                 JAM.StartCall();
                 JAM.SetLicenseContext();
                 bool type = value;
-                int newexc = JA_WIDE_STRING_set_visibility(base.Handle, type);
-                if (newexc != 0)
+                int errorCode = JA_WIDE_STRING_set_visibility(base.Handle, type);
+                if (errorCode != 0)
                 {
-                    throw NXException.Create(newexc);
+                    throw NXException.Create(errorCode);
                 }
             }
         }
@@ -253,18 +253,18 @@ namespace NXOpen.UIStyler
                 JAM.ClearCallbackException();
                 // Result when the user callback throws: the assignment is skipped and
                 // ContinueDialog is returned.
-                DialogState execute = DialogState.ContinueDialog;
+                DialogState result = DialogState.ContinueDialog;
                 try
                 {
-                    execute = this.m_cb(new NXOpen.UIStyler.StylerEvent(eventobject));
-                    return execute;
+                    result = this.m_cb(new NXOpen.UIStyler.StylerEvent(eventobject));
+                    return result;
                 }
                 catch (Exception exception)
                 {
                     // Stores the exception instead of letting it escape into the native caller
                     // across the platform-invoke boundary.
                     JAM.SetCallbackException(exception);
-                    return execute;
+                    return result;
                 }
             }
         }

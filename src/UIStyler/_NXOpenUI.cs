@@ -222,17 +222,15 @@ namespace NXOpen.UIStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                int returnValue;
-                // inner holds the status and returnValue the field value; the names are reversed
-                // compared with the setters, where returnValue is the status.
-                int inner = JA_INTEGER_ITEM_get_item_value(Handle, out returnValue);
-                if (inner != 0)
+                int itemVal;
+                int returnValue = JA_INTEGER_ITEM_get_item_value(Handle, out itemVal);
+                if (returnValue != 0)
                 {
-                    throw NXException.Create(inner);
+                    throw NXException.Create(returnValue);
                 }
                 // Reached only when the status was 0, so the out value is the one native code
                 // wrote.
-                return returnValue;
+                return itemVal;
             }
             set
             {
@@ -257,15 +255,15 @@ namespace NXOpen.UIStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool returnValue;
-                // Reads whether the field is sensitive (accepts input) into returnValue, using the
+                bool sensitivity;
+                // Reads whether the field is sensitive (accepts input) into sensitivity, using the
                 // U1 byte marshalling of the import.
-                int inner = JA_INTEGER_ITEM_get_sensitivity(Handle, out returnValue);
-                if (inner != 0)
+                int returnValue = JA_INTEGER_ITEM_get_sensitivity(Handle, out sensitivity);
+                if (returnValue != 0)
                 {
-                    throw NXException.Create(inner);
+                    throw NXException.Create(returnValue);
                 }
-                return returnValue;
+                return sensitivity;
             }
             set
             {
@@ -291,14 +289,14 @@ namespace NXOpen.UIStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool returnValue;
+                bool visible;
                 // Same status-then-value pattern as Sensitivity, for whether the field is shown.
-                int inner = JA_INTEGER_ITEM_get_visibility(Handle, out returnValue);
-                if (inner != 0)
+                int returnValue = JA_INTEGER_ITEM_get_visibility(Handle, out visible);
+                if (returnValue != 0)
                 {
-                    throw NXException.Create(inner);
+                    throw NXException.Create(returnValue);
                 }
-                return returnValue;
+                return visible;
             }
             set
             {
@@ -549,15 +547,13 @@ namespace NXOpen.UIStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                int returnValue;
-                // Reads the slider position into returnValue; inner carries the status that is
-                // checked first.
-                int inner = JA_ITEM_INTEGER_SCALE_get_item_value(Handle, out returnValue);
-                if (inner != 0)
+                int itemVal;
+                int returnValue = JA_ITEM_INTEGER_SCALE_get_item_value(Handle, out itemVal);
+                if (returnValue != 0)
                 {
-                    throw NXException.Create(inner);
+                    throw NXException.Create(returnValue);
                 }
-                return returnValue;
+                return itemVal;
             }
             set
             {
@@ -582,14 +578,14 @@ namespace NXOpen.UIStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool returnValue;
+                bool sensitivity;
                 // Reads the slider's sensitivity as a single byte through the U1 out parameter.
-                int inner = JA_ITEM_INTEGER_SCALE_get_sensitivity(Handle, out returnValue);
-                if (inner != 0)
+                int returnValue = JA_ITEM_INTEGER_SCALE_get_sensitivity(Handle, out sensitivity);
+                if (returnValue != 0)
                 {
-                    throw NXException.Create(inner);
+                    throw NXException.Create(returnValue);
                 }
-                return returnValue;
+                return sensitivity;
             }
             set
             {
@@ -614,15 +610,15 @@ namespace NXOpen.UIStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool returnValue;
+                bool visible;
                 // Reads whether the slider is shown, throwing on a nonzero status before the value
                 // is returned.
-                int inner = JA_ITEM_INTEGER_SCALE_get_visibility(Handle, out returnValue);
-                if (inner != 0)
+                int returnValue = JA_ITEM_INTEGER_SCALE_get_visibility(Handle, out visible);
+                if (returnValue != 0)
                 {
-                    throw NXException.Create(inner);
+                    throw NXException.Create(returnValue);
                 }
-                return returnValue;
+                return visible;
             }
             set
             {
@@ -729,15 +725,15 @@ namespace NXOpen.UIStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool returnValue;
+                bool sensitivity;
                 // Reads whether the label is sensitive; the value is returned only after the
                 // status proves it was written.
-                int inner = JA_LABEL_ITEM_get_sensitivity(Handle, out returnValue);
-                if (inner != 0)
+                int returnValue = JA_LABEL_ITEM_get_sensitivity(Handle, out sensitivity);
+                if (returnValue != 0)
                 {
-                    throw NXException.Create(inner);
+                    throw NXException.Create(returnValue);
                 }
-                return returnValue;
+                return sensitivity;
             }
             set
             {
@@ -761,15 +757,13 @@ namespace NXOpen.UIStyler
             {
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool returnValue;
-                // Reads whether the label is visible, with the status held in inner and checked
-                // before the return.
-                int inner = JA_LABEL_ITEM_get_visibility(Handle, out returnValue);
-                if (inner != 0)
+                bool visible;
+                int returnValue = JA_LABEL_ITEM_get_visibility(Handle, out visible);
+                if (returnValue != 0)
                 {
-                    throw NXException.Create(inner);
+                    throw NXException.Create(returnValue);
                 }
-                return returnValue;
+                return visible;
             }
             set
             {
