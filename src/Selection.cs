@@ -1606,7 +1606,7 @@ namespace NXOpen {
             bool inList_out;
             // A null object is sent as tag 0 and a null handle as IntPtr.Zero, so neither throws
             // on the managed side. The answer is marshaled as a one-byte bool.
-            int __result__ = JA_UI_SELECT_is_object_in_selection_list(select == null ? System.IntPtr.Zero : select.Handle, @object == null ? (Tag)0 : @object.Tag, out inList_out);
+            int __result__ = JA_UI_SELECT_is_object_in_selection_list(select == null ? System.IntPtr.Zero : select.Handle, @object == null ? Tag.Null : @object.Tag, out inList_out);
             if (__result__ != 0)
             {
                 throw NXException.Create(__result__);

@@ -424,13 +424,13 @@ namespace BlockStyler
             
             // Converts each managed string into native text. The resulting pointer array must be
             // released with JAM.FreeTextArray, which follows the call.
-            IntPtr[] tmpStrings_2 = JAM.ToTextArray(strings);
+            IntPtr[] stringsNative = JAM.ToTextArray(strings);
             // strings must be non-null, because its Length supplies the count: a three-element
             // array sends 3 together with three text pointers. A null item is sent as IntPtr.Zero.
-            int result = JA_UICOMP_LIST_SetItemText(JAM.Lookup(this.Tag), (item == null) ? IntPtr.Zero : JAM.Lookup(item.Tag), strings.Length, tmpStrings_2);
+            int result = JA_UICOMP_LIST_SetItemText(JAM.Lookup(this.Tag), (item == null) ? IntPtr.Zero : JAM.Lookup(item.Tag), strings.Length, stringsNative);
              // The temporary text is released before the status is checked, so it is freed whether
              // the native call succeeds or fails.
-             JAM.FreeTextArray(tmpStrings_2);
+             JAM.FreeTextArray(stringsNative);
             if (result != 0)
             {
                 throw NXException.Create(result);
@@ -446,13 +446,13 @@ namespace BlockStyler
             JAM.SetLicenseContext();
             
             // Receives how many strings native code returns for this item.
-            int strings_0;
+            int stringCount;
 
-            IntPtr strings_1 = IntPtr.Zero;
+            IntPtr stringsNative = IntPtr.Zero;
         
             // item is converted the same way as in SetItemText, so a null item reaches native code
             // as IntPtr.Zero.
-            int result = JA_UICOMP_LIST_GetItemText(JAM.Lookup(this.Tag), (item == null) ? IntPtr.Zero : JAM.Lookup(item.Tag), out strings_0, out strings_1);
+            int result = JA_UICOMP_LIST_GetItemText(JAM.Lookup(this.Tag), (item == null) ? IntPtr.Zero : JAM.Lookup(item.Tag), out stringCount, out stringsNative);
             if (result != 0)
             {
                 throw NXException.Create(result);
@@ -460,7 +460,7 @@ namespace BlockStyler
 
             // The count and the buffer pointer are handed together to JAM.ToStringArrayFromText,
             // which builds the returned managed array from them.
-            return JAM.ToStringArrayFromText(strings_0, strings_1);
+            return JAM.ToStringArrayFromText(stringCount, stringsNative);
         }
 
         /// <summary>
@@ -541,15 +541,12 @@ namespace BlockStyler
             
             // items must be non-null, because its Length becomes the count sent to native code. An
             // empty array sends 0.
-            int tmpItems_0 = items.Length;
-            // Array covariance lets the UIBlock[] be used as a TaggedObject[] without copying;
-            // that is the type JAM.ToPointerArray takes.
-            TaggedObject[] tmpItems_1 = items;
+            int itemCount = items.Length;
             // Produces one native pointer per element, in the same order as items.
-            IntPtr[] tmpItems_2 = JAM.ToPointerArray(tmpItems_1);
+            IntPtr[] itemsNative = JAM.ToPointerArray(items);
             // The count and the pointer array are passed side by side, so they always describe the
             // same number of entries.
-            int result = JA_UICOMP_LIST_SetSelected(JAM.Lookup(this.Tag), tmpItems_0, tmpItems_2);
+            int result = JA_UICOMP_LIST_SetSelected(JAM.Lookup(this.Tag), itemCount, itemsNative);
             if (result != 0)
             {
                 throw NXException.Create(result);
@@ -607,12 +604,12 @@ namespace BlockStyler
             JAM.StartCall();
             JAM.SetLicenseContext();
             
-            int labels_0;
+            int labelCount;
 
-            IntPtr labels_1 = IntPtr.Zero;
+            IntPtr labelsNative = IntPtr.Zero;
         
             // Native code reports the number of labels and a buffer of their text.
-            int result = JA_UICOMP_LIST_get_column_labels(JAM.Lookup(this.Tag), out labels_0, out labels_1);
+            int result = JA_UICOMP_LIST_get_column_labels(JAM.Lookup(this.Tag), out labelCount, out labelsNative);
             if (result != 0)
             {
                 throw NXException.Create(result);
@@ -620,7 +617,7 @@ namespace BlockStyler
 
             // Built from the count and buffer together, so the array length matches what native
             // code reported.
-            return JAM.ToStringArrayFromText(labels_0, labels_1);
+            return JAM.ToStringArrayFromText(labelCount, labelsNative);
         }
 
         /// <summary>
@@ -632,12 +629,12 @@ namespace BlockStyler
             JAM.SetLicenseContext();
             
             // Temporary native text for each label; it is released right after the call.
-            IntPtr[] tmpLabels_2 = JAM.ToTextArray(labels);
+            IntPtr[] labelsNative = JAM.ToTextArray(labels);
             // labels must be non-null, since its Length is the count. The number of labels is not
             // compared with NumberOfColumns here.
-            int result = JA_UICOMP_LIST_set_column_labels(JAM.Lookup(this.Tag), labels.Length, tmpLabels_2);
+            int result = JA_UICOMP_LIST_set_column_labels(JAM.Lookup(this.Tag), labels.Length, labelsNative);
              // Freed before the status check, so a failed native call does not skip the release.
-             JAM.FreeTextArray(tmpLabels_2);
+             JAM.FreeTextArray(labelsNative);
             if (result != 0)
             {
                 throw NXException.Create(result);
@@ -736,11 +733,11 @@ namespace BlockStyler
                 JAM.SetLicenseContext();
                 
                 // The new label is converted into temporary native text for the call.
-                IntPtr tmpValue_0 = JAM.ToText(value);
-                int result = JA_UICOMP_LIST_set_add_new_set_label(JAM.Lookup(this.Tag), tmpValue_0);
+                IntPtr valueNative = JAM.ToText(value);
+                int result = JA_UICOMP_LIST_set_add_new_set_label(JAM.Lookup(this.Tag), valueNative);
                  // The temporary text is released before the status check, so it is freed on both
                  // success and failure.
-                 JAM.TextFree(tmpValue_0);
+                 JAM.TextFree(valueNative);
                 if (result != 0)
                 {
                     throw NXException.Create(result);
@@ -853,10 +850,10 @@ namespace BlockStyler
                 
                 // The layout string is converted to native text as given; any validation of its
                 // content happens natively.
-                IntPtr tmpValue_0 = JAM.ToText(value);
-                int result = JA_UICOMP_LIST_set_layout_as_string(JAM.Lookup(this.Tag), tmpValue_0);
+                IntPtr valueNative = JAM.ToText(value);
+                int result = JA_UICOMP_LIST_set_layout_as_string(JAM.Lookup(this.Tag), valueNative);
                  // Released before the status check, as in the other string setters.
-                 JAM.TextFree(tmpValue_0);
+                 JAM.TextFree(valueNative);
                 if (result != 0)
                 {
                     throw NXException.Create(result);
@@ -1076,10 +1073,10 @@ namespace BlockStyler
                 
                 // Converted to native text and sent. NumberOfColumns is a separate native setting
                 // and is not updated by this code.
-                IntPtr tmpValue_0 = JAM.ToText(value);
-                int result = JA_UICOMP_LIST_set_number_column_string(JAM.Lookup(this.Tag), tmpValue_0);
+                IntPtr valueNative = JAM.ToText(value);
+                int result = JA_UICOMP_LIST_set_number_column_string(JAM.Lookup(this.Tag), valueNative);
                  // Freed before the status check so the text does not outlive a failed call.
-                 JAM.TextFree(tmpValue_0);
+                 JAM.TextFree(valueNative);
                 if (result != 0)
                 {
                     throw NXException.Create(result);
@@ -1195,10 +1192,10 @@ namespace BlockStyler
                 // Converted with JAM.ToText. SetSeed below also takes a file name but converts it
                 // with JAM.ToLocaleString, so the two paths hand native code text produced by
                 // different JAM routines.
-                IntPtr tmpValue_0 = JAM.ToText(value);
-                int result = JA_UICOMP_LIST_set_seed_dlx_file(JAM.Lookup(this.Tag), tmpValue_0);
+                IntPtr valueNative = JAM.ToText(value);
+                int result = JA_UICOMP_LIST_set_seed_dlx_file(JAM.Lookup(this.Tag), valueNative);
                  // Released before the status check, as in the other string setters.
-                 JAM.TextFree(tmpValue_0);
+                 JAM.TextFree(valueNative);
                 if (result != 0)
                 {
                     throw NXException.Create(result);
@@ -1692,16 +1689,16 @@ namespace BlockStyler
             JAM.StartCall();
             JAM.SetLicenseContext();
             
-            IntPtr tmpDlxFile_0;
+            IntPtr dlxFileNative;
             // Converted with JAM.ToLocaleString rather than JAM.ToText, and released below with
             // the matching JAM.FreeLocaleString.
-            tmpDlxFile_0 = JAM.ToLocaleString(dlxFile);
+            dlxFileNative = JAM.ToLocaleString(dlxFile);
             // The converted file name goes to the XJA_UICOMP_LIST_SetSeed export for this list's
             // native block.
-            int result = JA_UICOMP_LIST_SetSeed(JAM.Lookup(this.Tag), tmpDlxFile_0);
+            int result = JA_UICOMP_LIST_SetSeed(JAM.Lookup(this.Tag), dlxFileNative);
              // Released before the status check, so the converted text is freed on both success
              // and failure.
-             JAM.FreeLocaleString(tmpDlxFile_0);
+             JAM.FreeLocaleString(dlxFileNative);
             if (result != 0)
             {
                 // A nonzero status from the seed call is thrown as NXException, as in every other

@@ -463,9 +463,8 @@ namespace NXOpen
                     // the status check.
                     int result = JA_BLOCK_STYLER_SPECIFY_VECTOR_get_balloon_tooltip_image(NXOpen.Utilities.JAM.Lookup(Tag), out value);
                     if (result != 0) { throw NXException.Create(result); }
-                    // ToStringFromText builds the managed string from the native text, and the
-                    // cast gives it the property's type.
-                    return (System.String)NXOpen.Utilities.JAM.ToStringFromText(value);
+                    // ToStringFromText builds the managed string from the native text.
+                    return NXOpen.Utilities.JAM.ToStringFromText(value);
                 }
                 set
                 {
@@ -496,7 +495,7 @@ namespace NXOpen
                     // Same read sequence as the image getter, just against the layout export.
                     int result = JA_BLOCK_STYLER_SPECIFY_VECTOR_get_balloon_tooltip_layout_as_string(NXOpen.Utilities.JAM.Lookup(Tag), out value);
                     if (result != 0) { throw NXException.Create(result); }
-                    return (System.String)NXOpen.Utilities.JAM.ToStringFromText(value);
+                    return NXOpen.Utilities.JAM.ToStringFromText(value);
                 }
                 set
                 {
@@ -527,7 +526,7 @@ namespace NXOpen
                     // successful status.
                     int result = JA_BLOCK_STYLER_SPECIFY_VECTOR_get_balloon_tooltip_text(NXOpen.Utilities.JAM.Lookup(Tag), out value);
                     if (result != 0) { throw NXException.Create(result); }
-                    return (System.String)NXOpen.Utilities.JAM.ToStringFromText(value);
+                    return NXOpen.Utilities.JAM.ToStringFromText(value);
                 }
                 set
                 {
@@ -663,7 +662,7 @@ namespace NXOpen
                     // after the status check.
                     int result = JA_BLOCK_STYLER_SPECIFY_VECTOR_get_interpart_selection_as_string(NXOpen.Utilities.JAM.Lookup(Tag), out value);
                     if (result != 0) { throw NXException.Create(result); }
-                    return (System.String)NXOpen.Utilities.JAM.ToStringFromText(value);
+                    return NXOpen.Utilities.JAM.ToStringFromText(value);
                 }
                 set
                 {
@@ -723,7 +722,7 @@ namespace NXOpen
                     // Label text is read as a native pointer.
                     int result = JA_BLOCK_STYLER_SPECIFY_VECTOR_get_label_string(NXOpen.Utilities.JAM.Lookup(Tag), out value);
                     if (result != 0) { throw NXException.Create(result); }
-                    return (System.String)NXOpen.Utilities.JAM.ToStringFromText(value);
+                    return NXOpen.Utilities.JAM.ToStringFromText(value);
                 }
                 set
                 {
@@ -836,7 +835,7 @@ namespace NXOpen
                     // status check.
                     int result = JA_BLOCK_STYLER_SPECIFY_VECTOR_get_step_status_as_string(NXOpen.Utilities.JAM.Lookup(Tag), out value);
                     if (result != 0) { throw NXException.Create(result); }
-                    return (System.String)NXOpen.Utilities.JAM.ToStringFromText(value);
+                    return NXOpen.Utilities.JAM.ToStringFromText(value);
                 }
                 set
                 {

@@ -464,7 +464,7 @@ namespace NXOpen
             // The native string is freed right after the call and before the error check, so it is
             // released whether or not creation succeeded.
             IntPtr dialogName_native = NXOpen.Utilities.JAM.ToLocaleString(dialogName);
-            NXOpen.BlockStyler.BlockDialog status;
+            NXOpen.BlockStyler.BlockDialog dialog;
             IntPtr dialog_native;
             int error = JA_UI_MAIN_create_dialog(dialogName_native, out dialog_native);
             NXOpen.Utilities.JAM.FreeLocaleString(dialogName_native);
@@ -476,11 +476,11 @@ namespace NXOpen
             // handle the case where no dialog was created.
             if (dialog_native == IntPtr.Zero)
             {
-                status = null;
+                dialog = null;
             }
             else
-                status = new NXOpen.BlockStyler.BlockDialog(dialog_native);
-            return status;
+                dialog = new NXOpen.BlockStyler.BlockDialog(dialog_native);
+            return dialog;
         }
 
         /// <summary>
@@ -520,8 +520,8 @@ namespace NXOpen
             // Rooting the delegate with a GCHandle keeps the garbage collector from reclaiming it
             // while native code still holds its function pointer.
             GCHandle utilityFunctionVisibilityHandler_handle = GCHandle.Alloc(utilityFunctionVisibilityHandler_nativeCallback);
-            int status;
-            int error = JA_UI_MAIN_AddUtilityFunctionVisibilityHandler(utilityFunctionVisibilityHandler_nativeCallback, out status);
+            int id;
+            int error = JA_UI_MAIN_AddUtilityFunctionVisibilityHandler(utilityFunctionVisibilityHandler_nativeCallback, out id);
             if (error != 0)
             {
                 utilityFunctionVisibilityHandler_handle.Free();
@@ -529,9 +529,9 @@ namespace NXOpen
             }
             lock (utilityFunctionVisibilityHandlerHandles)
             {
-                utilityFunctionVisibilityHandlerHandles[status] = utilityFunctionVisibilityHandler_handle;
+                utilityFunctionVisibilityHandlerHandles[id] = utilityFunctionVisibilityHandler_handle;
             }
-            return status;
+            return id;
         }
 
         /// <summary>
@@ -569,7 +569,7 @@ namespace NXOpen
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
-            NXOpen.CustomPopupMenuHandler status;
+            NXOpen.CustomPopupMenuHandler handler;
             IntPtr menuWrap_native;
             // Takes no input; the returned pointer is wrapped in a CustomPopupMenuHandler, or
             // mapped to null when it is zero.
@@ -580,11 +580,11 @@ namespace NXOpen
             }
             if (menuWrap_native == IntPtr.Zero)
             {
-                status = null;
+                handler = null;
             }
             else
-                status = new NXOpen.CustomPopupMenuHandler(menuWrap_native);
-            return status;
+                handler = new NXOpen.CustomPopupMenuHandler(menuWrap_native);
+            return handler;
         }
 
         /// <summary>
@@ -597,7 +597,7 @@ namespace NXOpen
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr dialogName_native = NXOpen.Utilities.JAM.ToLocaleString(dialogName);
-            NXOpen.BlockStyler.SnapBlockDialog status;
+            NXOpen.BlockStyler.SnapBlockDialog dialog;
             IntPtr dialog_native;
             // Same pattern as CreateDialog: the locale string is freed straight after the call,
             // errors are thrown after that, and a zero pointer is mapped to null.
@@ -609,11 +609,11 @@ namespace NXOpen
             }
             if (dialog_native == IntPtr.Zero)
             {
-                status = null;
+                dialog = null;
             }
             else
-                status = new NXOpen.BlockStyler.SnapBlockDialog(dialog_native);
-            return status;
+                dialog = new NXOpen.BlockStyler.SnapBlockDialog(dialog_native);
+            return dialog;
         }
 
         /// <summary>
@@ -671,11 +671,11 @@ namespace NXOpen
             // Each of the four strings is converted to its own locale string before the native
             // call.
             IntPtr title_native = NXOpen.Utilities.JAM.ToLocaleString(title);
-            int status;
+            int id;
             IntPtr description_native = NXOpen.Utilities.JAM.ToLocaleString(description);
             IntPtr extraText_native = NXOpen.Utilities.JAM.ToLocaleString(extraText);
             IntPtr icon_native = NXOpen.Utilities.JAM.ToLocaleString(icon);
-            int error = JA_UI_MAIN_display_notification(title_native, description_native, extraText_native, icon_native, out status);
+            int error = JA_UI_MAIN_display_notification(title_native, description_native, extraText_native, icon_native, out id);
             // All four locale strings are freed before the status is checked, so none of them
             // outlives a failed call.
             NXOpen.Utilities.JAM.FreeLocaleString(title_native);
@@ -687,7 +687,7 @@ namespace NXOpen
                 throw NXException.Create(error);
             }
             // The notification id; pass it to RemoveNotification to remove this notification.
-            return status;
+            return id;
         }
 
         /// <summary>

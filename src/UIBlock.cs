@@ -179,8 +179,8 @@ namespace BlockStyler
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Copies value into a local before passing it. The export receives that plain
                 // bool.
-                bool value2 = value;
-                int jaResult_ = JA_BLOCK_STYLER_set_enable(NXOpen.Utilities.JAM.Lookup(base.Tag), value2);
+                bool enable = value;
+                int jaResult_ = JA_BLOCK_STYLER_set_enable(NXOpen.Utilities.JAM.Lookup(base.Tag), enable);
                 if (jaResult_ != 0)
                 {
                     throw NXException.Create(jaResult_);
@@ -209,9 +209,9 @@ namespace BlockStyler
                 NXOpen.Utilities.JAM.StartCall();
                 
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool value2 = value;
+                bool expanded = value;
                 // Sends the new expanded state through the same Tag lookup as the getter.
-                int jaResult_ = JA_BLOCK_STYLER_set_expanded(NXOpen.Utilities.JAM.Lookup(base.Tag), value2);
+                int jaResult_ = JA_BLOCK_STYLER_set_expanded(NXOpen.Utilities.JAM.Lookup(base.Tag), expanded);
                 if (jaResult_ != 0)
                 {
                     throw NXException.Create(jaResult_);
@@ -239,9 +239,9 @@ namespace BlockStyler
                 NXOpen.Utilities.JAM.StartCall();
                 
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool value2 = value;
+                bool group = value;
                 // Writes the group flag, with the same error handling as the other setters.
-                int jaResult_ = JA_BLOCK_STYLER_set_group(NXOpen.Utilities.JAM.Lookup(base.Tag), value2);
+                int jaResult_ = JA_BLOCK_STYLER_set_group(NXOpen.Utilities.JAM.Lookup(base.Tag), group);
                 if (jaResult_ != 0)
                 {
                     throw NXException.Create(jaResult_);
@@ -320,9 +320,9 @@ namespace BlockStyler
                 NXOpen.Utilities.JAM.StartCall();
                 
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                bool value2 = value;
+                bool show = value;
                 // Sends the new visibility through the Tag-resolved pointer.
-                int jaResult_ = JA_BLOCK_STYLER_set_show(NXOpen.Utilities.JAM.Lookup(base.Tag), value2);
+                int jaResult_ = JA_BLOCK_STYLER_set_show(NXOpen.Utilities.JAM.Lookup(base.Tag), show);
                 if (jaResult_ != 0)
                 {
                     throw NXException.Create(jaResult_);

@@ -193,9 +193,9 @@ namespace NXOpen.UIStyler
         {
             NXOpen.Utilities.JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr m0 = JAM.ToLocaleString( topItemIdentifire);
-            int errorCode = JA_UI_STYLER_ATTACHMENT_set_top_dialog_item(Handle , m0);
-            NXOpen.Utilities.JAM.FreeLocaleString(m0);
+            IntPtr itemIdentifier_native = JAM.ToLocaleString( topItemIdentifire);
+            int errorCode = JA_UI_STYLER_ATTACHMENT_set_top_dialog_item(Handle , itemIdentifier_native);
+            NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifier_native);
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
@@ -208,9 +208,9 @@ namespace NXOpen.UIStyler
         {
             NXOpen.Utilities.JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr m0 = JAM.ToLocaleString( leftItemIdentifire);
-            int errorCode = JA_UI_STYLER_ATTACHMENT_set_left_dialog_item(Handle , m0);
-            NXOpen.Utilities.JAM.FreeLocaleString(m0);
+            IntPtr itemIdentifier_native = JAM.ToLocaleString( leftItemIdentifire);
+            int errorCode = JA_UI_STYLER_ATTACHMENT_set_left_dialog_item(Handle , itemIdentifier_native);
+            NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifier_native);
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
@@ -223,9 +223,9 @@ namespace NXOpen.UIStyler
         {
             NXOpen.Utilities.JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr m0 = JAM.ToLocaleString( rightItemIdentifire);
-            int errorCode = JA_UI_STYLER_ATTACHMENT_set_right_dialog_item(Handle , m0);
-            NXOpen.Utilities.JAM.FreeLocaleString(m0);
+            IntPtr itemIdentifier_native = JAM.ToLocaleString( rightItemIdentifire);
+            int errorCode = JA_UI_STYLER_ATTACHMENT_set_right_dialog_item(Handle , itemIdentifier_native);
+            NXOpen.Utilities.JAM.FreeLocaleString(itemIdentifier_native);
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }

@@ -32,9 +32,9 @@ namespace NXOpen.UIStyler
         {
             NXOpen.Utilities.JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr m0 = JAM.ToLocaleString( bitmap);
-            int errorCode = JA_BIT_MAP_set_bitmap(Handle , m0);
-            NXOpen.Utilities.JAM.FreeLocaleString(m0);
+            IntPtr bitmap_native = JAM.ToLocaleString( bitmap);
+            int errorCode = JA_BIT_MAP_set_bitmap(Handle , bitmap_native);
+            NXOpen.Utilities.JAM.FreeLocaleString(bitmap_native);
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }

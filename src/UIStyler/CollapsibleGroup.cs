@@ -54,9 +54,9 @@ namespace NXOpen.UIStyler
         {
             NXOpen.Utilities.JAM.StartCall();
             JAM.SetLicenseContext();
-            IntPtr m0 = JAM.ToLocaleString( strLabel);
-            int errorCode = JA_C_GROUP_set_label(Handle , m0);
-            NXOpen.Utilities.JAM.FreeLocaleString(m0);
+            IntPtr strLabel_native = JAM.ToLocaleString( strLabel);
+            int errorCode = JA_C_GROUP_set_label(Handle , strLabel_native);
+            NXOpen.Utilities.JAM.FreeLocaleString(strLabel_native);
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
