@@ -30,6 +30,7 @@ enum { SORT_UNSORTED, SORT_ASCENDING, SORT_DESCENDING };
 enum { EXPAND_COLLAPSE, EXPAND_EXPAND, EXPAND_TOGGLE };
 enum { LABEL_EDIT_ALLOW, LABEL_EDIT_DISALLOW };
 enum { TEXT_ACCEPT, TEXT_REJECT };
+enum { OPTION_ACCEPT, OPTION_REJECT };
 enum { CONTROL_NONE };
 
 /* What a tree keeps beside its values: a holder whose kids are its columns, named by their ids. */
@@ -883,7 +884,7 @@ static int gesture_edit_option(nxh_obj *tree, int argc, const long long *args, l
     const char *text = ((char **)options->arr)[args[2]];
     a[4] = P(text);
     a[5] = type;
-    if ((int)nxh_fire_named(tree, "OnEditOptionSelectedHandler", 6, a) != TEXT_ACCEPT)
+    if ((int)nxh_fire_named(tree, "OnEditOptionSelectedHandler", 6, a) != OPTION_ACCEPT)
         return NXH_OK;
     set_text(node, column, text);
     *result = 1;
